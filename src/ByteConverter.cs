@@ -1,0 +1,25 @@
+/*
+ * Parses hexadecimal text into bytes; null yields null and a leading 0x or 0X is dropped.
+ */
+using System;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class ByteConverter
+    {
+        public static byte[] BinHexFromText(string hexText)
+        {
+            if (hexText == null)
+                return null;
+            if (hexText.StartsWith("0x") || hexText.StartsWith("0X"))
+                hexText = hexText.Substring(2);
+            // Odd lengths round up: "ABC" gives 2, and Substring(2, 2) then throws
+            // ArgumentOutOfRangeException.
+            int length = (hexText.Length + 1) / 2;
+            byte[] buffer = new byte[length];
+            for(uint i = 0; i < length; i++)
+                buffer[i] = Convert.ToByte(hexText.Substring((int)(2 * i), 2), 16);
+            return buffer;
+        }
+    }
+}

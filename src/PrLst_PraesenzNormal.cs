@@ -1,0 +1,56 @@
+/*
+ * Defines the product list for the Text_Busch_PraesenzmelderKNX device. The list holds a single
+ * Pr_BAUB_6131_30 product, and instances come only from the two Create overloads.
+ */
+using MELMENEX.toolB.PDBEnums;
+using MELMENEX.toolB.ProductData;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class PrLst_PraesenzNormal : Product
+    {
+        private PrLst_PraesenzNormal()
+        {
+            Initialize((string)null, 0u, (string)null, (ushort)0, (byte)0, 0u, "Text_Busch_PraesenzmelderKNX", (string)null);
+            AreaType = (AreaType)2;
+        }
+
+        #region PrLst_PraesenzNormal Create
+        ///<summary>
+        ///Create () = create product list with address 0
+        ///</summary>
+        public static PrLst_PraesenzNormal Create()
+        {
+            return new PrLst_PraesenzNormal();
+        }
+
+        ///<summary>
+        ///Create (address) = create product list
+        ///</summary>
+        public static PrLst_PraesenzNormal Create(byte address, MELMENEX.toolB.PDBEnums.AreaType areaType, bool visible)
+        {
+            PrLst_PraesenzNormal temp = new PrLst_PraesenzNormal();
+            // The constructor has already set AreaType to (AreaType)2; these assignments replace
+            // it, along with the address and visibility, with the caller's values.
+            temp.Address = address;
+            temp.AreaType = areaType;
+            temp.Visible = visible;
+            return temp;
+        }
+        #endregion
+
+        public override Product[] ProductList
+        {
+            get
+            {
+                // Created on first read and then reused. The sole entry sits at address 0x3e in
+                // the Desigo area and is visible.
+                if (productList == null)
+                {
+                    productList = new Product[1] { Pr_BAUB_6131_30.Create(0x3e, MELMENEX.toolB.PDBEnums.AreaType.Desigo, true) };
+                }
+                return productList;
+            }
+        }
+    }
+}

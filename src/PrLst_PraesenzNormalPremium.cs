@@ -1,0 +1,56 @@
+/*
+ * Defines the product list for the Text_Busch_PraesenzmelderPremiumKNX device. The list holds a
+ * single Pr_BAUB_6131_31 product, and instances come only from the two Create overloads.
+ */
+using MELMENEX.toolB.PDBEnums;
+using MELMENEX.toolB.ProductData;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+    public class PrLst_PraesenzNormalPremium : Product
+    {
+        private PrLst_PraesenzNormalPremium()
+        {
+            Initialize((string)null, 0u, (string)null, (ushort)0, (byte)0, 0u, "Text_Busch_PraesenzmelderPremiumKNX", (string)null);
+            AreaType = (AreaType)2;
+        }
+
+        #region PrLst_PraesenzNormalPremium Create
+        ///<summary>
+        ///Create () = create product list with address 0
+        ///</summary>
+        public static PrLst_PraesenzNormalPremium Create()
+        {
+            return new PrLst_PraesenzNormalPremium();
+        }
+
+        ///<summary>
+        ///Create (address) = create product list
+        ///</summary>
+        public static PrLst_PraesenzNormalPremium Create(byte address, MELMENEX.toolB.PDBEnums.AreaType areaType, bool visible)
+        {
+            PrLst_PraesenzNormalPremium temp = new PrLst_PraesenzNormalPremium();
+            // The constructor has already set AreaType to (AreaType)2; these assignments replace
+            // it, along with the address and visibility, with the caller's values.
+            temp.Address = address;
+            temp.AreaType = areaType;
+            temp.Visible = visible;
+            return temp;
+        }
+        #endregion
+
+        public override Product[] ProductList
+        {
+            get
+            {
+                // Created on first read and then reused. The sole entry sits at address 0x3e in
+                // the Desigo area and is visible, so every reader shares it.
+                if (productList == null)
+                {
+                    productList = new Product[1] { Pr_BAUB_6131_31.Create(0x3e, MELMENEX.toolB.PDBEnums.AreaType.Desigo, true) };
+                }
+                return productList;
+            }
+        }
+    }
+}
