@@ -15,10 +15,6 @@ using System;
 using MELMENEX.toolB.ProductData;
 using MELMENEX.toolB.PDBEnums;
 
-using MELMENEX.toolB.ProductDatabase.PageFunctions;
-using MELMENEX.toolB.ProductDatabase.PageFormats;
-using MELMENEX.toolB.ProductDatabase.PageFilters;
-
 namespace MELMENEX.toolB.ProductDatabase
 {
     public partial class App_Konstantlichtschalter_RALROVEX : MELMENEX.toolB.ProductData.Application

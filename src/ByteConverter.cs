@@ -5,9 +5,9 @@ using System;
 
 namespace MELMENEX.toolB.ProductDatabase
 {
-    public class ByteConverter
+    public static class ByteConverter
     {
-        public static byte[] BinHexFromText(string hexText)
+        public static byte[] BinHexFromText(this string hexText)
         {
             if (hexText == null)
                 return null;

@@ -12,7 +12,7 @@ using System;
 using MELMENEX.toolB.PDBEnums;
 using MELMENEX.toolB.ProductData;
 
-using ByteConverter = MELMENEX.toolB.PDBEnums.ByteConverter;
+using ByteConverter = MELMENEX.toolB.ProductDatabase.ByteConverter;
 
 namespace MELMENEX.toolB.ProductDatabase
 {

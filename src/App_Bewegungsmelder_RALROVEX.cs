@@ -1,0 +1,26 @@
+/*
+ * Offered on the presence channels of Pr_BAUB_6131_20, _21, _30, _31 and _40. Only Create is called on it, so like App_Inaktiv it
+ * holds no objects or parameters.
+ */
+using MELMENEX.toolB.ProductData;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+	#region App_Bewegungsmelder_RALROVEX
+	
+	public class App_Bewegungsmelder_RALROVEX: Application
+	{
+		private App_Bewegungsmelder_RALROVEX(Channel channel)
+		{
+			this.Channel = channel;
+			Initialize(1U, 0, 0, (ushort)this.CalcParamBlockSize(), "Text_Bewegungsmelder_RALROVEX", null);
+		}
+		
+		public static App_Bewegungsmelder_RALROVEX Create(Channel channel)
+		{
+			App_Bewegungsmelder_RALROVEX application = new App_Bewegungsmelder_RALROVEX(channel);
+			return application;
+		}
+	}
+	#endregion App_Bewegungsmelder_RALROVEX
+}

@@ -1,0 +1,26 @@
+/*
+ * Offered on the IR key channels of Pr_BAUB_6131_21 and _31. Only Create is called on it, so like App_Inaktiv it
+ * holds no objects or parameters.
+ */
+using MELMENEX.toolB.ProductData;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+	#region App_SchaltenTaste
+	
+	public class App_SchaltenTaste: Application
+	{
+		private App_SchaltenTaste(Channel channel)
+		{
+			this.Channel = channel;
+			Initialize(1U, 0, 0, (ushort)this.CalcParamBlockSize(), "Text_SchaltenTaste", null);
+		}
+		
+		public static App_SchaltenTaste Create(Channel channel)
+		{
+			App_SchaltenTaste application = new App_SchaltenTaste(channel);
+			return application;
+		}
+	}
+	#endregion App_SchaltenTaste
+}

@@ -1,0 +1,26 @@
+/*
+ * Offered on Channel_General1 to 5. Only Create is called on it, so like App_Inaktiv it
+ * holds no objects or parameters.
+ */
+using MELMENEX.toolB.ProductData;
+
+namespace MELMENEX.toolB.ProductDatabase
+{
+	#region App_Tor_RALROVEX
+	
+	public class App_Tor_RALROVEX: Application
+	{
+		private App_Tor_RALROVEX(Channel channel)
+		{
+			this.Channel = channel;
+			Initialize(1U, 0, 0, (ushort)this.CalcParamBlockSize(), "Text_Tor_RALROVEX", null);
+		}
+		
+		public static App_Tor_RALROVEX Create(Channel channel)
+		{
+			App_Tor_RALROVEX application = new App_Tor_RALROVEX(channel);
+			return application;
+		}
+	}
+	#endregion App_Tor_RALROVEX
+}

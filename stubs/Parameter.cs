@@ -1,0 +1,100 @@
+/*
+ * Stand-in for toolB's data-model library (toolB itself can't be had): a parameter or parameter
+ * page of an application, its current value and where that value lies in a parameter block.
+ */
+using System;
+using System.Collections.Generic;
+using MELMENEX.toolB.PDBEnums;
+
+namespace MELMENEX.toolB.ProductData
+{
+    public class Parameter : Element
+    {
+        protected Parameter[] parameters;
+        private Application application;
+        private uint id;
+        private uint sizelog2;
+        private ulong addressstartmask;
+        private byte shift;
+        private ParameterTypeExtension? typeExtension;
+
+        public Parameter ParentParameter { get; set; }
+        public object ParameterValue { get; set; }
+
+        public Application Application
+        {
+            get { return application ?? ParentParameter?.Application; }
+            set { application = value; }
+        }
+
+        public ParameterTypeExtension ParameterTypeExtension
+        {
+            get { return typeExtension.GetValueOrDefault(); }
+            set { typeExtension = value; }
+        }
+
+        internal bool HasTypeExtension
+        {
+            get { return typeExtension.HasValue; }
+        }
+
+        internal int End
+        {
+            get { return (int)(id + sizelog2); }
+        }
+
+        protected void Initialize(uint id, AddressAttribute access, uint sizelog2, ulong addressstartmask, byte shift, object defaultvalue, ParameterType parametertype, Variable variable, byte valuepointer, bool visible, int customMethodNo, string helpTopic, string help = null)
+        {
+            this.id = id;
+            this.sizelog2 = sizelog2;
+            this.addressstartmask = addressstartmask;
+            this.shift = shift;
+            ParameterValue = defaultvalue;
+            Visible = visible;
+        }
+
+        public virtual Parameter[] Parameters
+        {
+            get { return parameters ?? new Parameter[0]; }
+        }
+
+        /// <summary>
+        /// The parameters of a tree, depth first; with existingOnly, only those that exist with
+        /// every page above them.
+        /// </summary>
+        internal static IEnumerable<Parameter> Walk(Parameter[] parameters, bool existingOnly)
+        {
+            foreach (Parameter parameter in parameters)
+            {
+                if (existingOnly && !parameter.Exists)
+                    continue;
+                yield return parameter;
+                foreach (Parameter child in Walk(parameter.Parameters, existingOnly))
+                    yield return child;
+            }
+        }
+
+        /// <summary>
+        /// Writes the value into its big-endian field of sizelog2 bytes at offset id: the bits under
+        /// addressstartmask become (value &lt;&lt; shift) &amp; addressstartmask. A null value, or a
+        /// field that doesn't fit in block, is skipped.
+        /// </summary>
+        internal void WriteTo(byte[] block)
+        {
+            if (ParameterValue == null || End > block.Length)
+                return;
+            ulong field = 0;
+            for (uint i = 0; i < sizelog2; i++)
+                field = (field << 8) | block[id + i];
+            field = (field & ~addressstartmask) | (((ulong)Convert.ToInt64(ParameterValue) << shift) & addressstartmask);
+            for (uint i = sizelog2; i > 0; i--, field >>= 8)
+                block[id + i - 1] = (byte)field;
+        }
+    }
+
+    public class FreeTimer : Parameter
+    {
+        public VariableUnSigned Factor { get; set; }
+        public VariableEnum Range { get; set; }
+    }
+}
