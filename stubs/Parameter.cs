@@ -16,6 +16,7 @@ namespace MELMENEX.toolB.ProductData
         private uint sizelog2;
         private ulong addressstartmask;
         private byte shift;
+        private Variable variable;
         private ParameterTypeExtension? typeExtension;
 
         public Parameter ParentParameter { get; set; }
@@ -49,6 +50,7 @@ namespace MELMENEX.toolB.ProductData
             this.sizelog2 = sizelog2;
             this.addressstartmask = addressstartmask;
             this.shift = shift;
+            this.variable = variable;
             ParameterValue = defaultvalue;
             Visible = visible;
         }
@@ -76,17 +78,23 @@ namespace MELMENEX.toolB.ProductData
 
         /// <summary>
         /// Writes the value into its big-endian field of sizelog2 bytes at offset id: the bits under
-        /// addressstartmask become (value &lt;&lt; shift) &amp; addressstartmask. A null value, or a
-        /// field that doesn't fit in block, is skipped.
+        /// addressstartmask become (value &lt;&lt; shift) &amp; addressstartmask. The value of an
+        /// enumeration parameter is the index of the chosen option (the product database compares it
+        /// so and passes indexes as defaults), so that option's stored value is written. A null
+        /// value, or a field that doesn't fit in block, is skipped.
         /// </summary>
         internal void WriteTo(byte[] block)
         {
             if (ParameterValue == null || End > block.Length)
                 return;
+            long value = Convert.ToInt64(ParameterValue);
+            VariableEnum enumeration = variable as VariableEnum;
+            if (enumeration != null && value >= 0 && value < enumeration.Options.Count)
+                value = Convert.ToInt64(enumeration.Options.GetAt((int)value).Value);
             ulong field = 0;
             for (uint i = 0; i < sizelog2; i++)
                 field = (field << 8) | block[id + i];
-            field = (field & ~addressstartmask) | (((ulong)Convert.ToInt64(ParameterValue) << shift) & addressstartmask);
+            field = (field & ~addressstartmask) | (((ulong)value << shift) & addressstartmask);
             for (uint i = sizelog2; i > 0; i--, field >>= 8)
                 block[id + i - 1] = (byte)field;
         }
