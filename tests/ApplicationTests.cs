@@ -71,11 +71,11 @@ public class ApplicationTests
     public void SceneKeyLongPressTimeNeedsStoring()
     {
         Application application = Db.Choose(Premium, "App_LszNebenstelleTaste");
-        Assert.True(application.Exists("Par_ZeitLangBed"));
+        Assert.True(application.HasParameter("Par_ZeitLangBed"));
 
         application.Set("Par_Speicherung", 0);
 
-        Assert.False(application.Exists("Par_ZeitLangBed"));
+        Assert.False(application.HasParameter("Par_ZeitLangBed"));
     }
 
     [Fact]

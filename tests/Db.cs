@@ -66,7 +66,7 @@ internal static class Db
         application.Par(name).ParameterValue = value;
     }
 
-    public static bool Exists(this Application application, string name)
+    public static bool HasParameter(this Application application, string name)
     {
         return application.Par(name).Exists;
     }
