@@ -1,6 +1,6 @@
 /*
- * Offered on the presence channels of Pr_BAUB_6131_20, _21, _30, _31 and _40. Only Create is called on it, so like App_Inaktiv it
- * holds no objects or parameters.
+ * Offered on the presence channels of Pr_BAUB_6131_20, _21, _30, _31 and _40. Only Create is
+ * called on it, so like App_Inaktiv it holds no objects or parameters.
  */
 using MELMENEX.toolB.ProductData;
 

@@ -1,6 +1,6 @@
 /*
- * Offered on Channel_ObjectRTR. Only Create is called on it, so like App_Inaktiv it
- * holds no objects or parameters.
+ * Offered on Channel_ObjectRTR. Only Create is called on it, so like App_Inaktiv it holds no
+ * objects or parameters.
  */
 using MELMENEX.toolB.ProductData;
 

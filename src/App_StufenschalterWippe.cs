@@ -1,6 +1,6 @@
 /*
- * Offered on the _links IR key channels of Pr_BAUB_6131_21 and _31. Only Create is called on it, so like App_Inaktiv it
- * holds no objects or parameters.
+ * Offered on the _links IR key channels of Pr_BAUB_6131_21 and _31. Only Create is called on it,
+ * so like App_Inaktiv it holds no objects or parameters.
  */
 using MELMENEX.toolB.ProductData;
 

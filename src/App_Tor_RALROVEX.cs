@@ -1,6 +1,6 @@
 /*
- * Offered on Channel_General1 to 5. Only Create is called on it, so like App_Inaktiv it
- * holds no objects or parameters.
+ * Offered on Channel_General1 to 5. Only Create is called on it, so like App_Inaktiv it holds no
+ * objects or parameters.
  */
 using MELMENEX.toolB.ProductData;
 

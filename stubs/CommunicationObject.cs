@@ -12,7 +12,7 @@ namespace MELMENEX.toolB.ProductData
 
         public Application Application { get; set; }
 
-        protected void Initialize(int number, bool communicate, bool read, bool write, bool transmit, bool update, bool readOnInit, bool active, int priority, ObjectType type, int function, string textKey, string help = null)
+        protected void Initialize(int number, bool read, bool write, bool transmit, bool update, bool updateCallback, bool readZero, bool info, int flags, ObjectType type, int comObjectId, string textKey, string comment = null)
         {
             this.type = type;
         }

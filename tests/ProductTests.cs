@@ -42,18 +42,24 @@ public class ProductTests
         return channel.GetType().Name + ": " + string.Join(" ", channel.Applications.Select(a => a.GetType().Name));
     }
 
+    private static Product OpenProduct(string productType, string productName)
+    {
+        Product product = Db.Open(productType);
+        Assert.Equal(productName, product.GetType().Name);
+        Assert.Equal(0x3E, product.Address);
+        Assert.Equal(AreaType.Desigo, product.AreaType);
+        Assert.True(product.Visible);
+        return product;
+    }
+
     [Theory]
     [InlineData("PM_Mini", "Pr_BAUB_6131_20")]
     [InlineData("PM", "Pr_BAUB_6131_30")]
     [InlineData("PM_Sky", "Pr_BAUB_6131_40")]
     public void ThreeChannelProductOffersItsApplicationsInOrder(string productType, string productName)
     {
-        Product product = Db.Open(productType);
+        Product product = OpenProduct(productType, productName);
 
-        Assert.Equal(productName, product.GetType().Name);
-        Assert.Equal(0x3E, product.Address);
-        Assert.Equal(AreaType.Desigo, product.AreaType);
-        Assert.True(product.Visible);
         Assert.Equal(new[]
         {
             "Channel_MovementDetector1: " + Detector + " " + Switch + " " + Inactive,
@@ -67,12 +73,8 @@ public class ProductTests
     [InlineData("PM_Premium", "Pr_BAUB_6131_31")]
     public void PremiumProductOffersItsApplicationsInOrder(string productType, string productName)
     {
-        Product product = Db.Open(productType);
+        Product product = OpenProduct(productType, productName);
 
-        Assert.Equal(productName, product.GetType().Name);
-        Assert.Equal(0x3E, product.Address);
-        Assert.Equal(AreaType.Desigo, product.AreaType);
-        Assert.True(product.Visible);
         Assert.Equal(new[]
         {
             "Channel_Presence1: " + Detector + " " + Switch + " App_Konstantlichtregler_RALROVEX " + Inactive,
