@@ -44,14 +44,16 @@ namespace MELMENEX.toolB.ProductData
         }
 
         /// <summary>
-        /// Writes every existing parameter into a block of the application's parameter block size
-        /// and keeps it in ctxt under channelNumber.
+        /// Writes every existing parameter, except those that carry a ParameterTypeExtension (they go
+        /// into the channel's DeviceConfiguration), into a block of the application's parameter
+        /// block size and keeps it in ctxt under channelNumber.
         /// </summary>
         public virtual void CompileImage(CreateImageContext ctxt, int channelNumber, ChangeHint changeHint)
         {
             byte[] block = new byte[parameterBlockSize];
             foreach (Parameter parameter in Parameter.Walk(Parameters, true))
-                parameter.WriteTo(block);
+                if (!parameter.HasTypeExtension)
+                    parameter.WriteTo(block);
             ctxt.Images[channelNumber] = block;
         }
     }

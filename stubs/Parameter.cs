@@ -80,8 +80,12 @@ namespace MELMENEX.toolB.ProductData
         /// Writes the value into its big-endian field of sizelog2 bytes at offset id: the bits under
         /// addressstartmask become (value &lt;&lt; shift) &amp; addressstartmask. The value of an
         /// enumeration parameter is the index of the chosen option (the product database compares it
-        /// so and passes indexes as defaults), so that option's stored value is written. A null
-        /// value, or a field that doesn't fit in block, is skipped.
+        /// so and passes indexes as defaults), so that option's stored value is written. A FreeTimer
+        /// with Factor and Range stores its time as a base and a factor: the base is the first option
+        /// of Range whose stored value times Factor.Maximum reaches the time (else the last), the
+        /// factor the time divided by that base, rounded and kept within Factor's bounds; the bits
+        /// under addressstartmask get the factor and the base's option index goes at the shift. A
+        /// null value, or a field that doesn't fit in block, is skipped.
         /// </summary>
         internal void WriteTo(byte[] block)
         {
@@ -94,7 +98,18 @@ namespace MELMENEX.toolB.ProductData
             ulong field = 0;
             for (uint i = 0; i < sizelog2; i++)
                 field = (field << 8) | block[id + i];
-            field = (field & ~addressstartmask) | (((ulong)value << shift) & addressstartmask);
+            ulong bits = ((ulong)value << shift) & addressstartmask;
+            FreeTimer timer = this as FreeTimer;
+            if (timer != null && timer.Factor != null && timer.Range != null)
+            {
+                int index = 0;
+                while (index < timer.Range.Options.Count - 1 && Convert.ToInt64(timer.Range.Options.GetAt(index).Value) * (long)timer.Factor.Maximum < value)
+                    index++;
+                long timeBase = Convert.ToInt64(timer.Range.Options.GetAt(index).Value);
+                long factor = Math.Clamp((value + timeBase / 2) / timeBase, (long)timer.Factor.Minimum, (long)timer.Factor.Maximum);
+                bits = ((ulong)index << shift) | ((ulong)factor & addressstartmask);
+            }
+            field = (field & ~addressstartmask) | bits;
             for (uint i = sizelog2; i > 0; i--, field >>= 8)
                 block[id + i - 1] = (byte)field;
         }

@@ -94,6 +94,8 @@ public class ApplicationTests
     [InlineData("App_Konstantlichtschalter_RALROVEX", "Par_ControlStateEnable", 1, 47, "22")]
     [InlineData("App_Konstantlichtschalter_RALROVEX", "Par_SensorPauseTime", 0x1234, 34, "1234")]
     [InlineData("App_HKL_RALROVEX", "Par_SwitchOnSensibility", 2, 22, "CF")]
+    [InlineData("App_LszNebenstelleTaste", "Par_ZeitLangBed", 300, 5, "003C")]
+    [InlineData("App_LszNebenstelleTaste", "Par_ZeitLangBed", 10000, 5, "047D")]
     public void CompiledImageHoldsAChangedValueAtItsPlace(string applicationName, string parameter, long value, int offset, string expected)
     {
         Application application = Db.Choose(Premium, applicationName);
@@ -108,6 +110,18 @@ public class ApplicationTests
         Assert.Equal(changed, after.Images[3].Skip(offset).Take(changed.Length));
         Assert.Equal(before.Images[3].Take(offset), after.Images[3].Take(offset));
         Assert.Equal(before.Images[3].Skip(offset + changed.Length), after.Images[3].Skip(offset + changed.Length));
+    }
+
+    [Fact]
+    public void SensitivityStaysOutOfTheImageAndInTheDeviceConfiguration()
+    {
+        Application application = Db.Choose("PM_Mini", "App_Konstantlichtschalter_RALROVEX");
+        CreateImageContext context = new CreateImageContext();
+
+        application.CompileImage(context, 0, null);
+
+        Assert.Equal("00010000", Convert.ToHexString(context.Images[0], 14, 4));
+        Assert.Equal("A6A6A6A6", Convert.ToHexString(application.Channel.DeviceConfiguration, 14, 4));
     }
 
     [Theory]
