@@ -13,12 +13,12 @@ namespace MELMENEX.toolB.ProductDatabase
                 return null;
             if (hexText.StartsWith("0x") || hexText.StartsWith("0X"))
                 hexText = hexText.Substring(2);
-            // Odd lengths round up: "ABC" gives 2, and Substring(2, 2) then throws
-            // ArgumentOutOfRangeException.
+            // Odd lengths round up: "ABC" gives 2, and the last digit alone makes the last byte,
+            // AB 0C.
             int length = (hexText.Length + 1) / 2;
             byte[] buffer = new byte[length];
             for(uint i = 0; i < length; i++)
-                buffer[i] = Convert.ToByte(hexText.Substring((int)(2 * i), 2), 16);
+                buffer[i] = Convert.ToByte(hexText.Substring((int)(2 * i), Math.Min(2, hexText.Length - (int)(2 * i))), 16);
             return buffer;
         }
     }

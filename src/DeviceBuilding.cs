@@ -1,9 +1,8 @@
 /*
  * Selects one presence detector device set by product type. InitializeProductDB stores the type in
- * a static field, then reads ProductClass, which looks that type up among the starter products and
+ * a field, then reads ProductClass, which looks that type up among the starter products and
  * returns its class. InitDeviceConfiguration therefore depends on InitializeProductDB having run
- * first. Because the field is static, every DeviceBuilding instance shares whichever type was set
- * last.
+ * first.
  */
 using System;
 using System.Collections.Generic;
@@ -16,7 +15,7 @@ namespace MELMENEX.toolB.ProductDatabase
     {
         private Dictionary<string, StarterProduct> starterProducts = new Dictionary<string, StarterProduct>();
 
-        private static string productType;
+        private string productType;
 
         private ProductClass ProductClass
         {
@@ -76,7 +75,7 @@ namespace MELMENEX.toolB.ProductDatabase
         {
             // Must be set before ProductClass is read, because ProductClass resolves through
             // InitDeviceConfiguration.
-            DeviceBuilding.productType = productType;
+            this.productType = productType;
             return this.ProductClass;
         }
         #endregion

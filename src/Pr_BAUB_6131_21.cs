@@ -3219,7 +3219,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             ParentChannel = channel;
                             // The fourth argument counts 1 to 5 along the Add order, here position
                             // 0 + 1 = 1.
-                            Initialize(0x2001,
+                            Initialize(0x3001,
                                        null,
                                        true,
                                        0x0001,
@@ -3290,7 +3290,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             ParentChannel = channel;
                             // The fourth argument is position 1 + 1 = 2.
-                            Initialize(0x2101,
+                            Initialize(0x3101,
                                        null,
                                        true,
                                        0x0002,
@@ -3359,7 +3359,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             ParentChannel = channel;
                             // The fourth argument is position 2 + 1 = 3.
-                            Initialize(0x2201,
+                            Initialize(0x3201,
                                        null,
                                        true,
                                        0x0003,
@@ -3427,7 +3427,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             ParentChannel = channel;
                             // The fourth argument is position 3 + 1 = 4.
-                            Initialize(0x2301,
+                            Initialize(0x3301,
                                        null,
                                        true,
                                        0x0004,
@@ -3495,7 +3495,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             ParentChannel = channel;
                             // The fourth argument is position 4 + 1 = 5, the last logic channel.
-                            Initialize(0x2401,
+                            Initialize(0x3401,
                                        null,
                                        true,
                                        0x0005,

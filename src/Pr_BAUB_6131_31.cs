@@ -3151,7 +3151,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentChannel = channel;
                     this.Initialize(
-                        0x2001,
+                        0x3001,
                         null,
                         true,
                         1,
@@ -3229,7 +3229,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentChannel = channel;
                     this.Initialize(
-                        0x2101,
+                        0x3101,
                         null,
                         true,
                         2,
@@ -3304,7 +3304,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentChannel = channel;
                     this.Initialize(
-                        0x2201,
+                        0x3201,
                         null,
                         true,
                         3,
@@ -3379,7 +3379,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentChannel = channel;
                     this.Initialize(
-                        0x2301,
+                        0x3301,
                         null,
                         true,
                         4,
@@ -3454,7 +3454,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     this.ParentChannel = channel;
                     this.Initialize(
-                        0x2401,
+                        0x3401,
                         null,
                         true,
                         5,

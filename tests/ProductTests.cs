@@ -133,6 +133,6 @@ public class ProductTests
         Assert.Equal(new byte[] { 0x00, 0x17, 0xAB }, ByteConverter.BinHexFromText("0x0017AB"));
         Assert.Equal(new byte[] { 0x00, 0x17, 0xAB }, "0017ab".BinHexFromText());
         Assert.Null(ByteConverter.BinHexFromText(null));
-        Assert.Throws<ArgumentOutOfRangeException>(() => "ABC".BinHexFromText());
+        Assert.Equal(new byte[] { 0xAB, 0x0C }, "ABC".BinHexFromText());
     }
 }
