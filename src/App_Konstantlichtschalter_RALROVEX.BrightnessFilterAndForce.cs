@@ -24,8 +24,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     /// Only this factory of Var_AverageWeight is declared here; each call returns a
                     /// new instance, so no variable object is shared between parameters.
                     /// </summary>
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_AverageWeight.Var_AverageWeight Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_AverageWeight.Var_AverageWeight();
+                    public static Var_AverageWeight Create() {
+                        return new Var_AverageWeight();
                     }
                 }
             }
@@ -50,8 +50,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// The constructor is private, so this factory is the only way to build the
                 /// parameter; each call produces a new object attached to the given parent.
                 /// </summary>
-                public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterTimeFast Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterTimeFast(parameter);
+                public static Par_ActualBrightnessFilterTimeFast Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_ActualBrightnessFilterTimeFast(parameter);
                 }
                 /// <summary>
                 /// True only when parameter 26 of application page 3 exists with value 1 and
@@ -85,8 +85,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // lie within the range.
                         base.Initialize(((ulong)(100)), ((ulong)(65535)));
                     }
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterTimeFast.Var_ActualBrightnessFilterTimeFast Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterTimeFast.Var_ActualBrightnessFilterTimeFast();
+                    public static Var_ActualBrightnessFilterTimeFast Create() {
+                        return new Var_ActualBrightnessFilterTimeFast();
                     }
                 }
             }
@@ -102,8 +102,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Normal and Slow coefficient classes.
                     base.Initialize((uint)60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)2, (ulong)65535, ((byte)(0)), (object)(16), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_ActualBrightnessFilterCoefficientFast.Create()), ((byte)(0)), false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
                 }
-                public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterCoefficientFast Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterCoefficientFast(parameter);
+                public static Par_ActualBrightnessFilterCoefficientFast Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_ActualBrightnessFilterCoefficientFast(parameter);
                 }
                 /// <summary>
                 /// Same two-step test as the Fast cycle time: parameter 26 of page 3 must be 1 and
@@ -129,8 +129,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     private Var_ActualBrightnessFilterCoefficientFast() {
                         base.Initialize(((ulong)(1)), ((ulong)(65535)));
                     }
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterCoefficientFast.Var_ActualBrightnessFilterCoefficientFast Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterCoefficientFast.Var_ActualBrightnessFilterCoefficientFast();
+                    public static Var_ActualBrightnessFilterCoefficientFast Create() {
+                        return new Var_ActualBrightnessFilterCoefficientFast();
                     }
                 }
             }
@@ -145,8 +145,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // else matches the other two filter-time classes.
                     base.Initialize((uint)62, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)2, (ulong)65535, ((byte)(0)), (object)(250), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_ActualBrightnessFilterTimeNormal.Create()), ((byte)(0)), false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms");
                 }
-                public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterTimeNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterTimeNormal(parameter);
+                public static Par_ActualBrightnessFilterTimeNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_ActualBrightnessFilterTimeNormal(parameter);
                 }
                 /// <summary>
                 /// Exists only while parameter 26 of page 3 is 1 and parameter 27 is 1, which rules
@@ -172,8 +172,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     private Var_ActualBrightnessFilterTimeNormal() {
                         base.Initialize(((ulong)(100)), ((ulong)(65535)));
                     }
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterTimeNormal.Var_ActualBrightnessFilterTimeNormal Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterTimeNormal.Var_ActualBrightnessFilterTimeNormal();
+                    public static Var_ActualBrightnessFilterTimeNormal Create() {
+                        return new Var_ActualBrightnessFilterTimeNormal();
                     }
                 }
             }
@@ -188,8 +188,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // first position and the boxed value 16.
                     base.Initialize((uint)60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)2, (ulong)65535, ((byte)(0)), (object)(16), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_ActualBrightnessFilterCoefficientFastNormal.Create()), ((byte)(0)), false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
                 }
-                public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterCoefficientFastNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterCoefficientFastNormal(parameter);
+                public static Par_ActualBrightnessFilterCoefficientFastNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_ActualBrightnessFilterCoefficientFastNormal(parameter);
                 }
                 /// <summary>
                 /// Identical test to the Normal time parameter, so both are present or absent
@@ -213,8 +213,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     private Var_ActualBrightnessFilterCoefficientFastNormal() {
                         base.Initialize(((ulong)(1)), ((ulong)(65535)));
                     }
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterCoefficientFastNormal.Var_ActualBrightnessFilterCoefficientFastNormal Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterCoefficientFastNormal.Var_ActualBrightnessFilterCoefficientFastNormal();
+                    public static Var_ActualBrightnessFilterCoefficientFastNormal Create() {
+                        return new Var_ActualBrightnessFilterCoefficientFastNormal();
                     }
                 }
             }
@@ -229,8 +229,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // stays below the upper value 65535 passed to Initialize.
                     base.Initialize((uint)62, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)2, (ulong)65535, ((byte)(0)), (object)(500), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_ActualBrightnessFilterTimeSlow.Create()), ((byte)(0)), false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms");
                 }
-                public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterTimeSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterTimeSlow(parameter);
+                public static Par_ActualBrightnessFilterTimeSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_ActualBrightnessFilterTimeSlow(parameter);
                 }
                 /// <summary>
                 /// Exists only while parameter 26 of page 3 is 1 and parameter 27 is 2; with 26 at
@@ -254,8 +254,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     private Var_ActualBrightnessFilterTimeSlow() {
                         base.Initialize(((ulong)(100)), ((ulong)(65535)));
                     }
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterTimeSlow.Var_ActualBrightnessFilterTimeSlow Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterTimeSlow.Var_ActualBrightnessFilterTimeSlow();
+                    public static Var_ActualBrightnessFilterTimeSlow Create() {
+                        return new Var_ActualBrightnessFilterTimeSlow();
                     }
                 }
             }
@@ -270,8 +270,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // the same number regardless of filter speed.
                     base.Initialize((uint)60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)2, (ulong)65535, ((byte)(0)), (object)(16), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_ActualBrightnessFilterCoefficientFastSlow.Create()), ((byte)(0)), false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
                 }
-                public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterCoefficientFastSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterCoefficientFastSlow(parameter);
+                public static Par_ActualBrightnessFilterCoefficientFastSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_ActualBrightnessFilterCoefficientFastSlow(parameter);
                 }
                 /// <summary>
                 /// The Slow coefficient shares its condition with the Slow time parameter.
@@ -294,8 +294,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     private Var_ActualBrightnessFilterCoefficientFastSlow() {
                         base.Initialize(((ulong)(1)), ((ulong)(65535)));
                     }
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterCoefficientFastSlow.Var_ActualBrightnessFilterCoefficientFastSlow Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_ActualBrightnessFilterCoefficientFastSlow.Var_ActualBrightnessFilterCoefficientFastSlow();
+                    public static Var_ActualBrightnessFilterCoefficientFastSlow Create() {
+                        return new Var_ActualBrightnessFilterCoefficientFastSlow();
                     }
                 }
             }
@@ -310,8 +310,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // below is the Text_2ByteFloat option.
                     base.Initialize((uint)7, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)1, (ulong)64, ((byte)(6)), (object)(1), (MELMENEX.toolB.PDBEnums.ParameterType)(1), (MELMENEX.toolB.ProductData.Variable)(Var_BrightnessDatapointType.Create()), ((byte)(0)), false, 0, "Text_ObjekttypderLuxwerte");
                 }
-                public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_BrightnessDatapointType Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_BrightnessDatapointType(parameter);
+                public static Par_BrightnessDatapointType Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_BrightnessDatapointType(parameter);
                 }
                 public class Var_BrightnessDatapointType :
                         MELMENEX.toolB.ProductData.VariableEnum {
@@ -325,8 +325,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         options["Text_2ByteFloat"] = 1;
                         base.Initialize(options);
                     }
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_BrightnessDatapointType.Var_BrightnessDatapointType Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenBrightnessParameters.Par_BrightnessDatapointType.Var_BrightnessDatapointType();
+                    public static Var_BrightnessDatapointType Create() {
+                        return new Var_BrightnessDatapointType();
                     }
                 }
             }
@@ -367,8 +367,8 @@ namespace MELMENEX.toolB.ProductDatabase {
             /// Private constructor plus factory; the caller supplies the owning Application, which
             /// the Visible check below reads.
             /// </summary>
-            public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters Create(MELMENEX.toolB.ProductData.Application application) {
-                return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters(application);
+            public static Pag_HiddenForceParameters Create(MELMENEX.toolB.ProductData.Application application) {
+                return new Pag_HiddenForceParameters(application);
             }
             /// <summary>
             /// The page is shown only when application parameter 1 exists and holds 1; any other
@@ -432,8 +432,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // the Text_nein option.
                     base.Initialize((uint)29, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)1, (ulong)16, ((byte)(4)), (object)(0), (MELMENEX.toolB.PDBEnums.ParameterType)(1), (MELMENEX.toolB.ProductData.Variable)(Var_EnableForceObject.Create()), ((byte)(0)), false, 0, "Text_Zwangsstellungsobjekt");
                 }
-                public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_EnableForceObject Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_EnableForceObject(parameter);
+                public static Par_EnableForceObject Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_EnableForceObject(parameter);
                 }
                 /// <summary>
                 /// Two options: Text_nein is 0 and Text_ja is 1, the value the Exists checks of the
@@ -446,8 +446,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         options["Text_ja"] = 1;
                         base.Initialize(options);
                     }
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_EnableForceObject.Var_EnableForceObject Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_EnableForceObject.Var_EnableForceObject();
+                    public static Var_EnableForceObject Create() {
+                        return new Var_EnableForceObject();
                     }
                 }
             }
@@ -463,8 +463,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // force-value classes.
                     base.Initialize((uint)29, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)1, (ulong)32, ((byte)(5)), (object)(0), (MELMENEX.toolB.PDBEnums.ParameterType)(1), (MELMENEX.toolB.ProductData.Variable)(Var_ForceAction.Create()), ((byte)(0)), true, 0, "Text_VerhaltenbeiZwangsstellung");
                 }
-                public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_ForceAction Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_ForceAction(parameter);
+                public static Par_ForceAction Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_ForceAction(parameter);
                 }
                 /// <summary>
                 /// Exists only when slot 0 of application page 5 exists and equals 1, so with
@@ -488,8 +488,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         options["Text_aktuelleHelligkeitwirdbeibehalten"] = 1;
                         base.Initialize(options);
                     }
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_ForceAction.Var_ForceAction Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_ForceAction.Var_ForceAction();
+                    public static Var_ForceAction Create() {
+                        return new Var_ForceAction();
                     }
                 }
             }
@@ -505,8 +505,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // parameter, so no two of them exist at once.
                     base.Initialize((uint)39, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)1, (ulong)255, ((byte)(0)), (object)(1), (MELMENEX.toolB.PDBEnums.ParameterType)(1), (MELMENEX.toolB.ProductData.Variable)(Var_Output1ForceValueSwitch.Create()), ((byte)(0)), true, 0, "Text_WertbeiZwangsstellungAusgang1");
                 }
-                public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueSwitch Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueSwitch(parameter);
+                public static Par_Output1ForceValueSwitch Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_Output1ForceValueSwitch(parameter);
                 }
                 /// <summary>
                 /// Three nested checks, all required: page 5 slot 0 equals 1, page 5 slot 1 equals
@@ -536,8 +536,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         options["Text_Ein_0"] = 1;
                         base.Initialize(options);
                     }
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueSwitch.Var_Output1ForceValueSwitch Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueSwitch.Var_Output1ForceValueSwitch();
+                    public static Var_Output1ForceValueSwitch Create() {
+                        return new Var_Output1ForceValueSwitch();
                     }
                 }
             }
@@ -553,8 +553,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // the variable's range.
                     base.Initialize((uint)39, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)1, (ulong)255, ((byte)(0)), (object)(255), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_Output1ForceValueUCount1.Create()), ((byte)(0)), true, 0, "Text_WertbeiZwangsstellungAusgang1");
                 }
-                public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueUCount1 Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueUCount1(parameter);
+                public static Par_Output1ForceValueUCount1 Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_Output1ForceValueUCount1(parameter);
                 }
                 public override bool Exists {
                     get {
@@ -580,8 +580,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     private Var_Output1ForceValueUCount1() {
                         base.Initialize(((ulong)(0)), ((ulong)(255)));
                     }
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueUCount1.Var_Output1ForceValueUCount1 Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueUCount1.Var_Output1ForceValueUCount1();
+                    public static Var_Output1ForceValueUCount1 Create() {
+                        return new Var_Output1ForceValueUCount1();
                     }
                 }
             }
@@ -598,8 +598,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // variable's range.
                     base.Initialize((uint)39, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)1, (ulong)255, ((byte)(0)), (object)(100), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_Output1ForceValueUCount.Create()), ((byte)(0)), true, 0, "Text_WertbeiZwangsstellungAusgang1");
                 }
-                public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueScaling(parameter);
+                public static Par_Output1ForceValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_Output1ForceValueScaling(parameter);
                 }
                 public override bool Exists {
                     get {
@@ -626,8 +626,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // 2.55 = 127.5.
                         base.Factor = 2.55F;
                     }
-                    public static MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueScaling.Var_Output1ForceValueUCount Create() {
-                        return new MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueScaling.Var_Output1ForceValueUCount();
+                    public static Var_Output1ForceValueUCount Create() {
+                        return new Var_Output1ForceValueUCount();
                     }
                 }
             }

@@ -38,7 +38,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         0,
                         0,
                         MELMENEX.toolB.PDBEnums.ParameterType.UnsignedInteger,
-                        MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueSceneControl.Var_Output1ForceValueSceneControl.Create(),
+                        Var_Output1ForceValueSceneControl.Create(),
                         0,
                         true,
                         0,
@@ -46,9 +46,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         );
                 }
 
-                public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueSceneControl Create(MELMENEX.toolB.ProductData.Parameter parameter)
+                public static Par_Output1ForceValueSceneControl Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueSceneControl(parameter);
+                    return new Par_Output1ForceValueSceneControl(parameter);
                 }
 
                 /// <summary>
@@ -96,9 +96,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         base.DisplayOffset = 1;
                     }
 
-                    public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueSceneControl.Var_Output1ForceValueSceneControl Create()
+                    public static Var_Output1ForceValueSceneControl Create()
                     {
-                        return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueSceneControl.Var_Output1ForceValueSceneControl();
+                        return new Var_Output1ForceValueSceneControl();
                     }
                 }
             }
@@ -122,7 +122,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         0,
                         1,
                         MELMENEX.toolB.PDBEnums.ParameterType.Enumeration,
-                        MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueHVACMode.Var_Output1ForceValueHVACMode.Create(),
+                        Var_Output1ForceValueHVACMode.Create(),
                         0,
                         true,
                         0,
@@ -130,9 +130,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         );
                 }
 
-                public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueHVACMode Create(MELMENEX.toolB.ProductData.Parameter parameter)
+                public static Par_Output1ForceValueHVACMode Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueHVACMode(parameter);
+                    return new Par_Output1ForceValueHVACMode(parameter);
                 }
 
                 public override bool Exists
@@ -177,9 +177,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         base.Initialize(options);
                     }
 
-                    public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueHVACMode.Var_Output1ForceValueHVACMode Create()
+                    public static Var_Output1ForceValueHVACMode Create()
                     {
-                        return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueHVACMode.Var_Output1ForceValueHVACMode();
+                        return new Var_Output1ForceValueHVACMode();
                     }
                 }
             }
@@ -203,7 +203,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         0,
                         1.0,
                         MELMENEX.toolB.PDBEnums.ParameterType.Float,
-                        MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueFloat2.Var_Output1ForceValueFloat2.Create(),
+                        Var_Output1ForceValueFloat2.Create(),
                         0,
                         true,
                         0,
@@ -211,9 +211,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         );
                 }
 
-                public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueFloat2 Create(MELMENEX.toolB.ProductData.Parameter parameter)
+                public static Par_Output1ForceValueFloat2 Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueFloat2(parameter);
+                    return new Par_Output1ForceValueFloat2(parameter);
                 }
 
                 public override bool Exists
@@ -247,9 +247,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         base.Initialize(-671088.6f, 670760.94f);
                     }
 
-                    public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueFloat2.Var_Output1ForceValueFloat2 Create()
+                    public static Var_Output1ForceValueFloat2 Create()
                     {
-                        return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output1ForceValueFloat2.Var_Output1ForceValueFloat2();
+                        return new Var_Output1ForceValueFloat2();
                     }
                 }
             }
@@ -275,7 +275,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         0,
                         1,
                         MELMENEX.toolB.PDBEnums.ParameterType.Enumeration,
-                        MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueSwitch.Var_Output2ForceValueSwitch.Create(),
+                        Var_Output2ForceValueSwitch.Create(),
                         0,
                         true,
                         0,
@@ -283,9 +283,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         );
                 }
 
-                public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueSwitch Create(MELMENEX.toolB.ProductData.Parameter parameter)
+                public static Par_Output2ForceValueSwitch Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueSwitch(parameter);
+                    return new Par_Output2ForceValueSwitch(parameter);
                 }
 
                 public override bool Exists
@@ -328,9 +328,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         base.Initialize(options);
                     }
 
-                    public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueSwitch.Var_Output2ForceValueSwitch Create()
+                    public static Var_Output2ForceValueSwitch Create()
                     {
-                        return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueSwitch.Var_Output2ForceValueSwitch();
+                        return new Var_Output2ForceValueSwitch();
                     }
                 }
             }
@@ -352,7 +352,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         0,
                         255,
                         MELMENEX.toolB.PDBEnums.ParameterType.UnsignedInteger,
-                        MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueUCount1.Var_Output2ForceValueUCount1.Create(),
+                        Var_Output2ForceValueUCount1.Create(),
                         0,
                         true,
                         0,
@@ -360,9 +360,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         );
                 }
 
-                public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueUCount1 Create(MELMENEX.toolB.ProductData.Parameter parameter)
+                public static Par_Output2ForceValueUCount1 Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueUCount1(parameter);
+                    return new Par_Output2ForceValueUCount1(parameter);
                 }
 
                 public override bool Exists
@@ -399,9 +399,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         base.Initialize(0, 255);
                     }
 
-                    public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueUCount1.Var_Output2ForceValueUCount1 Create()
+                    public static Var_Output2ForceValueUCount1 Create()
                     {
-                        return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueUCount1.Var_Output2ForceValueUCount1();
+                        return new Var_Output2ForceValueUCount1();
                     }
                 }
             }
@@ -425,7 +425,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         0,
                         100,
                         MELMENEX.toolB.PDBEnums.ParameterType.UnsignedInteger,
-                        MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueScaling.Var_Output2ForceValueUCount.Create(),
+                        Var_Output2ForceValueUCount.Create(),
                         0,
                         true,
                         0,
@@ -433,9 +433,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         );
                 }
 
-                public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter)
+                public static Par_Output2ForceValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueScaling(parameter);
+                    return new Par_Output2ForceValueScaling(parameter);
                 }
 
                 public override bool Exists
@@ -477,9 +477,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         base.Factor = 2.55f;
                     }
 
-                    public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueScaling.Var_Output2ForceValueUCount Create()
+                    public static Var_Output2ForceValueUCount Create()
                     {
-                        return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueScaling.Var_Output2ForceValueUCount();
+                        return new Var_Output2ForceValueUCount();
                     }
                 }
             }
@@ -501,7 +501,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         0,
                         0,
                         MELMENEX.toolB.PDBEnums.ParameterType.UnsignedInteger,
-                        MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueSceneControl.Var_Output2ForceValueSceneControl.Create(),
+                        Var_Output2ForceValueSceneControl.Create(),
                         0,
                         true,
                         0,
@@ -509,9 +509,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         );
                 }
 
-                public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueSceneControl Create(MELMENEX.toolB.ProductData.Parameter parameter)
+                public static Par_Output2ForceValueSceneControl Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueSceneControl(parameter);
+                    return new Par_Output2ForceValueSceneControl(parameter);
                 }
 
                 public override bool Exists
@@ -548,9 +548,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         base.DisplayOffset = 1;
                     }
 
-                    public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueSceneControl.Var_Output2ForceValueSceneControl Create()
+                    public static Var_Output2ForceValueSceneControl Create()
                     {
-                        return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueSceneControl.Var_Output2ForceValueSceneControl();
+                        return new Var_Output2ForceValueSceneControl();
                     }
                 }
             }
@@ -571,7 +571,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         0,
                         1,
                         MELMENEX.toolB.PDBEnums.ParameterType.Enumeration,
-                        MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueHVACMode.Var_Output2ForceValueHVACMode.Create(),
+                        Var_Output2ForceValueHVACMode.Create(),
                         0,
                         true,
                         0,
@@ -579,9 +579,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         );
                 }
 
-                public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueHVACMode Create(MELMENEX.toolB.ProductData.Parameter parameter)
+                public static Par_Output2ForceValueHVACMode Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueHVACMode(parameter);
+                    return new Par_Output2ForceValueHVACMode(parameter);
                 }
 
                 public override bool Exists
@@ -625,9 +625,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         base.Initialize(options);
                     }
 
-                    public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueHVACMode.Var_Output2ForceValueHVACMode Create()
+                    public static Var_Output2ForceValueHVACMode Create()
                     {
-                        return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueHVACMode.Var_Output2ForceValueHVACMode();
+                        return new Var_Output2ForceValueHVACMode();
                     }
                 }
             }
@@ -650,7 +650,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         0,
                         1.0,
                         MELMENEX.toolB.PDBEnums.ParameterType.Float,
-                        MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueFloat2.Var_Output2ForceValueFloat2.Create(),
+                        Var_Output2ForceValueFloat2.Create(),
                         0,
                         true,
                         0,
@@ -658,9 +658,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         );
                 }
 
-                public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueFloat2 Create(MELMENEX.toolB.ProductData.Parameter parameter)
+                public static Par_Output2ForceValueFloat2 Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueFloat2(parameter);
+                    return new Par_Output2ForceValueFloat2(parameter);
                 }
 
                 public override bool Exists
@@ -697,9 +697,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         base.Initialize(-671088.6f, 670760.94f);
                     }
 
-                    public static App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueFloat2.Var_Output2ForceValueFloat2 Create()
+                    public static Var_Output2ForceValueFloat2 Create()
                     {
-                        return new App_Konstantlichtschalter_RALROVEX.Pag_HiddenForceParameters.Par_Output2ForceValueFloat2.Var_Output2ForceValueFloat2();
+                        return new Var_Output2ForceValueFloat2();
                     }
                 }
             }
@@ -758,9 +758,9 @@ namespace MELMENEX.toolB.ProductDatabase
                     );
             }
 
-            public static App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect Create(MELMENEX.toolB.ProductData.Application application)
+            public static Pag_SensorSelect Create(MELMENEX.toolB.ProductData.Application application)
             {
-                return new App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect(application);
+                return new Pag_SensorSelect(application);
             }
 
             public override bool Exists
@@ -817,11 +817,11 @@ namespace MELMENEX.toolB.ProductDatabase
                     if (base.parameters == null)
                     {
                         base.parameters = new MELMENEX.toolB.ProductData.Parameter[] {
-							MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_SensorCount.Create(this),
-							MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_EnableSensor1.Create(this),
-							MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_EnableSensor2.Create(this),
-							MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_EnableSensor3.Create(this),
-							MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_EnableSensor4.Create(this)
+							Par_SensorCount.Create(this),
+							Par_EnableSensor1.Create(this),
+							Par_EnableSensor2.Create(this),
+							Par_EnableSensor3.Create(this),
+							Par_EnableSensor4.Create(this)
 						};
                     }
                     return base.parameters;
@@ -848,7 +848,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         0,
                         "4",
                         MELMENEX.toolB.PDBEnums.ParameterType.UnsignedInteger,
-                        MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_SensorCount.Var_SensorCount.Create(),
+                        Var_SensorCount.Create(),
                         0,
                         false,
                         0,
@@ -856,9 +856,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         );
                 }
 
-                public static App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_SensorCount Create(MELMENEX.toolB.ProductData.Parameter parameter)
+                public static Par_SensorCount Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    return new App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_SensorCount(parameter);
+                    return new Par_SensorCount(parameter);
                 }
 
                 public override bool Exists
@@ -910,9 +910,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         base.Initialize(4, 4);
                     }
 
-                    public static App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_SensorCount.Var_SensorCount Create()
+                    public static Var_SensorCount Create()
                     {
-                        return new App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_SensorCount.Var_SensorCount();
+                        return new Var_SensorCount();
                     }
                 }
             }
@@ -936,16 +936,16 @@ namespace MELMENEX.toolB.ProductDatabase
                         0,
                         1,
                         MELMENEX.toolB.PDBEnums.ParameterType.Enumeration,
-                        MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_EnableSensor1.Var_EnableSensor1.Create(),
+                        Var_EnableSensor1.Create(),
                         0,
                         true,
                         0, "Text_Sensor1nutzen"
                         );
                 }
 
-                public static App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_EnableSensor1 Create(MELMENEX.toolB.ProductData.Parameter parameter)
+                public static Par_EnableSensor1 Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
-                    return new App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_EnableSensor1(parameter);
+                    return new Par_EnableSensor1(parameter);
                 }
 
                 public override bool Exists
@@ -983,9 +983,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         base.Initialize(options);
                     }
 
-                    public static App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_EnableSensor1.Var_EnableSensor1 Create()
+                    public static Var_EnableSensor1 Create()
                     {
-                        return new App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_EnableSensor1.Var_EnableSensor1();
+                        return new Var_EnableSensor1();
                     }
                 }
             }
@@ -1007,7 +1007,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         1,
                         1,
                         MELMENEX.toolB.PDBEnums.ParameterType.Enumeration,
-                        MELMENEX.toolB.ProductDatabase.App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_EnableSensor2.Var_EnableSensor2.Create(),
+                        Var_EnableSensor2.Create(),
                         0,
                         true,
                         0, "Text_Sensor2nutzen"

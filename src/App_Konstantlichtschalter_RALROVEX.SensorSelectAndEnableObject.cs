@@ -141,7 +141,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Byte position 28 is shared with sensor 4; the mask 4 with shift 2 is a
                     // single bit, and sensor 4 uses 8 with shift 3, so the two switches never
                     // overwrite each other. The sixth argument is 1 here and for sensor 4.
-                    Initialize(28, AddressAttribute.None, 1, 4, 2, 1, ParameterType.Standard, App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_EnableSensor3.Var_EnableSensor3.Create(), 0x00, true, 0, "Text_Sensor3nutzen");
+                    Initialize(28, AddressAttribute.None, 1, 4, 2, 1, ParameterType.Standard, Var_EnableSensor3.Create(), 0x00, true, 0, "Text_Sensor3nutzen");
                 }
                 public static Par_EnableSensor3 Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
@@ -198,7 +198,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     ParentParameter = parameter;
                     // Bit 3 of byte 28 (mask 8 = 1 << 3), next to sensor 3's bit 2.
-                    Initialize(28, AddressAttribute.None, 1, 8, 3, 1, ParameterType.Standard, App_Konstantlichtschalter_RALROVEX.Pag_SensorSelect.Par_EnableSensor4.Var_EnableSensor4.Create(), 0x00, true, 0, "Text_Sensor4nutzen");
+                    Initialize(28, AddressAttribute.None, 1, 8, 3, 1, ParameterType.Standard, Var_EnableSensor4.Create(), 0x00, true, 0, "Text_Sensor4nutzen");
                 }
                 public static Par_EnableSensor4 Create(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
