@@ -124,7 +124,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // nonzero choice, 1 or 2, makes this object exist, and 0 removes it.
                     // Par_Ueberwachungszeit uses the identical test, so this object and that time
                     // parameter always exist together. Change both rules if either changes.
-                    if ((((PDB.Element)(base.Application.Parameters[3].Parameters[10])).Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[10].ParameterValue) != 0))) {
+                    if ((base.Application.Parameters[3].Parameters[10].Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[10].ParameterValue) != 0))) {
                         return true;
                     }
                     return false;
@@ -158,11 +158,11 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // exactly one external input exists. Each value read is guarded by that
                     // parameter's Exists, so a leftover value in the count parameter that does not
                     // currently exist is ignored.
-                    if (((((PDB.Element)(base.Application.Parameters[3].Parameters[1])).Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 1)) 
-                                || ((((PDB.Element)(base.Application.Parameters[3].Parameters[1])).Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 2)) 
-                                    || (((PDB.Element)(base.Application.Parameters[3].Parameters[2])).Exists 
+                    if (((base.Application.Parameters[3].Parameters[1].Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 1)) 
+                                || ((base.Application.Parameters[3].Parameters[1].Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 2)) 
+                                    || (base.Application.Parameters[3].Parameters[2].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 0)) 
-                                    || (((PDB.Element)(base.Application.Parameters[3].Parameters[2])).Exists 
+                                    || (base.Application.Parameters[3].Parameters[2].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 1))))) {
                         return true;
                     }
@@ -191,7 +191,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // object also satisfies Obj_Eingang1's rule, so this second input never exists
                     // without the first. Example: internal measurement 1 with Anzahl1 = 2 yields
                     // both inputs and both external weights.
-                    if (((((PDB.Element)(base.Application.Parameters[3].Parameters[1])).Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 2)) || (((PDB.Element)(base.Application.Parameters[3].Parameters[2])).Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 1)))) {
+                    if (((base.Application.Parameters[3].Parameters[1].Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 2)) || (base.Application.Parameters[3].Parameters[2].Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 1)))) {
                         return true;
                     }
                     return false;
@@ -219,7 +219,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Parameters[2].Parameters[2] is Par_Korrekturverfahren on Pag_Common. Any of
                     // its nonzero options (1, 2 or 3) enables this input, and 0 removes it. The
                     // rule compares raw numbers, not option labels.
-                    if ((((PDB.Element)(base.Application.Parameters[2].Parameters[2])).Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) != 0))) {
+                    if ((base.Application.Parameters[2].Parameters[2].Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) != 0))) {
                         return true;
                     }
                     return false;
@@ -245,7 +245,7 @@ namespace MELMENEX.toolB.ProductDatabase {
             public override bool Exists {
                 get {
                     // True for Korrekturverfahren 2 or 3, and false for 0 and 1.
-                    if (((((PDB.Element)(base.Application.Parameters[2].Parameters[2])).Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) == 2)) || (((PDB.Element)(base.Application.Parameters[2].Parameters[2])).Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) == 3)))) {
+                    if (((base.Application.Parameters[2].Parameters[2].Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) == 2)) || (base.Application.Parameters[2].Parameters[2].Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) == 3)))) {
                         return true;
                     }
                     return false;
@@ -273,7 +273,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // True only for option 3. The three correction inputs nest. Value 1 gives
                     // object 4 alone, value 2 gives objects 4 and 5, and value 3 gives objects 4,
                     // 5 and 6. So object 6 never exists without objects 4 and 5.
-                    if ((((PDB.Element)(base.Application.Parameters[2].Parameters[2])).Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) == 3))) {
+                    if ((base.Application.Parameters[2].Parameters[2].Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) == 3))) {
                         return true;
                     }
                     return false;
@@ -301,7 +301,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 get {
                     // Parameters[2].Parameters[1] is Par_EnableProgLight on Pag_Common. Only its
                     // option 1 (Text_ja) makes this object exist, and 0 removes it.
-                    if ((((PDB.Element)(base.Application.Parameters[2].Parameters[1])).Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[1].ParameterValue) == 1))) {
+                    if ((base.Application.Parameters[2].Parameters[1].Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[1].ParameterValue) == 1))) {
                         return true;
                     }
                     return false;
@@ -586,7 +586,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Parameters[2].Parameters[3] is Par_ErweiterteParameter_Einstellungen. The
                     // cast to PDB.Element picks the Element member, but Exists is overridden in
                     // these classes, so any override still runs through the cast.
-                    if ((((PDB.Element)(base.Application.Parameters[2].Parameters[3])).Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[3].ParameterValue) == 1))) {
+                    if ((base.Application.Parameters[2].Parameters[3].Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[3].ParameterValue) == 1))) {
                         return true;
                     }
                     return false;
@@ -712,7 +712,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // Exists only while Par_InterneMessung exists and holds 1. Any other value
                         // removes it.
-                        if ((((PDB.Element)(base.Application.Parameters[3].Parameters[0])).Exists 
+                        if ((base.Application.Parameters[3].Parameters[0].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[0].ParameterValue) == 1))) {
                             return true;
                         }
@@ -759,7 +759,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // Exists only while Par_InterneMessung exists and holds 0, the complement
                         // of Par_AnzahlExternerObjekte1's rule.
-                        if ((((PDB.Element)(base.Application.Parameters[3].Parameters[0])).Exists 
+                        if ((base.Application.Parameters[3].Parameters[0].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[0].ParameterValue) == 0))) {
                             return true;
                         }
@@ -808,9 +808,9 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // InterneMessung 1 with Anzahl1 2 makes this exist together with both
                         // external weights, while Par_GewichtungWertLokal2 stays absent. The two
                         // local-weight rules exclude each other, so at most one exists.
-                        if ((((PDB.Element)(base.Application.Parameters[3].Parameters[0])).Exists 
+                        if ((base.Application.Parameters[3].Parameters[0].Exists 
                                     && ((System.Convert.ToInt64(base.Application.Parameters[3].Parameters[0].ParameterValue) == 1) 
-                                    && (((PDB.Element)(base.Application.Parameters[3].Parameters[1])).Exists 
+                                    && (base.Application.Parameters[3].Parameters[1].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) != 0))))) {
                             return true;
                         }
@@ -848,9 +848,9 @@ namespace MELMENEX.toolB.ProductDatabase {
                 public override bool Exists {
                     get {
                         // Requires internal measurement 1 and Anzahl1 = 0.
-                        if ((((PDB.Element)(base.Application.Parameters[3].Parameters[0])).Exists 
+                        if ((base.Application.Parameters[3].Parameters[0].Exists 
                                     && ((System.Convert.ToInt64(base.Application.Parameters[3].Parameters[0].ParameterValue) == 1) 
-                                    && (((PDB.Element)(base.Application.Parameters[3].Parameters[1])).Exists 
+                                    && (base.Application.Parameters[3].Parameters[1].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 0))))) {
                             return true;
                         }
@@ -865,7 +865,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Visible {
                     get {
-                        if ((((PDB.Element)(base.Application.Parameters[1])).Exists 
+                        if ((base.Application.Parameters[1].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[1].ParameterValue) == 1))) {
                             return true;
                         }
@@ -905,12 +905,12 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (((((PDB.Element)(base.Application.Parameters[3].Parameters[1])).Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 1)) || ((((PDB.Element)(base.Application.Parameters[3].Parameters[1])).Exists 
+                        if (((base.Application.Parameters[3].Parameters[1].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 1)) || ((base.Application.Parameters[3].Parameters[1].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 2)) 
-                                    || (((PDB.Element)(base.Application.Parameters[3].Parameters[2])).Exists 
+                                    || (base.Application.Parameters[3].Parameters[2].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 0)) 
-                                    || (((PDB.Element)(base.Application.Parameters[3].Parameters[2])).Exists 
+                                    || (base.Application.Parameters[3].Parameters[2].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 1))))) {
                             return true;
                         }
@@ -949,9 +949,9 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // Mirrors Obj_Eingang2.Exists and is true for Anzahl1 = 2 or Anzahl2 = 1.
                         // With those values Par_GewichtungWertEingang1 also exists.
-                        if (((((PDB.Element)(base.Application.Parameters[3].Parameters[1])).Exists 
+                        if (((base.Application.Parameters[3].Parameters[1].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 2)) 
-                                    || (((PDB.Element)(base.Application.Parameters[3].Parameters[2])).Exists 
+                                    || (base.Application.Parameters[3].Parameters[2].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 1)))) {
                             return true;
                         }
@@ -1024,7 +1024,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // Parameters[3].Parameters[7] is Par_WerteSenden. This parameter exists
                         // only while that one holds 1.
-                        if ((((PDB.Element)(base.Application.Parameters[3].Parameters[7])).Exists 
+                        if ((base.Application.Parameters[3].Parameters[7].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[7].ParameterValue) == 1))) {
                             return true;
                         }
@@ -1065,7 +1065,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // Same test as Obj_Alarm.Exists on Par_AlarmSenden at index 10. A nonzero
                         // mode gives both this time and the alarm object, and 0 removes both.
-                        if ((((PDB.Element)(base.Application.Parameters[3].Parameters[10])).Exists 
+                        if ((base.Application.Parameters[3].Parameters[10].Exists 
                                     && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[10].ParameterValue) != 0))) {
                             return true;
                         }

@@ -89,8 +89,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // value, or when that child is hidden, sensor 2 cannot be enabled. The
                         // same test is repeated for sensors 3 and 4, so all three switches always
                         // share one visibility.
-                        if ((((Element)(Application.Parameters[3]).Parameters[2]).Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0) ||
-                           (((Element)(Application.Parameters[3]).Parameters[2]).Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 2))
+                        if ((Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0) ||
+                           (Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 2))
                         {
                             return true;
                         }
@@ -154,8 +154,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Same condition as for sensor 2: the advanced page's child 2 must exist
                         // and equal 0 or 2.
-                        if ((((Element)(Application.Parameters[3]).Parameters[2]).Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0) ||
-                            (((Element)(Application.Parameters[3]).Parameters[2]).Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 2))
+                        if ((Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0) ||
+                            (Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 2))
                         {
                             return true;
                         }
@@ -211,8 +211,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Identical to the sensor 2 and 3 conditions, so changing the rule for one
                         // sensor means editing all three getters.
-                        if ((((Element)(Application.Parameters[3]).Parameters[2]).Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0) ||
-                            (((Element)(Application.Parameters[3]).Parameters[2]).Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 2))
+                        if ((Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0) ||
+                            (Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 2))
                         {
                             return true;
                         }
@@ -310,7 +310,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // The whole page is shown only when the common page's child 25 exists and
                     // equals 1; otherwise none of its settings are visible, whatever their own
                     // Exists says.
-                    if ((((Element)(Application.Parameters[2]).Parameters[25]).Exists && Convert.ToInt64(Application.Parameters[2].Parameters[25].ParameterValue) == 1))
+                    if ((Application.Parameters[2].Parameters[25].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[25].ParameterValue) == 1))
                     {
                         return true;
                     }
@@ -427,7 +427,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Reads the page's own first child through the application (position 7,
                         // child 0), so the page must remain at position 7 for this to find it.
-                        if ((((Element)(Application.Parameters[7]).Parameters[0]).Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1))
+                        if ((Application.Parameters[7].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1))
                         {
                             return true;
                         }
@@ -463,7 +463,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((((Element)(Application.Parameters[7]).Parameters[0]).Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1))
+                        if ((Application.Parameters[7].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1))
                         {
                             return true;
                         }
@@ -549,7 +549,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((((Element)(Application.Parameters[7]).Parameters[0]).Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1))
+                        if ((Application.Parameters[7].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1))
                         {
                             return true;
                         }
@@ -616,7 +616,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Requires both the enable object set to 1 and the advanced page's child 0
                         // present with a value other than 2. If child 0 is hidden, neither this
                         // nor Par_DisableConfig2 exists, because both tests need it to exist.
-                        if ((((Element)(Application.Parameters[7]).Parameters[0]).Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1 && ((Element)(Application.Parameters[3]).Parameters[0]).Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2))
+                        if ((Application.Parameters[7].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1 && Application.Parameters[3].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2))
                         {
                             return true;
                         }
@@ -653,7 +653,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Exact complement of Par_DisableConfig1's value test (== 2 instead of !=
                         // 2), so at most one of the two settings exists at a time.
-                        if ((((Element)(Application.Parameters[7]).Parameters[0]).Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1 && ((Element)(Application.Parameters[3]).Parameters[0]).Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) == 2))
+                        if ((Application.Parameters[7].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1 && Application.Parameters[3].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) == 2))
                         {
                             return true;
                         }
