@@ -319,7 +319,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Application = application;
                 // Uses ParameterType.Version. The 65535 passed here equals the upper bound of its
                 // variable, and the 19 passed lies inside that variable's range.
-                base.Initialize(5, PDBEnums.AddressAttribute.None, 2, 65535, ((byte)(0)), 19, PDBEnums.ParameterType.Version, Var_SizeOfStructure.Create(), ((byte)(0)), false, 0, "Text_Sizeofstructure", null);
+                base.Initialize(5, PDBEnums.AddressAttribute.None, 2, 65535, 0, 19, PDBEnums.ParameterType.Version, Var_SizeOfStructure.Create(), 0, false, 0, "Text_Sizeofstructure", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure Create(PDB.Application application) {
                 App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure retval = new App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure(application);
@@ -350,7 +350,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Application = application;
                 // Shares its leading arguments (0, Instance, 1, 1) with
                 // Par_ErweiterteParameter_Einstellungen. Both are two-option Dialog parameters.
-                base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 1, ((byte)(0)), 0, PDBEnums.ParameterType.Dialog, Var_Help.Create(), ((byte)(0)), false, 0, "Text_Hilfsparameterfuerfalse", null);
+                base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 1, 0, 0, PDBEnums.ParameterType.Dialog, Var_Help.Create(), 0, false, 0, "Text_Hilfsparameterfuerfalse", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Par_Help Create(PDB.Application application) {
                 App_HelligkeitsErfassung_RALROVEX.Par_Help retval = new App_HelligkeitsErfassung_RALROVEX.Par_Help(application);
@@ -385,7 +385,7 @@ namespace MELMENEX.toolB.ProductDatabase {
             
             private Pag_Common(PDB.Application application) {
                 base.Application = application;
-                base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 255, ((byte)(0)), null, PDBEnums.ParameterType.ParaPage, null, ((byte)(0)), true, 10, "Text_AllgemeineParameter", null);
+                base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 255, 0, null, PDBEnums.ParameterType.ParaPage, null, 0, true, 10, "Text_AllgemeineParameter", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Pag_Common Create(PDB.Application application) {
                 App_HelligkeitsErfassung_RALROVEX.Pag_Common retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Common(application);
@@ -443,7 +443,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     // The 30 passed here lies inside the 5..65535 range of
                     // Var_CyclicBrightnessSendTime.
-                    base.Initialize(9, PDBEnums.AddressAttribute.None, 2, 65535, ((byte)(0)), 30, PDBEnums.ParameterType.TimeDep, Var_CyclicBrightnessSendTime.Create(), ((byte)(0)), true, 0, "Text_SendenderHelligkeitallehhmmss", null);
+                    base.Initialize(9, PDBEnums.AddressAttribute.None, 2, 65535, 0, 30, PDBEnums.ParameterType.TimeDep, Var_CyclicBrightnessSendTime.Create(), 0, true, 0, "Text_SendenderHelligkeitallehhmmss", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime(parameter);
@@ -471,7 +471,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_EnableProgLight(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 64, ((byte)(6)), 0, PDBEnums.ParameterType.Dialog, Var_EnableProgLight.Create(), ((byte)(0)), true, 0, "Text_ObjektfuerLEDnutzen", null);
+                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 64, 6, 0, PDBEnums.ParameterType.Dialog, Var_EnableProgLight.Create(), 0, true, 0, "Text_ObjektfuerLEDnutzen", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight(parameter);
@@ -505,7 +505,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_Korrekturverfahren(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 48, ((byte)(4)), 0, PDBEnums.ParameterType.Dialog, Var_Korrekturverfahren.Create(), ((byte)(0)), true, 6, "Text_KorrekturderinternenHelligkeit", null);
+                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 48, 4, 0, PDBEnums.ParameterType.Dialog, Var_Korrekturverfahren.Create(), 0, true, 6, "Text_KorrekturderinternenHelligkeit", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren(parameter);
@@ -541,7 +541,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_ErweiterteParameter_Einstellungen(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 1, ((byte)(0)), 0, PDBEnums.ParameterType.Dialog, Var_ErweiterteParameter_Einstellungen.Create(), ((byte)(0)), true, 0, "Text_ErweiterteParametereinblenden", null);
+                    base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 1, 0, 0, PDBEnums.ParameterType.Dialog, Var_ErweiterteParameter_Einstellungen.Create(), 0, true, 0, "Text_ErweiterteParametereinblenden", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen(parameter);
@@ -574,7 +574,7 @@ namespace MELMENEX.toolB.ProductDatabase {
             
             private Pag_Advanced(PDB.Application application) {
                 base.Application = application;
-                base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 255, ((byte)(0)), null, PDBEnums.ParameterType.ParaPage, null, ((byte)(0)), true, 11, "Text_ErweiterteParameter", null);
+                base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 255, 0, null, PDBEnums.ParameterType.ParaPage, null, 0, true, 11, "Text_ErweiterteParameter", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced Create(PDB.Application application) {
                 App_HelligkeitsErfassung_RALROVEX.Pag_Advanced retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced(application);
@@ -665,7 +665,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_InterneMessung(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 8, ((byte)(3)), 1, PDBEnums.ParameterType.Dialog, Var_InterneMessung.Create(), ((byte)(0)), true, 2, "Text_InterneHelligkeitnutzen", null);
+                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 8, 3, 1, PDBEnums.ParameterType.Dialog, Var_InterneMessung.Create(), 0, true, 2, "Text_InterneHelligkeitnutzen", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung(parameter);
@@ -701,7 +701,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_AnzahlExternerObjekte1(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 3, ((byte)(0)), 0, PDBEnums.ParameterType.Dialog, Var_AnzahlExternerObjekte1.Create(), ((byte)(0)), true, 4, "Text_AnzahlexternerHelligkeitsmessobjekte", null);
+                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 3, 0, 0, PDBEnums.ParameterType.Dialog, Var_AnzahlExternerObjekte1.Create(), 0, true, 4, "Text_AnzahlexternerHelligkeitsmessobjekte", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1 Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1 retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1(parameter);
@@ -748,7 +748,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_AnzahlExternerObjekte2(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 3, ((byte)(0)), 0, PDBEnums.ParameterType.Dialog, Var_AnzahlExternerObjekte2.Create(), ((byte)(0)), true, 4, "Text_AnzahlexternerHelligkeitsmessobjekte", null);
+                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 3, 0, 0, PDBEnums.ParameterType.Dialog, Var_AnzahlExternerObjekte2.Create(), 0, true, 4, "Text_AnzahlexternerHelligkeitsmessobjekte", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2 Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2 retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2(parameter);
@@ -795,7 +795,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     // Passes false in the argument where the two external weights pass true. It
                     // shares its first argument and label with Par_GewichtungWertLokal2.
-                    base.Initialize(14, PDBEnums.AddressAttribute.None, 1, 255, ((byte)(0)), 1, PDBEnums.ParameterType.Version, Var_GewichtungWertLokal1.Create(), ((byte)(0)), false, 8, "Text_GewichtungderinternenHelligkeit", null);
+                    base.Initialize(14, PDBEnums.AddressAttribute.None, 1, 255, 0, 1, PDBEnums.ParameterType.Version, Var_GewichtungWertLokal1.Create(), 0, false, 8, "Text_GewichtungderinternenHelligkeit", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1 Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1 retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1(parameter);
@@ -838,7 +838,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_GewichtungWertLokal2(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(14, PDBEnums.AddressAttribute.None, 1, 255, ((byte)(0)), 1, PDBEnums.ParameterType.Version, Var_GewichtungWertLokal2.Create(), ((byte)(0)), false, 8, "Text_GewichtungderinternenHelligkeit", null);
+                    base.Initialize(14, PDBEnums.AddressAttribute.None, 1, 255, 0, 1, PDBEnums.ParameterType.Version, Var_GewichtungWertLokal2.Create(), 0, false, 8, "Text_GewichtungderinternenHelligkeit", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2 Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2 retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2(parameter);
@@ -892,7 +892,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_GewichtungWertEingang1(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(15, PDBEnums.AddressAttribute.None, 1, 255, ((byte)(0)), 1, PDBEnums.ParameterType.Version, Var_GewichtungWertEingang1.Create(), ((byte)(0)), true, 9, "Text_GewichtungderextHelligkeit1", null);
+                    base.Initialize(15, PDBEnums.AddressAttribute.None, 1, 255, 0, 1, PDBEnums.ParameterType.Version, Var_GewichtungWertEingang1.Create(), 0, true, 9, "Text_GewichtungderextHelligkeit1", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1 Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1 retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1(parameter);
@@ -938,7 +938,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_GewichtungWertEingang2(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(16, PDBEnums.AddressAttribute.None, 1, 255, ((byte)(0)), 1, PDBEnums.ParameterType.Version, Var_GewichtungWertEingang2.Create(), ((byte)(0)), true, 10, "Text_GewichtungderextHelligkeit2", null);
+                    base.Initialize(16, PDBEnums.AddressAttribute.None, 1, 255, 0, 1, PDBEnums.ParameterType.Version, Var_GewichtungWertEingang2.Create(), 0, true, 10, "Text_GewichtungderextHelligkeit2", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2 Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2 retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2(parameter);
@@ -979,7 +979,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_WerteSenden(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 4, ((byte)(2)), 0, PDBEnums.ParameterType.Dialog, Var_WerteSenden.Create(), ((byte)(0)), true, 3, "Text_AusgangHelligkeitsendet", null);
+                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 4, 2, 0, PDBEnums.ParameterType.Dialog, Var_WerteSenden.Create(), 0, true, 3, "Text_AusgangHelligkeitsendet", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden(parameter);
@@ -1013,7 +1013,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_HelligkeitsDifferenz(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(11, PDBEnums.AddressAttribute.None, 1, 255, ((byte)(0)), 5, PDBEnums.ParameterType.Version, Var_HelligkeitsDifferenz.Create(), ((byte)(0)), true, 5, "Text_HelligkeitsdifferenzfuersofortigesSendenProzent", null);
+                    base.Initialize(11, PDBEnums.AddressAttribute.None, 1, 255, 0, 5, PDBEnums.ParameterType.Version, Var_HelligkeitsDifferenz.Create(), 0, true, 5, "Text_HelligkeitsdifferenzfuersofortigesSendenProzent", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz(parameter);
@@ -1054,7 +1054,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     // The 1800 passed here lies inside the 30..65535 range of
                     // Var_Ueberwachungszeit.
-                    base.Initialize(12, PDBEnums.AddressAttribute.None, 2, 65535, ((byte)(0)), 1800, PDBEnums.ParameterType.TimeDep, Var_Ueberwachungszeit.Create(), ((byte)(0)), true, 7, "Text_ZykluszeitfuerdieHelligkeitsueberwachunghhmmss", null);
+                    base.Initialize(12, PDBEnums.AddressAttribute.None, 2, 65535, 0, 1800, PDBEnums.ParameterType.TimeDep, Var_Ueberwachungszeit.Create(), 0, true, 7, "Text_ZykluszeitfuerdieHelligkeitsueberwachunghhmmss", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit(parameter);
@@ -1094,7 +1094,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_AlarmSenden(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(8, PDBEnums.AddressAttribute.None, 1, 3, ((byte)(0)), 0, PDBEnums.ParameterType.Dialog, Var_AlarmSenden.Create(), ((byte)(0)), true, 8, "Text_Alarmobjekt", null);
+                    base.Initialize(8, PDBEnums.AddressAttribute.None, 1, 3, 0, 0, PDBEnums.ParameterType.Dialog, Var_AlarmSenden.Create(), 0, true, 8, "Text_Alarmobjekt", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden(parameter);
@@ -1129,7 +1129,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_OverwriteSettingsAfterDownload(PDB.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 128, ((byte)(7)), 1, PDBEnums.ParameterType.Dialog, Var_OverwriteSettingsAfterDownload.Create(), ((byte)(0)), true, 0, "Text_EinstellungenbeiDownloadueberschreiben", null);
+                    base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 128, 7, 1, PDBEnums.ParameterType.Dialog, Var_OverwriteSettingsAfterDownload.Create(), 0, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload Create(PDB.Parameter parameter) {
                     App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload(parameter);

@@ -165,7 +165,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					base.ParentParameter = parameter;
 					// Uses the pair 4ul/2 at offset 27, just above Par_EnableLogic's 2ul/1. The
 					// sixth argument here is 1, where its neighbours pass 0.
-					base.Initialize(27u, AddressAttribute.Offset, 1u, 4ul, 2, ((int)1), ParameterType.Enum, Var_Enable.Create(), 0, true, 0, "Text_PraesenzmelderistnachBusspannungswiederkehr");
+					base.Initialize(27u, AddressAttribute.Offset, 1u, 4ul, 2, 1, ParameterType.Enum, Var_Enable.Create(), 0, true, 0, "Text_PraesenzmelderistnachBusspannungswiederkehr");
 				}
 
 				public static Par_EnableDefault Create(Parameter parameter)

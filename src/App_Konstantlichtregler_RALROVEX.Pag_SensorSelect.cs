@@ -128,7 +128,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				Par_EnableSensor1(Parameter parameter)
 				{
 					base.ParentParameter = parameter;
-					base.Initialize(18u, AddressAttribute.Offset, 1u, 1ul, 0, ((int)1), ParameterType.Enum, Var_EnableSensor1.Create(), 0, true, 0, "Text_Sensor1nutzen");
+					base.Initialize(18u, AddressAttribute.Offset, 1u, 1ul, 0, 1, ParameterType.Enum, Var_EnableSensor1.Create(), 0, true, 0, "Text_Sensor1nutzen");
 				}
 
 				public static Par_EnableSensor1 Create(Parameter parameter)
@@ -187,7 +187,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					base.ParentParameter = parameter;
 					// Uses the same offset 18 as sensor 1, with 2ul/1, the next power of two and
 					// exponent, so this switch's pair stays distinct.
-					base.Initialize(18u, AddressAttribute.Offset, 1u, 2ul, 1, ((int)1), ParameterType.Enum, Var_EnableSensor2.Create(), 0, true, 0, "Text_Sensor2nutzen");
+					base.Initialize(18u, AddressAttribute.Offset, 1u, 2ul, 1, 1, ParameterType.Enum, Var_EnableSensor2.Create(), 0, true, 0, "Text_Sensor2nutzen");
 				}
 
 				public static Par_EnableSensor2 Create(Parameter parameter)
@@ -241,7 +241,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Offset 18 again, with the third pair, 4ul/2.
-					base.Initialize(18u, AddressAttribute.Offset, 1u, 4ul, 2, ((int)1), ParameterType.Enum, Var_EnableSensor3.Create(), 0, true, 0, "Text_Sensor3nutzen");
+					base.Initialize(18u, AddressAttribute.Offset, 1u, 4ul, 2, 1, ParameterType.Enum, Var_EnableSensor3.Create(), 0, true, 0, "Text_Sensor3nutzen");
 				}
 
 				public static Par_EnableSensor3 Create(Parameter parameter)
@@ -295,7 +295,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					base.ParentParameter = parameter;
 					// Offset 18 with the fourth and highest pair, 8ul/3.
-					base.Initialize(18u, AddressAttribute.Offset, 1u, 8ul, 3, ((int)1), ParameterType.Enum, Var_EnableSensor4.Create(), 0, true, 0, "Text_Sensor4nutzen");
+					base.Initialize(18u, AddressAttribute.Offset, 1u, 8ul, 3, 1, ParameterType.Enum, Var_EnableSensor4.Create(), 0, true, 0, "Text_Sensor4nutzen");
 				}
 
 				public static Par_EnableSensor4 Create(Parameter parameter)

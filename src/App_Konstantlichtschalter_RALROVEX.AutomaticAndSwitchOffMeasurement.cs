@@ -33,7 +33,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // and 240 there; both variants pass 54u first, and their Exists rules never
                     // hold at the same time.
                     this.Initialize ( 54u , (AddressAttribute)0 , 2u , 65535uL , 0 , 60 ,
-                                      (ParameterType)12 , ( ( Variable )Var_SwitchOffControlTime1.Create ( ) ) , 0 , true , 0 , ( "Text_MindestzeitoberhalbderAusschaltschwelle" ) , (string)null ) ;
+                                      (ParameterType)12 , Var_SwitchOffControlTime1.Create ( ) , 0 , true , 0 , "Text_MindestzeitoberhalbderAusschaltschwelle" , null ) ;
                 }
 
                 public static Par_SwitchOffControlTime1 Create ( Parameter parameter ) => new Par_SwitchOffControlTime1 ( parameter ) ;
@@ -99,7 +99,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // 60; its Var uses the same numbers, so the variants differ only in that
                     // argument and in their Exists rule.
                     this.Initialize ( 54u , (AddressAttribute)0 , 2u , 65535uL , 0 , 240 ,
-                                      (ParameterType)12 , ( ( Variable )Var_SwitchOffControlTime2.Create ( ) ) , 0 , true , 0 , ( "Text_MindestzeitoberhalbderAusschaltschwelle" ) , (string)null ) ;
+                                      (ParameterType)12 , Var_SwitchOffControlTime2.Create ( ) , 0 , true , 0 , "Text_MindestzeitoberhalbderAusschaltschwelle" , null ) ;
                 }
 
                 public static Par_SwitchOffControlTime2 Create ( Parameter parameter ) => new Par_SwitchOffControlTime2 ( parameter ) ;
@@ -156,7 +156,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Both start/stop variants pass identical arguments. Par_ControlStateEnable
                     // also passes 47u first, but passes 2uL and 1 where these pass 32uL and 5.
                     this.Initialize ( 47u , (AddressAttribute)0 , 1u , 32uL , 5 , 1 ,
-                                      (ParameterType)1 , ( ( Variable )Var_EnableStartStopAutomatic1.Create ( ) ) , 0 , true , 0 , ( "Text_ObjektfuerAutomatikManuellausnutzen" ) , (string)null ) ;
+                                      (ParameterType)1 , Var_EnableStartStopAutomatic1.Create ( ) , 0 , true , 0 , "Text_ObjektfuerAutomatikManuellausnutzen" , null ) ;
                 }
 
                 public static Par_EnableStartStopAutomatic1 Create ( Parameter parameter ) => new Par_EnableStartStopAutomatic1 ( parameter ) ;
@@ -204,7 +204,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 private Par_EnableStartStopAutomatic2 ( Parameter parameter ) {
                     this.ParentParameter = parameter;
                     this.Initialize ( 47u , (AddressAttribute)0 , 1u , 32uL , 5 , 1 ,
-                                      (ParameterType)1 , ( ( Variable )Var_EnableStartStopAutomatic2.Create ( ) ) , 0 , true , 0 , ( "Text_ObjektfuerAutomatikManuellausnutzen" ) , (string)null ) ;
+                                      (ParameterType)1 , Var_EnableStartStopAutomatic2.Create ( ) , 0 , true , 0 , "Text_ObjektfuerAutomatikManuellausnutzen" , null ) ;
                 }
 
                 public static Par_EnableStartStopAutomatic2 Create ( Parameter parameter ) => new Par_EnableStartStopAutomatic2 ( parameter ) ;
@@ -261,7 +261,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Differs from the control-time settings in its first argument, 58u, and its
                     // sixth argument, 3600; its Var uses 5u and 720u with Factor 60u.
                     this.Initialize ( 58u , (AddressAttribute)0 , 2u , 65535uL , 0 , 3600 ,
-                                      (ParameterType)12 , ( ( Variable )Var_FollowUpTimeOffAutomatic.Create ( ) ) , 0 , true , 0 , ( "Text_VerlassendesmanuellenAus_Betriebsnachhhmm" ) , (string)null ) ;
+                                      (ParameterType)12 , Var_FollowUpTimeOffAutomatic.Create ( ) , 0 , true , 0 , "Text_VerlassendesmanuellenAus_Betriebsnachhhmm" , null ) ;
                 }
 
                 public static Par_FollowUpTimeOffAutomatic Create ( Parameter parameter ) => new Par_FollowUpTimeOffAutomatic ( parameter ) ;
@@ -298,7 +298,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 private Par_SensorPauseTime ( Parameter parameter ) {
                     this.ParentParameter = parameter;
                     this.Initialize ( 34u , (AddressAttribute)0 , 2u , 65535uL , 0 , 1250 ,
-                                      (ParameterType)14 , ( ( Variable )Var_SensorPauseTime.Create ( ) ) , 0 , true , 0 , ( "Text_Totzeit" ) , (string)null ) ;
+                                      (ParameterType)14 , Var_SensorPauseTime.Create ( ) , 0 , true , 0 , "Text_Totzeit" , null ) ;
                 }
 
                 public static Par_SensorPauseTime Create ( Parameter parameter ) => new Par_SensorPauseTime ( parameter ) ;
@@ -336,7 +336,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // in the fourth and fifth arguments (2uL and 1, against 32uL and 5) and in the
                     // sixth (0, against 1).
                     this.Initialize ( 47u , (AddressAttribute)0 , 1u , 2uL , 1 , 0 ,
-                                      (ParameterType)1 , ( ( Variable )Var_ControlStateEnable.Create ( ) ) , 0 , true , 0 , ( "Text_ObjektStatusderRegelungnutzen" ) , (string)null ) ;
+                                      (ParameterType)1 , Var_ControlStateEnable.Create ( ) , 0 , true , 0 , "Text_ObjektStatusderRegelungnutzen" , null ) ;
                 }
 
                 public static Par_ControlStateEnable Create ( Parameter parameter ) => new Par_ControlStateEnable ( parameter ) ;
@@ -364,7 +364,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 private Par_OverwriteSettingsAfterDownload ( Parameter parameter ) {
                     this.ParentParameter = parameter;
                     this.Initialize ( 7u , (AddressAttribute)0 , 1u , 128uL , 7 , 1 ,
-                                      (ParameterType)1 , ( ( Variable )Var_OverwriteSettingsAfterDownload.Create ( ) ) , 0 , true , 0 , ( "Text_EinstellungenbeiDownloadueberschreiben" ) , (string)null ) ;
+                                      (ParameterType)1 , Var_OverwriteSettingsAfterDownload.Create ( ) , 0 , true , 0 , "Text_EinstellungenbeiDownloadueberschreiben" , null ) ;
                 }
 
                 public static Par_OverwriteSettingsAfterDownload Create ( Parameter parameter ) => new Par_OverwriteSettingsAfterDownload ( parameter ) ;
@@ -451,7 +451,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 // Passes null for the sixth and eighth arguments, which the settings fill with a
                 // number and a Var. It also passes (AddressAttribute)1, where every setting passes
                 // 0.
-                this.Initialize ( 0u , (AddressAttribute)1 , 1u , 255uL , 0 , null , (ParameterType)0 , null , 0 , false , 0 , ( "Text_Hiddenbrightnessparameters" ) , (string)null ) ;
+                this.Initialize ( 0u , (AddressAttribute)1 , 1u , 255uL , 0 , null , (ParameterType)0 , null , 0 , false , 0 , "Text_Hiddenbrightnessparameters" , null ) ;
             }
 
             public static Pag_HiddenBrightnessParameters Create ( Application application ) => new Pag_HiddenBrightnessParameters ( application ) ;
@@ -513,7 +513,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // hidden page, it passes false as the tenth argument, where Pag_Advanced
                     // settings pass true.
                     this.Initialize ( 50u , (AddressAttribute)0 , 2u , 65535uL , 0 , 5 ,
-                                      (ParameterType)12 , ( ( Variable )Var_SwitchOffMeasurementTime.Create ( ) ) , 0 , false , 0 , ( "Text_VerzoegerungszeitnachAusschaltenbiszurMessungdesRestlichtss" ) , (string)null ) ;
+                                      (ParameterType)12 , Var_SwitchOffMeasurementTime.Create ( ) , 0 , false , 0 , "Text_VerzoegerungszeitnachAusschaltenbiszurMessungdesRestlichtss" , null ) ;
                 }
 
                 public static Par_SwitchOffMeasurementTime Create ( Parameter parameter ) => new Par_SwitchOffMeasurementTime ( parameter ) ;
@@ -551,7 +551,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 private Par_SwitchOffMeasurementTimeFast ( Parameter parameter ) {
                     this.ParentParameter = parameter;
                     this.Initialize ( 50u , (AddressAttribute)0 , 2u , 65535uL , 0 , 16 ,
-                                      (ParameterType)12 , ( ( Variable )Var_SwitchOffMeasurementTimeFast.Create ( ) ) , 0 , false , 0 , ( "Text_VerzoegerungszeitnachAusschaltenbiszurMessungdesRestlichtss" ) , (string)null ) ;
+                                      (ParameterType)12 , Var_SwitchOffMeasurementTimeFast.Create ( ) , 0 , false , 0 , "Text_VerzoegerungszeitnachAusschaltenbiszurMessungdesRestlichtss" , null ) ;
                 }
 
                 public static Par_SwitchOffMeasurementTimeFast Create ( Parameter parameter ) => new Par_SwitchOffMeasurementTimeFast ( parameter ) ;
@@ -585,7 +585,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 private Par_SwitchOffMeasurementTimeNormal ( Parameter parameter ) {
                     this.ParentParameter = parameter;
                     this.Initialize ( 50u , (AddressAttribute)0 , 2u , 65535uL , 0 , 40 ,
-                                      (ParameterType)12 , ( ( Variable )Var_SwitchOffMeasurementTimeNormal.Create ( ) ) , 0 , false , 0 , ( "Text_VerzoegerungszeitnachAusschaltenbiszurMessungdesRestlichtss" ) , (string)null ) ;
+                                      (ParameterType)12 , Var_SwitchOffMeasurementTimeNormal.Create ( ) , 0 , false , 0 , "Text_VerzoegerungszeitnachAusschaltenbiszurMessungdesRestlichtss" , null ) ;
                 }
 
                 public static Par_SwitchOffMeasurementTimeNormal Create ( Parameter parameter ) => new Par_SwitchOffMeasurementTimeNormal ( parameter ) ;
@@ -619,7 +619,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 private Par_SwitchOffMeasurementTimeSlow ( Parameter parameter ) {
                     this.ParentParameter = parameter;
                     this.Initialize ( 50u , (AddressAttribute)0 , 2u , 65535uL , 0 , 75 ,
-                                      (ParameterType)12 , ( ( Variable )Var_SwitchOffMeasurementTimeSlow.Create ( ) ) , 0 , false , 0 , ( "Text_VerzoegerungszeitnachAusschaltenbiszurMessungdesRestlichtss" ) , (string)null ) ;
+                                      (ParameterType)12 , Var_SwitchOffMeasurementTimeSlow.Create ( ) , 0 , false , 0 , "Text_VerzoegerungszeitnachAusschaltenbiszurMessungdesRestlichtss" , null ) ;
                 }
 
                 public static Par_SwitchOffMeasurementTimeSlow Create ( Parameter parameter ) => new Par_SwitchOffMeasurementTimeSlow ( parameter ) ;
@@ -656,7 +656,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Var_AverageWeight, and its sixth argument, 16, lies within the 1 to 255
                     // given there.
                     this.Initialize ( 27u , (AddressAttribute)0 , 1u , 255uL , 0 , 16 ,
-                                      (ParameterType)4 , ( ( Variable ) Var_AverageWeight.Create ( ) ) , 0 , false , 0 , ( "Text_GewichtungeinesMesswertszurBestimmungdesKunstlichtanteils" ) , (string)null ) ;
+                                      (ParameterType)4 , Var_AverageWeight.Create ( ) , 0 , false , 0 , "Text_GewichtungeinesMesswertszurBestimmungdesKunstlichtanteils" , null ) ;
                 }
 
                 public static Par_AverageWeight Create ( Parameter parameter ) => new Par_AverageWeight ( parameter ) ;

@@ -63,8 +63,8 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	((	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)5]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)5].ParameterValue) == 1)	)
-						&&	(	(((Parameter)((Application)Application).Parameters[(int)2].Parameters[(int)0]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)2].Parameters[(int)0].ParameterValue) == 5)	)	)
+						if	((	(Application.Parameters[3].Parameters[5].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[2].Parameters[0].Exists)	&&	(Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 5)	)	)
 						{
 							return true;
 						}
@@ -118,7 +118,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// argument is 1 shifted left by the fifth (4 = 1 << 2), so settings sharing a
 					// first argument keep distinct values there. With no Exists or Visible
 					// override, presence and display are left to the base class.
-					Initialize((uint)7, (AddressAttribute)0, (uint)1, (uint)4, (byte)2, 0, (ParameterType)1, (Variable)Var_ExternalBrightnessInput.Create(), (byte)0, true, (int)0, "Text_VerwendeteHelligkeit", null);
+					Initialize(7, (AddressAttribute)0, 1, 4, 2, 0, (ParameterType)1, Var_ExternalBrightnessInput.Create(), 0, true, 0, "Text_VerwendeteHelligkeit", null);
 				}
 				public static Par_ExternalBrightnessInput Create(Parameter parameter)
 				{
@@ -163,7 +163,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// Shares first argument 7 with Par_ExternalBrightnessInput but passes 32 and 5
 					// (32 = 1 << 5) instead of 4 and 2, so the two settings never coincide there.
-					Initialize((uint)7, (AddressAttribute)0, (uint)1, (uint)32, (byte)5, 0, (ParameterType)1, (Variable)Var_EnableOutputControlTimeObject.Create(), (byte)0, true, (int)0, "Text_ObjektfuerNachlaufzeitnutzen", null);
+					Initialize(7, (AddressAttribute)0, 1, 32, 5, 0, (ParameterType)1, Var_EnableOutputControlTimeObject.Create(), 0, true, 0, "Text_ObjektfuerNachlaufzeitnutzen", null);
 				}
 				public static Par_EnableOutputControlTimeObject Create(Parameter parameter)
 				{
@@ -179,7 +179,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)0]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)0].ParameterValue) != 2)	)
+						if	(	(Application.Parameters[3].Parameters[0].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2)	)
 						{
 							return true;
 						}
@@ -224,7 +224,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// fourth and fifth arguments. They use 1/0 here, 2/1 for the save object, 4/2
 					// for the actual-brightness object, 8/3 for cyclic transmission and 128/7 for
 					// the filter flag. A new setting at 29 must use a pair none of these take.
-					Initialize((uint)29, (AddressAttribute)0, (uint)1, (uint)1, (byte)0, 0, (ParameterType)1, (Variable)Var_EnableSetBrightnessObject.Create(), (byte)0, true, (int)0, "Text_ObjektfuerHelligkeitsschwellenutzen", null);
+					Initialize(29, (AddressAttribute)0, 1, 1, 0, 0, (ParameterType)1, Var_EnableSetBrightnessObject.Create(), 0, true, 0, "Text_ObjektfuerHelligkeitsschwellenutzen", null);
 				}
 				public static Par_EnableSetBrightnessObject Create(Parameter parameter)
 				{
@@ -266,7 +266,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// Second of the settings at 29, with 2 = 1 << 1. No Exists override, so its
 					// presence does not depend on the set-brightness flag before it.
-					Initialize((uint)29, (AddressAttribute)0, (uint)1, (uint)2, (byte)1, 0, (ParameterType)1, (Variable)Var_EnableSaveSetBrightnessObject.Create(), (byte)0, true, (int)0, "Text_ObjektHelligkeitsschwellespeichernnutzen", null);
+					Initialize(29, (AddressAttribute)0, 1, 2, 1, 0, (ParameterType)1, Var_EnableSaveSetBrightnessObject.Create(), 0, true, 0, "Text_ObjektHelligkeitsschwellespeichernnutzen", null);
 				}
 				public static Par_EnableSaveSetBrightnessObject Create(Parameter parameter)
 				{
@@ -308,7 +308,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// Third setting at 29, with 4 = 1 << 2. Like the two before it, it has no
 					// conditions of its own on this page.
-					Initialize((uint)29, (AddressAttribute)0, (uint)1, (uint)4, (byte)2, 0, (ParameterType)1, (Variable)Var_EnableActualBrightnessObject.Create(), (byte)0, true, (int)0, "Text_ObjektfuerIst_Helligkeitnutzen", null);
+					Initialize(29, (AddressAttribute)0, 1, 4, 2, 0, (ParameterType)1, Var_EnableActualBrightnessObject.Create(), 0, true, 0, "Text_ObjektfuerIst_Helligkeitnutzen", null);
 				}
 				public static Par_EnableActualBrightnessObject Create(Parameter parameter)
 				{
@@ -350,7 +350,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// Fourth setting at 29, with 8 = 1 << 3. Unlike the three before it, it is
 					// gated by the Exists override below.
-					Initialize((uint)29, (AddressAttribute)0, (uint)1, (uint)8, (byte)3, 0, (ParameterType)1, (Variable)Var_ActualBrightnessCyclicTransmission.Create(), (byte)0, true, (int)0, "Text_Ist_Helligkeitzyklischsenden", null);
+					Initialize(29, (AddressAttribute)0, 1, 8, 3, 0, (ParameterType)1, Var_ActualBrightnessCyclicTransmission.Create(), 0, true, 0, "Text_Ist_Helligkeitzyklischsenden", null);
 				}
 				public static Par_ActualBrightnessCyclicTransmission Create(Parameter parameter)
 				{
@@ -365,7 +365,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)23]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)23].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[3].Parameters[23].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[23].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -410,7 +410,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// rather than 1 and a single bit, the same shape used by every time setting on
 					// this page. Type 12 marks the time settings here, while the enum settings use
 					// type 1.
-					Initialize((uint)32, (AddressAttribute)0, (uint)2, (uint)65535, (byte)0, (object)300, (ParameterType)12, (Variable)Var_ActualBrightnessCycleTime.Create(), (byte)0, true, (int)0, "Text_Ist_Helligkeitwirdgesendetallemmss", null);
+					Initialize(32, (AddressAttribute)0, 2, 65535, 0, 300, (ParameterType)12, Var_ActualBrightnessCycleTime.Create(), 0, true, 0, "Text_Ist_Helligkeitwirdgesendetallemmss", null);
 				}
 				public static Par_ActualBrightnessCycleTime Create(Parameter parameter)
 				{
@@ -426,8 +426,8 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)23]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)23].ParameterValue) == 1)	)
-						&&	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)24]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)24].ParameterValue) == 1)	)	)
+						if	(	(	(Application.Parameters[3].Parameters[23].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[23].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[3].Parameters[24].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[24].ParameterValue) == 1)	)	)
 						{
 							return true;
 						}
@@ -473,7 +473,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// The only yes/no setting here whose sixth argument is 1 instead of 0. Its
 					// fourth and fifth arguments, 128 and 7 (128 = 1 << 7), take the highest pair
 					// among the settings at 29.
-					Initialize((uint)29, (AddressAttribute)0, (uint)1, (uint)128, (byte)7, (object)1, (ParameterType)1, (Variable)Var_FilterActualBrightness.Create(), (byte)0, true, (int)0, "Text_Ist_Helligkeit_Filternutzen", null);
+					Initialize(29, (AddressAttribute)0, 1, 128, 7, 1, (ParameterType)1, Var_FilterActualBrightness.Create(), 0, true, 0, "Text_Ist_Helligkeit_Filternutzen", null);
 				}
 				public static Par_FilterActualBrightness Create(Parameter parameter)
 				{
@@ -489,7 +489,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(((Parameter)((Application)Application).Parameters[(int)1]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -536,7 +536,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Departs from the other settings in two ways. It passes first argument 0 with
 					// AddressAttribute 1 instead of 0, and fourth argument 255 with fifth 0, which
 					// spans all eight bits of its single byte instead of one bit.
-					Initialize((uint)0, (AddressAttribute)1, (uint)1, (uint)255, (byte)0, (object)1, (ParameterType)1, (Variable)Var_ActualBrightnessFilterSettings.Create(), (byte)0, true, (int)0, "Text_Ist_Helligkeitsfilterarbeitet", null);
+					Initialize(0, (AddressAttribute)1, 1, 255, 0, 1, (ParameterType)1, Var_ActualBrightnessFilterSettings.Create(), 0, true, 0, "Text_Ist_Helligkeitsfilterarbeitet", null);
 				}
 				public static Par_ActualBrightnessFilterSettings Create(Parameter parameter)
 				{
@@ -551,7 +551,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)26]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)26].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[3].Parameters[26].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[26].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -562,7 +562,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(((Parameter)((Application)Application).Parameters[(int)1]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -606,7 +606,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Normal2 and Slow variants, and all but the value with Normal1. Their Exists
 					// rules are mutually exclusive, so at most one of the five exists at a time,
 					// and each can carry its own range.
-					Initialize((uint)48, (AddressAttribute)0, (uint)2, (uint)65535, (byte)0, (object)240, (ParameterType)12, (Variable)Var_SwitchOnMeasurementTime.Create(), (byte)0, true, (int)0, "Text_MessungdesKunstlichtanteilsstartennachmmss", null);
+					Initialize(48, (AddressAttribute)0, 2, 65535, 0, 240, (ParameterType)12, Var_SwitchOnMeasurementTime.Create(), 0, true, 0, "Text_MessungdesKunstlichtanteilsstartennachmmss", null);
 				}
 				public static Par_SwitchOnMeasurementTime Create(Parameter parameter)
 				{
@@ -622,7 +622,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)26]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)26].ParameterValue) == 0)	)
+						if	(	(Application.Parameters[3].Parameters[26].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[26].ParameterValue) == 0)	)
 						{
 							return true;
 						}
@@ -637,7 +637,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(((Parameter)((Application)Application).Parameters[(int)1]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -677,7 +677,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					base()
 				{
 					ParentParameter = parameter;
-					Initialize((uint)48, (AddressAttribute)0, (uint)2, (uint)65535, (byte)0, (object)240, (ParameterType)12, (Variable)Var_SwitchOnMeasurementTimeFast.Create(), (byte)0, true, (int)0, "Text_MessungdesKunstlichtanteilsstartennachmmss", null);
+					Initialize(48, (AddressAttribute)0, 2, 65535, 0, 240, (ParameterType)12, Var_SwitchOnMeasurementTimeFast.Create(), 0, true, 0, "Text_MessungdesKunstlichtanteilsstartennachmmss", null);
 				}
 				public static Par_SwitchOnMeasurementTimeFast Create(Parameter parameter)
 				{
@@ -693,8 +693,8 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)26]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)26].ParameterValue) == 1)	)
-						&&	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)27]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)27].ParameterValue) == 0)	)	)
+						if	(	(	(Application.Parameters[3].Parameters[26].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[26].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[3].Parameters[27].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 0)	)	)
 						{
 							return true;
 						}
@@ -706,7 +706,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Same Parameters[1] == 1 display rule as its sibling variants.
-						if	(	(((Parameter)((Application)Application).Parameters[(int)1]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -748,7 +748,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// The only variant whose sixth argument is 60 rather than 240. It still lies
 					// inside 40 to 300, and any change to the bounds must keep it there.
-					Initialize((uint)48, (AddressAttribute)0, (uint)2, (uint)65535, (byte)0, (object)60, (ParameterType)12, (Variable)Var_SwitchOnMeasurementTimeNormal1.Create(), (byte)0, true, (int)0, "Text_MessungdesKunstlichtanteilsstartennachmmss", null);
+					Initialize(48, (AddressAttribute)0, 2, 65535, 0, 60, (ParameterType)12, Var_SwitchOnMeasurementTimeNormal1.Create(), 0, true, 0, "Text_MessungdesKunstlichtanteilsstartennachmmss", null);
 				}
 				public static Par_SwitchOnMeasurementTimeNormal1 Create(Parameter parameter)
 				{
@@ -764,9 +764,9 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)26]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)26].ParameterValue) == 1)	)
-						&&	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)27]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)27].ParameterValue) == 1)	)
-						&&	(	(((Parameter)((Application)Application).Parameters[(int)2].Parameters[(int)19]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)2].Parameters[(int)19].ParameterValue) == 0)	)	)
+						if	(	(	(Application.Parameters[3].Parameters[26].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[26].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[3].Parameters[27].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[2].Parameters[19].Exists)	&&	(Convert.ToInt64(Application.Parameters[2].Parameters[19].ParameterValue) == 0)	)	)
 						{
 							return true;
 						}
@@ -779,7 +779,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Display uses the same Parameters[1] == 1 rule, independent of the
 						// three-part Exists test above.
-						if	(	(((Parameter)((Application)Application).Parameters[(int)1]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -819,7 +819,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					base()
 				{
 					ParentParameter = parameter;
-					Initialize((uint)48, (AddressAttribute)0, (uint)2, (uint)65535, (byte)0, (object)240, (ParameterType)12, (Variable)Var_SwitchOnMeasurementTimeNormal2.Create(), (byte)0, true, (int)0, "Text_MessungdesKunstlichtanteilsstartennachmmss", null);
+					Initialize(48, (AddressAttribute)0, 2, 65535, 0, 240, (ParameterType)12, Var_SwitchOnMeasurementTimeNormal2.Create(), 0, true, 0, "Text_MessungdesKunstlichtanteilsstartennachmmss", null);
 				}
 				public static Par_SwitchOnMeasurementTimeNormal2 Create(Parameter parameter)
 				{
@@ -834,9 +834,9 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)26]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)26].ParameterValue) == 1)	)
-						&&	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)27]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)27].ParameterValue) == 1)	)
-						&&	(	(((Parameter)((Application)Application).Parameters[(int)2].Parameters[(int)19]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)2].Parameters[(int)19].ParameterValue) == 1)	)	)
+						if	(	(	(Application.Parameters[3].Parameters[26].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[26].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[3].Parameters[27].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[2].Parameters[19].Exists)	&&	(Convert.ToInt64(Application.Parameters[2].Parameters[19].ParameterValue) == 1)	)	)
 						{
 							return true;
 						}
@@ -847,7 +847,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(((Parameter)((Application)Application).Parameters[(int)1]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -887,7 +887,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					base()
 				{
 					ParentParameter = parameter;
-					Initialize((uint)48, (AddressAttribute)0, (uint)2, (uint)65535, (byte)0, (object)240, (ParameterType)12, (Variable)Var_SwitchOnMeasurementTimeSlow.Create(), (byte)0, true, (int)0, "Text_MessungdesKunstlichtanteilsstartennachmmss", null);
+					Initialize(48, (AddressAttribute)0, 2, 65535, 0, 240, (ParameterType)12, Var_SwitchOnMeasurementTimeSlow.Create(), 0, true, 0, "Text_MessungdesKunstlichtanteilsstartennachmmss", null);
 				}
 				public static Par_SwitchOnMeasurementTimeSlow Create(Parameter parameter)
 				{
@@ -902,8 +902,8 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)26]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)26].ParameterValue) == 1)	)
-						&&	(	(((Parameter)((Application)Application).Parameters[(int)3].Parameters[(int)27]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)3].Parameters[(int)27].ParameterValue) == 2)	)	)
+						if	(	(	(Application.Parameters[3].Parameters[26].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[26].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[3].Parameters[27].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 2)	)	)
 						{
 							return true;
 						}
@@ -918,7 +918,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(((Parameter)((Application)Application).Parameters[(int)1]).Exists)	&&	(Convert.ToInt64(((Application)Application).Parameters[(int)1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
 						{
 							return true;
 						}

@@ -44,7 +44,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Passes the same positional numbers (62, attribute 0, 2, 65535) as the Normal
                     // and Slow filter-time parameters; only the boxed value differs: 100 here, 250
                     // for Normal, 500 for Slow.
-                    base.Initialize((uint)62, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)2, (ulong)65535, ((byte)(0)), (object)(100), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_ActualBrightnessFilterTimeFast.Create()), ((byte)(0)), false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms");
+                    base.Initialize(62, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 2, 65535, 0, 100, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_ActualBrightnessFilterTimeFast.Create(), 0, false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms");
                 }
                 /// <summary>
                 /// The constructor is private, so this factory is the only way to build the
@@ -100,7 +100,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Uses 60 in the first position where the time parameters use 62, with the
                     // same size and upper value; the boxed value 16 is identical for the Fast,
                     // Normal and Slow coefficient classes.
-                    base.Initialize((uint)60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)2, (ulong)65535, ((byte)(0)), (object)(16), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_ActualBrightnessFilterCoefficientFast.Create()), ((byte)(0)), false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
+                    base.Initialize(60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 2, 65535, 0, 16, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_ActualBrightnessFilterCoefficientFast.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
                 }
                 public static Par_ActualBrightnessFilterCoefficientFast Create(MELMENEX.toolB.ProductData.Parameter parameter) {
                     return new Par_ActualBrightnessFilterCoefficientFast(parameter);
@@ -143,7 +143,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     // The boxed value here is 250, between Fast's 100 and Slow's 500; everything
                     // else matches the other two filter-time classes.
-                    base.Initialize((uint)62, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)2, (ulong)65535, ((byte)(0)), (object)(250), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_ActualBrightnessFilterTimeNormal.Create()), ((byte)(0)), false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms");
+                    base.Initialize(62, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 2, 65535, 0, 250, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_ActualBrightnessFilterTimeNormal.Create(), 0, false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms");
                 }
                 public static Par_ActualBrightnessFilterTimeNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) {
                     return new Par_ActualBrightnessFilterTimeNormal(parameter);
@@ -186,7 +186,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     // Same arguments as the other two coefficient classes, including 60 in the
                     // first position and the boxed value 16.
-                    base.Initialize((uint)60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)2, (ulong)65535, ((byte)(0)), (object)(16), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_ActualBrightnessFilterCoefficientFastNormal.Create()), ((byte)(0)), false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
+                    base.Initialize(60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 2, 65535, 0, 16, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_ActualBrightnessFilterCoefficientFastNormal.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
                 }
                 public static Par_ActualBrightnessFilterCoefficientFastNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) {
                     return new Par_ActualBrightnessFilterCoefficientFastNormal(parameter);
@@ -227,7 +227,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     // The boxed value 500 is the largest of the three filter-time variants and
                     // stays below the upper value 65535 passed to Initialize.
-                    base.Initialize((uint)62, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)2, (ulong)65535, ((byte)(0)), (object)(500), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_ActualBrightnessFilterTimeSlow.Create()), ((byte)(0)), false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms");
+                    base.Initialize(62, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 2, 65535, 0, 500, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_ActualBrightnessFilterTimeSlow.Create(), 0, false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms");
                 }
                 public static Par_ActualBrightnessFilterTimeSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) {
                     return new Par_ActualBrightnessFilterTimeSlow(parameter);
@@ -268,7 +268,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     // The boxed value is 16 again, so all three coefficient variants start from
                     // the same number regardless of filter speed.
-                    base.Initialize((uint)60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)2, (ulong)65535, ((byte)(0)), (object)(16), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_ActualBrightnessFilterCoefficientFastSlow.Create()), ((byte)(0)), false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
+                    base.Initialize(60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 2, 65535, 0, 16, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_ActualBrightnessFilterCoefficientFastSlow.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
                 }
                 public static Par_ActualBrightnessFilterCoefficientFastSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) {
                     return new Par_ActualBrightnessFilterCoefficientFastSlow(parameter);
@@ -308,7 +308,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     // Passes 7, 1, 64 and 6 in the positional slots and boxes 1, which in the enum
                     // below is the Text_2ByteFloat option.
-                    base.Initialize((uint)7, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)1, (ulong)64, ((byte)(6)), (object)(1), (MELMENEX.toolB.PDBEnums.ParameterType)(1), (MELMENEX.toolB.ProductData.Variable)(Var_BrightnessDatapointType.Create()), ((byte)(0)), false, 0, "Text_ObjekttypderLuxwerte");
+                    base.Initialize(7, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 1, 64, 6, 1, (MELMENEX.toolB.PDBEnums.ParameterType)(1), Var_BrightnessDatapointType.Create(), 0, false, 0, "Text_ObjekttypderLuxwerte");
                 }
                 public static Par_BrightnessDatapointType Create(MELMENEX.toolB.ProductData.Parameter parameter) {
                     return new Par_BrightnessDatapointType(parameter);
@@ -361,7 +361,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 // Initialize gets null for both the boxed value and the variable, because the page
                 // only groups the parameters listed in its Parameters property and holds no value
                 // of its own.
-                base.Initialize((uint)0, (MELMENEX.toolB.PDBEnums.AddressAttribute)(1), (uint)1, (ulong)255, ((byte)(0)), null, (MELMENEX.toolB.PDBEnums.ParameterType)(0), null, ((byte)(0)), false, 0, "Text_Hiddenforceparameters");
+                base.Initialize(0, (MELMENEX.toolB.PDBEnums.AddressAttribute)(1), 1, 255, 0, null, (MELMENEX.toolB.PDBEnums.ParameterType)(0), null, 0, false, 0, "Text_Hiddenforceparameters");
             }
             /// <summary>
             /// Private constructor plus factory; the caller supplies the owning Application, which
@@ -430,7 +430,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Passes 29 in the first position, the same as Par_ForceAction, with the pair
                     // 16 and 4 where Par_ForceAction passes 32 and 5; the boxed value 0 matches
                     // the Text_nein option.
-                    base.Initialize((uint)29, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)1, (ulong)16, ((byte)(4)), (object)(0), (MELMENEX.toolB.PDBEnums.ParameterType)(1), (MELMENEX.toolB.ProductData.Variable)(Var_EnableForceObject.Create()), ((byte)(0)), false, 0, "Text_Zwangsstellungsobjekt");
+                    base.Initialize(29, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 1, 16, 4, 0, (MELMENEX.toolB.PDBEnums.ParameterType)(1), Var_EnableForceObject.Create(), 0, false, 0, "Text_Zwangsstellungsobjekt");
                 }
                 public static Par_EnableForceObject Create(MELMENEX.toolB.ProductData.Parameter parameter) {
                     return new Par_EnableForceObject(parameter);
@@ -461,7 +461,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Shares 29 in the first position with Par_EnableForceObject; unlike that
                     // parameter it passes true as the boolean argument, as do the Output1
                     // force-value classes.
-                    base.Initialize((uint)29, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)1, (ulong)32, ((byte)(5)), (object)(0), (MELMENEX.toolB.PDBEnums.ParameterType)(1), (MELMENEX.toolB.ProductData.Variable)(Var_ForceAction.Create()), ((byte)(0)), true, 0, "Text_VerhaltenbeiZwangsstellung");
+                    base.Initialize(29, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 1, 32, 5, 0, (MELMENEX.toolB.PDBEnums.ParameterType)(1), Var_ForceAction.Create(), 0, true, 0, "Text_VerhaltenbeiZwangsstellung");
                 }
                 public static Par_ForceAction Create(MELMENEX.toolB.ProductData.Parameter parameter) {
                     return new Par_ForceAction(parameter);
@@ -503,7 +503,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // All three shown Output1 force-value classes pass 39 in the first position;
                     // their Exists conditions require different values of the same page 2
                     // parameter, so no two of them exist at once.
-                    base.Initialize((uint)39, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)1, (ulong)255, ((byte)(0)), (object)(1), (MELMENEX.toolB.PDBEnums.ParameterType)(1), (MELMENEX.toolB.ProductData.Variable)(Var_Output1ForceValueSwitch.Create()), ((byte)(0)), true, 0, "Text_WertbeiZwangsstellungAusgang1");
+                    base.Initialize(39, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 1, 255, 0, 1, (MELMENEX.toolB.PDBEnums.ParameterType)(1), Var_Output1ForceValueSwitch.Create(), 0, true, 0, "Text_WertbeiZwangsstellungAusgang1");
                 }
                 public static Par_Output1ForceValueSwitch Create(MELMENEX.toolB.ProductData.Parameter parameter) {
                     return new Par_Output1ForceValueSwitch(parameter);
@@ -551,7 +551,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     // The boxed value 255 equals both the upper value passed here and the top of
                     // the variable's range.
-                    base.Initialize((uint)39, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)1, (ulong)255, ((byte)(0)), (object)(255), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_Output1ForceValueUCount1.Create()), ((byte)(0)), true, 0, "Text_WertbeiZwangsstellungAusgang1");
+                    base.Initialize(39, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 1, 255, 0, 255, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_Output1ForceValueUCount1.Create(), 0, true, 0, "Text_WertbeiZwangsstellungAusgang1");
                 }
                 public static Par_Output1ForceValueUCount1 Create(MELMENEX.toolB.ProductData.Parameter parameter) {
                     return new Par_Output1ForceValueUCount1(parameter);
@@ -596,7 +596,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // The variable comes from the nested class Var_Output1ForceValueUCount,
                     // declared inside this Scaling class; the boxed value 100 is the top of that
                     // variable's range.
-                    base.Initialize((uint)39, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), (uint)1, (ulong)255, ((byte)(0)), (object)(100), (MELMENEX.toolB.PDBEnums.ParameterType)(4), (MELMENEX.toolB.ProductData.Variable)(Var_Output1ForceValueUCount.Create()), ((byte)(0)), true, 0, "Text_WertbeiZwangsstellungAusgang1");
+                    base.Initialize(39, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 1, 255, 0, 100, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_Output1ForceValueUCount.Create(), 0, true, 0, "Text_WertbeiZwangsstellungAusgang1");
                 }
                 public static Par_Output1ForceValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter) {
                     return new Par_Output1ForceValueScaling(parameter);

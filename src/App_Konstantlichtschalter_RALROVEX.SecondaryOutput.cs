@@ -83,7 +83,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // sees the parent. The value object comes from
                     // Var_SecondaryOutputEnable.Create, which makes a fresh instance, so no two
                     // parameters share a Var.
-                    this.Initialize(((uint)(7)), MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(1)), ((ulong)(16)), ((byte)(4)), 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_SecondaryOutputEnable.Create(), ((byte)(0)), true, 0, "Text_Ausgang2verwenden", null);
+                    this.Initialize(7, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 16, 4, 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_SecondaryOutputEnable.Create(), 0, true, 0, "Text_Ausgang2verwenden", null);
                 }
                 
                 /// <summary>
@@ -125,7 +125,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // The value object comes from this class's own
                     // Var_Output2DatapointType.Create, so the six options below are the only
                     // values it takes.
-                    this.Initialize(0, MELMENEX.toolB.PDBEnums.AddressAttribute.FlagsAddress, ((uint)(1)), ((ulong)(255)), ((byte)(0)), 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_Output2DatapointType.Create(), ((byte)(0)), false, 0, "Text_Ausgangsobjekt2istvomTyp", null);
+                    this.Initialize(0, MELMENEX.toolB.PDBEnums.AddressAttribute.FlagsAddress, 1, 255, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_Output2DatapointType.Create(), 0, false, 0, "Text_Ausgangsobjekt2istvomTyp", null);
                 }
                 
                 public static Par_Output2DatapointType Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -199,7 +199,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Uses ParameterType.PARAMETER like the other enum-backed variants, while the
                     // unsigned variants pass PARAMETER_16 and the float variant PARAMETER_6.
-                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(1)), ((ulong)(255)), ((byte)(0)), 1, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_Output2SwitchOnValueSwitch.Create(), ((byte)(0)), true, 0, "Text_WertfuerEinschaltenAusgang2", null);
+                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 1, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_Output2SwitchOnValueSwitch.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOnValueSwitch Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -248,7 +248,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Its sixth argument is 255, the top of the range its Var allows, whereas the
                     // off-value UCount1 passes 0 in that position.
-                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(1)), ((ulong)(255)), ((byte)(0)), 255, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOnValueUCount1.Create(), ((byte)(0)), true, 0, "Text_WertfuerEinschaltenAusgang2", null);
+                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 255, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOnValueUCount1.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOnValueUCount1 Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -294,7 +294,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Its Var is Var_Output2SwitchOnValueUCount, declared in this class, which
                     // differs from the UCount1 variant's Var by its range and Factor. The sixth
                     // argument 100 equals the upper bound of that range.
-                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(1)), ((ulong)(255)), ((byte)(0)), 100, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOnValueUCount.Create(), ((byte)(0)), true, 0, "Text_WertfuerEinschaltenAusgang2", null);
+                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 100, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOnValueUCount.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOnValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -340,7 +340,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Unsigned like UCount1 and Scaling, so it also passes
                     // ParameterType.PARAMETER_16. Its sixth argument is 0.
-                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(1)), ((ulong)(255)), ((byte)(0)), 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOnValueSceneControl.Create(), ((byte)(0)), true, 0, "Text_WertfuerEinschaltenAusgang2", null);
+                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOnValueSceneControl.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOnValueSceneControl Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -382,7 +382,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Its Var is Var_Output2SwitchOnHAVACMode, the name used by the nested class
                     // below.
-                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(1)), ((ulong)(255)), ((byte)(0)), 1, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_Output2SwitchOnHAVACMode.Create(), ((byte)(0)), true, 0, "Text_WertfuerEinschaltenAusgang2", null);
+                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 1, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_Output2SwitchOnHAVACMode.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOnValueHVACMode Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -431,7 +431,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_Output2SwitchOnValueFloat2(MELMENEX.toolB.ProductData.Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(22, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(2)), ((ulong)(65535)), ((byte)(0)), 1d, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_6, Var_Output2SwitchOnValueFloat2.Create(), ((byte)(0)), true, 0, "Text_WertfuerEinschaltenAusgang2", null);
+                    this.Initialize(22, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 2, 65535, 0, 1d, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_6, Var_Output2SwitchOnValueFloat2.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOnValueFloat2 Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -478,7 +478,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Differs from the switch-on Switch variant only in the first argument, the
                     // sixth (0 here, 1 there) and the text key.
-                    this.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(1)), ((ulong)(255)), ((byte)(0)), 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_Output2SwitchOffValueSwitch.Create(), ((byte)(0)), true, 0, "Text_WertfuerAusschaltenAusgang2", null);
+                    this.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_Output2SwitchOffValueSwitch.Create(), 0, true, 0, "Text_WertfuerAusschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOffValueSwitch Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -520,7 +520,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Its sixth argument is 0 where the switch-on UCount1 passes 255. The other
                     // layout arguments match the other single-byte switch-off variants.
-                    this.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(1)), ((ulong)(255)), ((byte)(0)), 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOffValueUCount1.Create(), ((byte)(0)), true, 0, "Text_WertfuerAusschaltenAusgang2", null);
+                    this.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOffValueUCount1.Create(), 0, true, 0, "Text_WertfuerAusschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOffValueUCount1 Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -557,7 +557,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 private Par_Output2SwitchOffValueScaling(MELMENEX.toolB.ProductData.Parameter parameter) {
                     this.ParentParameter = parameter;
                     // Its sixth argument is 0 where the switch-on Scaling passes 100.
-                    this.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(1)), ((ulong)(255)), ((byte)(0)), 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOffValueUCount.Create(), ((byte)(0)), true, 0, "Text_WertfuerAusschaltenAusgang2", null);
+                    this.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOffValueUCount.Create(), 0, true, 0, "Text_WertfuerAusschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOffValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -598,7 +598,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_Output2SwitchOffValueSceneControl(MELMENEX.toolB.ProductData.Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(1)), ((ulong)(255)), ((byte)(0)), 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOffValueSceneControl.Create(), ((byte)(0)), true, 0, "Text_WertfuerAusschaltenAusgang2", null);
+                    this.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOffValueSceneControl.Create(), 0, true, 0, "Text_WertfuerAusschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOffValueSceneControl Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -640,7 +640,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     this.ParentParameter = parameter;
                     // Like the switch-on variant, it passes 1 as the sixth argument, the only
                     // switch-off variant with a nonzero value there.
-                    this.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(1)), ((ulong)(255)), ((byte)(0)), 1, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_Output2SwitchOffValueHVACMode.Create(), ((byte)(0)), true, 0, "Text_WertfuerAusschaltenAusgang2", null);
+                    this.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 1, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_Output2SwitchOffValueHVACMode.Create(), 0, true, 0, "Text_WertfuerAusschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOffValueHVACMode Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -687,7 +687,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 private Par_Output2SwitchOffValueFloat2(MELMENEX.toolB.ProductData.Parameter parameter) {
                     this.ParentParameter = parameter;
-                    this.Initialize(18, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, ((uint)(2)), ((ulong)(65535)), ((byte)(0)), 0d, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_6, Var_Output2SwitchOffValueFloat2.Create(), ((byte)(0)), true, 0, "Text_WertfuerAusschaltenAusgang2", null);
+                    this.Initialize(18, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 2, 65535, 0, 0d, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_6, Var_Output2SwitchOffValueFloat2.Create(), 0, true, 0, "Text_WertfuerAusschaltenAusgang2", null);
                 }
             }
         }

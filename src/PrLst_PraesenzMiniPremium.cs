@@ -11,7 +11,7 @@ namespace MELMENEX.toolB.ProductDatabase
     {
         private PrLst_PraesenzMiniPremium()
         {
-            Initialize((string)null, 0u, (string)null, (ushort)0, (byte)0, 0u, "Text_Busch_PraesenzmelderMiniPremiumKNX", (string)null);
+            Initialize(null, 0u, null, 0, 0, 0u, "Text_Busch_PraesenzmelderMiniPremiumKNX", null);
             AreaType = (AreaType)2;
         }
 

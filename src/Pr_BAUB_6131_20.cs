@@ -26,7 +26,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
         private Pr_BAUB_6131_20()
         {
-            Initialize((string)null, 0u, (string)null, (ushort)0, (byte)0, 0u, "Text_Busch_PraesenzmelderMiniKNX", (string)null);
+            Initialize(null, 0u, null, 0, 0, 0u, "Text_Busch_PraesenzmelderMiniKNX", null);
         }
 
         #region Pr_BAUB_6131_20 Create
@@ -74,7 +74,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Product = product;
                 // Of the Initialize arguments, the first steps by 0x100 per channel (1, 0x101,
                 // 0x201), while the fourth counts 1, 2, 3.
-                Initialize(1, (string)null, true, 1, "Text_Praesenz1", (string)null);
+                Initialize(1, null, true, 1, "Text_Praesenz1", null);
             }
 
             #region Channel_MovementDetector1 Create
@@ -125,7 +125,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Product = product;
                 // Same owner handling and setup as the first detector, but with the values 0x101
                 // and 2 and its own text key.
-                Initialize(0x101, (string)null, true, 2, "Text_Praesenz2", (string)null);
+                Initialize(0x101, null, true, 2, "Text_Praesenz2", null);
             }
 
             #region Channel_MovementDetector2 Create
@@ -172,7 +172,7 @@ namespace MELMENEX.toolB.ProductDatabase
             private Channel_BrightnessSensor(Product product)
             {
                 Product = product;
-                Initialize(0x201, (string)null, true, 3, "Text_Helligkeitserfassung", (string)null);
+                Initialize(0x201, null, true, 3, "Text_Helligkeitserfassung", null);
             }
 
             #region Channel_BrightnessSensor Create

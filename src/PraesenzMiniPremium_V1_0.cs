@@ -12,7 +12,7 @@ namespace MELMENEX.toolB.ProductDatabase
     {
         private PraesenzMiniPremium_V1_0()
         {
-            Initialize((string)null, 1u, (string)null, (ushort)0, (byte)0, 0u, "Text_Busch_PraesenzmelderMiniPremiumKNX", (string)null);
+            Initialize(null, 1u, null, 0, 0, 0u, "Text_Busch_PraesenzmelderMiniPremiumKNX", null);
             PeiType0 = 0xFF;
             PeiType1 = 0xFF;
             ProductClass = (ProductClass)2;

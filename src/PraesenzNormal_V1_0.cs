@@ -11,7 +11,7 @@ namespace MELMENEX.toolB.ProductDatabase
     {
         private PraesenzNormal_V1_0()
         {
-            Initialize((string)null, 1u, (string)null, (ushort)0, (byte)0, 0u, "Text_Busch_PraesenzmelderKNX", (string)null);
+            Initialize(null, 1u, null, 0, 0, 0u, "Text_Busch_PraesenzmelderKNX", null);
             PeiType0 = 0xFF;
             PeiType1 = 0xFF;
             ProductClass = (ProductClass)2;

@@ -10,7 +10,7 @@ namespace MELMENEX.toolB.ProductDatabase
     {
         private Product_Disabled()
         {
-            Initialize((string)null, 1u, (string)null, (ushort)0, (byte)0, 1u, "Text_Inactiv", (string)null);
+            Initialize(null, 1u, null, 0, 0, 1u, "Text_Inactiv", null);
             Disable = true;
         }
 

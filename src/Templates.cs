@@ -333,7 +333,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		private App_LszNebenstelleTaste(Channel channel)
 		{
 			this.Channel = channel;
-			Initialize(1U, 0, (ushort)45076, 9, "Text_1_Tasten_LichtszenennebenstellemitSpeicherfunktion", "hlpTxt$App_LszNebenstelleTaste");
+			Initialize(1U, 0, 45076, 9, "Text_1_Tasten_LichtszenennebenstellemitSpeicherfunktion", "hlpTxt$App_LszNebenstelleTaste");
 		}
 		
 		public static App_LszNebenstelleTaste Create(Channel channel)
