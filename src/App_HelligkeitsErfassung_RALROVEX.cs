@@ -124,7 +124,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // nonzero choice, 1 or 2, makes this object exist, and 0 removes it.
                     // Par_Ueberwachungszeit uses the identical test, so this object and that time
                     // parameter always exist together. Change both rules if either changes.
-                    if ((base.Application.Parameters[3].Parameters[10].Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[10].ParameterValue) != 0))) {
+                    if ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AlarmSenden].Exists && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AlarmSenden].ParameterValue) != 0))) {
                         return true;
                     }
                     return false;
@@ -158,12 +158,12 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // exactly one external input exists. Each value read is guarded by that
                     // parameter's Exists, so a leftover value in the count parameter that does not
                     // currently exist is ignored.
-                    if (((base.Application.Parameters[3].Parameters[1].Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 1)) 
-                                || ((base.Application.Parameters[3].Parameters[1].Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 2)) 
-                                    || (base.Application.Parameters[3].Parameters[2].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 0)) 
-                                    || (base.Application.Parameters[3].Parameters[2].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 1))))) {
+                    if (((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].Exists && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].ParameterValue) == 1)) 
+                                || ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].Exists && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].ParameterValue) == 2)) 
+                                    || (base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte2].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte2].ParameterValue) == 0)) 
+                                    || (base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte2].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte2].ParameterValue) == 1))))) {
                         return true;
                     }
                     return false;
@@ -191,7 +191,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // object also satisfies Obj_Eingang1's rule, so this second input never exists
                     // without the first. Example: internal measurement 1 with Anzahl1 = 2 yields
                     // both inputs and both external weights.
-                    if (((base.Application.Parameters[3].Parameters[1].Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 2)) || (base.Application.Parameters[3].Parameters[2].Exists && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 1)))) {
+                    if (((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].Exists && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].ParameterValue) == 2)) || (base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte2].Exists && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte2].ParameterValue) == 1)))) {
                         return true;
                     }
                     return false;
@@ -219,7 +219,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Parameters[2].Parameters[2] is Par_Korrekturverfahren on Pag_Common. Any of
                     // its nonzero options (1, 2 or 3) enables this input, and 0 removes it. The
                     // rule compares raw numbers, not option labels.
-                    if ((base.Application.Parameters[2].Parameters[2].Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) != 0))) {
+                    if ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Korrekturverfahren].Exists && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Korrekturverfahren].ParameterValue) != 0))) {
                         return true;
                     }
                     return false;
@@ -245,7 +245,7 @@ namespace MELMENEX.toolB.ProductDatabase {
             public override bool Exists {
                 get {
                     // True for Korrekturverfahren 2 or 3, and false for 0 and 1.
-                    if (((base.Application.Parameters[2].Parameters[2].Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) == 2)) || (base.Application.Parameters[2].Parameters[2].Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) == 3)))) {
+                    if (((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Korrekturverfahren].Exists && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Korrekturverfahren].ParameterValue) == 2)) || (base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Korrekturverfahren].Exists && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Korrekturverfahren].ParameterValue) == 3)))) {
                         return true;
                     }
                     return false;
@@ -273,7 +273,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // True only for option 3. The three correction inputs nest. Value 1 gives
                     // object 4 alone, value 2 gives objects 4 and 5, and value 3 gives objects 4,
                     // 5 and 6. So object 6 never exists without objects 4 and 5.
-                    if ((base.Application.Parameters[2].Parameters[2].Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[2].ParameterValue) == 3))) {
+                    if ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Korrekturverfahren].Exists && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Korrekturverfahren].ParameterValue) == 3))) {
                         return true;
                     }
                     return false;
@@ -301,7 +301,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 get {
                     // Parameters[2].Parameters[1] is Par_EnableProgLight on Pag_Common. Only its
                     // option 1 (Text_ja) makes this object exist, and 0 removes it.
-                    if ((base.Application.Parameters[2].Parameters[1].Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[1].ParameterValue) == 1))) {
+                    if ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_EnableProgLight].Exists && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_EnableProgLight].ParameterValue) == 1))) {
                         return true;
                     }
                     return false;
@@ -586,7 +586,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Parameters[2].Parameters[3] is Par_ErweiterteParameter_Einstellungen. The
                     // cast to PDB.Element picks the Element member, but Exists is overridden in
                     // these classes, so any override still runs through the cast.
-                    if ((base.Application.Parameters[2].Parameters[3].Exists && (System.Convert.ToInt64(base.Application.Parameters[2].Parameters[3].ParameterValue) == 1))) {
+                    if ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].Exists && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].ParameterValue) == 1))) {
                         return true;
                     }
                     return false;
@@ -712,8 +712,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // Exists only while Par_InterneMessung exists and holds 1. Any other value
                         // removes it.
-                        if ((base.Application.Parameters[3].Parameters[0].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[0].ParameterValue) == 1))) {
+                        if ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_InterneMessung].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_InterneMessung].ParameterValue) == 1))) {
                             return true;
                         }
                         return false;
@@ -759,8 +759,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // Exists only while Par_InterneMessung exists and holds 0, the complement
                         // of Par_AnzahlExternerObjekte1's rule.
-                        if ((base.Application.Parameters[3].Parameters[0].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[0].ParameterValue) == 0))) {
+                        if ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_InterneMessung].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_InterneMessung].ParameterValue) == 0))) {
                             return true;
                         }
                         return false;
@@ -808,10 +808,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // InterneMessung 1 with Anzahl1 2 makes this exist together with both
                         // external weights, while Par_GewichtungWertLokal2 stays absent. The two
                         // local-weight rules exclude each other, so at most one exists.
-                        if ((base.Application.Parameters[3].Parameters[0].Exists 
-                                    && ((System.Convert.ToInt64(base.Application.Parameters[3].Parameters[0].ParameterValue) == 1) 
-                                    && (base.Application.Parameters[3].Parameters[1].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) != 0))))) {
+                        if ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_InterneMessung].Exists 
+                                    && ((System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_InterneMessung].ParameterValue) == 1) 
+                                    && (base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].ParameterValue) != 0))))) {
                             return true;
                         }
                         return false;
@@ -848,10 +848,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                 public override bool Exists {
                     get {
                         // Requires internal measurement 1 and Anzahl1 = 0.
-                        if ((base.Application.Parameters[3].Parameters[0].Exists 
-                                    && ((System.Convert.ToInt64(base.Application.Parameters[3].Parameters[0].ParameterValue) == 1) 
-                                    && (base.Application.Parameters[3].Parameters[1].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 0))))) {
+                        if ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_InterneMessung].Exists 
+                                    && ((System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_InterneMessung].ParameterValue) == 1) 
+                                    && (base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].ParameterValue) == 0))))) {
                             return true;
                         }
                         return false;
@@ -865,8 +865,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Visible {
                     get {
-                        if ((base.Application.Parameters[1].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[1].ParameterValue) == 1))) {
+                        if ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Par_Help].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1))) {
                             return true;
                         }
                         return false;
@@ -905,13 +905,13 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (((base.Application.Parameters[3].Parameters[1].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 1)) || ((base.Application.Parameters[3].Parameters[1].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 2)) 
-                                    || (base.Application.Parameters[3].Parameters[2].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 0)) 
-                                    || (base.Application.Parameters[3].Parameters[2].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 1))))) {
+                        if (((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].ParameterValue) == 1)) || ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].ParameterValue) == 2)) 
+                                    || (base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte2].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte2].ParameterValue) == 0)) 
+                                    || (base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte2].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte2].ParameterValue) == 1))))) {
                             return true;
                         }
                         return false;
@@ -949,10 +949,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // Mirrors Obj_Eingang2.Exists and is true for Anzahl1 = 2 or Anzahl2 = 1.
                         // With those values Par_GewichtungWertEingang1 also exists.
-                        if (((base.Application.Parameters[3].Parameters[1].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[1].ParameterValue) == 2)) 
-                                    || (base.Application.Parameters[3].Parameters[2].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 1)))) {
+                        if (((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte1].ParameterValue) == 2)) 
+                                    || (base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte2].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AnzahlExternerObjekte2].ParameterValue) == 1)))) {
                             return true;
                         }
                         return false;
@@ -1024,8 +1024,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // Parameters[3].Parameters[7] is Par_WerteSenden. This parameter exists
                         // only while that one holds 1.
-                        if ((base.Application.Parameters[3].Parameters[7].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[7].ParameterValue) == 1))) {
+                        if ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_WerteSenden].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_WerteSenden].ParameterValue) == 1))) {
                             return true;
                         }
                         return false;
@@ -1065,8 +1065,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // Same test as Obj_Alarm.Exists on Par_AlarmSenden at index 10. A nonzero
                         // mode gives both this time and the alarm object, and 0 removes both.
-                        if ((base.Application.Parameters[3].Parameters[10].Exists 
-                                    && (System.Convert.ToInt64(base.Application.Parameters[3].Parameters[10].ParameterValue) != 0))) {
+                        if ((base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AlarmSenden].Exists 
+                                    && (System.Convert.ToInt64(base.Application.Parameters[(int)App_HelligkeitsErfassung_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_AlarmSenden].ParameterValue) != 0))) {
                             return true;
                         }
                         return false;

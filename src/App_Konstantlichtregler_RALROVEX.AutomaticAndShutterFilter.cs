@@ -203,7 +203,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // && stops at the first false, so a non-existing mode entry is never
                         // converted. Convert.ToInt64 accepts any boxed integer type, and a null
                         // value converts to 0, which counts as mode 0.
-                        if (Application.Parameters[3].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) == 0)
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) == 0)
                         {
                         return true;
                         }
@@ -256,7 +256,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // The extra parentheses only group the Exists test. The order is
                         // unchanged: Exists first, then the conversion.
-                        if ((Application.Parameters[3].Parameters[0].Exists) && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) == 0)
+                        if ((Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists) && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) == 0)
                     {
                         return true;
                     }
@@ -304,7 +304,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[3].Parameters[0].Exists) && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2)
+                        if ((Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists) && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2)
                         {
                             return true;
                         }
@@ -374,10 +374,10 @@ namespace MELMENEX.toolB.ProductDatabase
                             {
                                 // Each entry's Exists is checked before its value is converted, so
                                 // a value is read only from an entry that exists.
-                                if(ParentParameter.Exists && Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists
-                                && Convert.ToInt64(Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1
-                                && Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].Exists
-                                && Convert.ToInt64(Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].ParameterValue) == 0)
+                                if(ParentParameter.Exists && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1
+                                && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].Exists
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].ParameterValue) == 0)
                                 {
                                     return true;
                                 }
@@ -395,8 +395,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             get
                             {
-                                if(ParentParameter.Visible && Application.Parameters[1].Exists 
-                                && Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)
+                                if(ParentParameter.Visible && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists 
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)
                                 {
                                     return true;
                                 }
@@ -442,10 +442,10 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             get
                             {
-                                if(ParentParameter.Exists && Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists
-                                && Convert.ToInt64(Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1
-                                && Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].Exists
-                                && Convert.ToInt64(Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].ParameterValue) == 0)
+                                if(ParentParameter.Exists && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1
+                                && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].Exists
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].ParameterValue) == 0)
                                 {
                                     return true;
                                 }
@@ -460,8 +460,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             get
                             {
-                                if(ParentParameter.Visible && Application.Parameters[1].Exists 
-                                && Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)
+                                if(ParentParameter.Visible && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists 
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)
                                 {
                                     return true;
                                 }
@@ -505,10 +505,10 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             get
                             {
-                                if(ParentParameter.Exists && Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists
-                                && Convert.ToInt64(Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1
-                                && Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].Exists
-                                && Convert.ToInt64(Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].ParameterValue) == 1)
+                                if(ParentParameter.Exists && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1
+                                && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].Exists
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].ParameterValue) == 1)
                                 {
                                     return true;
                                 }
@@ -523,8 +523,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             get
                             {
-                                if(ParentParameter.Visible && Application.Parameters[1].Exists 
-                                && Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)
+                                if(ParentParameter.Visible && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists 
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)
                                 {
                                     return true;
                                 }
@@ -568,10 +568,10 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             get
                             {
-                                if(ParentParameter.Exists && Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists
-                                && Convert.ToInt64(Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1
-                                && Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].Exists
-                                && Convert.ToInt64(Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].ParameterValue) == 1)
+                                if(ParentParameter.Exists && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1
+                                && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].Exists
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].ParameterValue) == 1)
                                 {
                                     return true;
                                 }
@@ -586,8 +586,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             get
                             {
-                                if(ParentParameter.Visible && Application.Parameters[1].Exists 
-                                && Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)
+                                if(ParentParameter.Visible && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists 
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)
                                 {
                                     return true;
                                 }
@@ -630,10 +630,10 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             get
                             {
-                                if(ParentParameter.Exists && Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists
-                                && Convert.ToInt64(Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1
-                                && Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].Exists
-                                && Convert.ToInt64(Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].ParameterValue) == 2)
+                                if(ParentParameter.Exists && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1
+                                && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].Exists
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].ParameterValue) == 2)
                                 {
                                     return true;
                                 }
@@ -648,8 +648,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             get
                             {
-                                if(ParentParameter.Visible && Application.Parameters[1].Exists 
-                                && Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)
+                                if(ParentParameter.Visible && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists 
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)
                                 {
                                     return true;
                                 }
@@ -693,10 +693,10 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             get
                             {
-                                if(ParentParameter.Exists && Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists
-                                && Convert.ToInt64(Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1
-                                && Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].Exists
-                                && Convert.ToInt64(Application.Parameters[3].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)App_Konstantlichtregler_RALROVEX.Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].ParameterValue) == 2)
+                                if(ParentParameter.Exists && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1
+                                && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].Exists
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Pag_ShutterControlSettings].Parameters[(int)Pag_Advanced.Pag_ShutterControlSettings.ParameterIndex.Par_ShutterContextActualBrightnessFilterSettings].ParameterValue) == 2)
                                 {
                                     return true;
                                 }
@@ -710,8 +710,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         {
                             get
                             {
-                                if(ParentParameter.Visible && Application.Parameters[1].Exists 
-                                && Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)
+                                if(ParentParameter.Visible && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists 
+                                && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)
                                 {
                                     return true;
                                 }
@@ -760,7 +760,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Exists is tested first, so a missing entry is never converted. A null value
                     // would convert to 0 and hide the page.
-                    if(Application.Parameters[1].Exists && Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)
+                    if(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)
                     {
                         return true;
                     }

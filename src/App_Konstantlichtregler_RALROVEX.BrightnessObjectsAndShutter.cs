@@ -350,7 +350,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // well. The index 24 is a position in the list of
                         // Application.Parameters[3], so inserting or reordering entries there
                         // changes which parameter this check reads.
-                        if (Application.Parameters[3].Parameters[24].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[24].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableActualBrightnessObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableActualBrightnessObject].ParameterValue) == 1)
                             return true;
                         else
                             return false;
@@ -436,8 +436,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // = 0 returns false, and 24 = 0 returns false without reading entry 25 at
                         // all because && stops at the first false part. As above, null values
                         // convert to 0 and therefore hide this entry.
-                        if (Application.Parameters[3].Parameters[24].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[24].ParameterValue) == 1
-                            && Application.Parameters[3].Parameters[25].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[25].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableActualBrightnessObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableActualBrightnessObject].ParameterValue) == 1
+                            && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessCyclicTransmission].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessCyclicTransmission].ParameterValue) == 1)
                             return true;
                         else
                             return false;
@@ -592,7 +592,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Shown only when entry 27 of Application.Parameters[3] exists and its
                         // value converts to 1; a null value converts to 0 and hides this choice.
-                        if (Application.Parameters[3].Parameters[27].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)
                             return true;
                         else
                             return false;
@@ -782,7 +782,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // exists and its value converts to 1. Children that test
                         // ParentParameter.Exists inherit this condition, so setting entry 30 to
                         // anything else hides them too.
-                        if (Application.Parameters[3].Parameters[30].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[30].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ShutterInputsEnable].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ShutterInputsEnable].ParameterValue) == 1)
                             return true;
                         else
                             return false;
@@ -1172,7 +1172,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             // With the page shown, visibility follows the same entry 27 as the
                             // page-level filter choice, so both filter lists appear or disappear
                             // together while the page is visible.
-                            if (Application.Parameters[3].Parameters[27].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1)
+                            if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)
                                 return true;
                             else
                                 return false;

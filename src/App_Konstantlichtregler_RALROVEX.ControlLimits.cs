@@ -74,7 +74,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Application.Parameters[1] hides this parameter without its value ever
 						// being converted. Only a value of 1 shows it; 0, 2 or any other number
 						// hides it.
-						if (Application.Parameters[1].Exists == true && System.Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)
 							return true;
 						// Reached whenever the parameter at index 1 is absent or holds anything
 						// other than 1.
@@ -155,9 +155,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						// [3][3] must exist and equal 0. Because && binds tighter than ||, each
 						// Exists test pairs only with its own value test. Example: with [2][0]=1,
 						// [3][2]=1 and [3][3]=0, the second branch gives true.
-						if (Application.Parameters[2].Parameters[0].Exists == true && System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1)
-							if (Application.Parameters[3].Parameters[2].Exists == true && System.Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0
-							|| Application.Parameters[3].Parameters[3].Exists == true && System.Convert.ToInt64(Application.Parameters[3].Parameters[3].ParameterValue) == 0)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 1)
+							if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].ParameterValue) == 0
+							|| Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable2].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable2].ParameterValue) == 0)
 								return true;
 						// The nested if has no else, so both a failed [2][0] test and a failed [3]
 						// clause land here.
@@ -228,9 +228,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						// This mirrors the UCount1 rule, except that [2][0] must be 0 instead of
 						// 1, so for any value of [2][0] at most one of the two reports Exists. The
 						// [3][2] or [3][3] clause is identical.
-						if (Application.Parameters[2].Parameters[0].Exists == true && System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0)
-							if (Application.Parameters[3].Parameters[2].Exists == true && System.Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0
-							|| Application.Parameters[3].Parameters[3].Exists == true && System.Convert.ToInt64(Application.Parameters[3].Parameters[3].ParameterValue) == 0)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 0)
+							if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].ParameterValue) == 0
+							|| Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable2].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable2].ParameterValue) == 0)
 								return true;
 						// This also returns false when [2][0] is missing, because its Exists test
 						// comes before the value test.
@@ -306,8 +306,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// This needs [2][0] equal to 1 and [3][2] equal to 1. Unlike UCount1, it
 						// never looks at [3][3].
-						if (Application.Parameters[2].Parameters[0].Exists == true && System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1)
-							if (Application.Parameters[3].Parameters[2].Exists == true && System.Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 1)
+							if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].ParameterValue) == 1)
 								return true;
 						// This returns false when [2][0] is not 1 or [3][2] is not 1, including
 						// when either entry is missing.
@@ -374,8 +374,8 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// This applies the same [3][2] equal 1 test as UCount2 but requires [2][0]
 						// to be 0, so this class and UCount2 never both exist.
-						if (Application.Parameters[2].Parameters[0].Exists == true && System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0)
-							if (Application.Parameters[3].Parameters[2].Exists == true && System.Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 0)
+							if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].ParameterValue) == 1)
 								return true;
 						return false;
 					}
@@ -444,7 +444,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// This depends only on [2][0] being 1. Unlike the lower limits, the upper
 						// limit has one variant per [2][0] value and ignores [3][2] and [3][3].
-						if (Application.Parameters[2].Parameters[0].Exists == true && System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 1)
 							return true;
 						return false;
 					}
@@ -511,7 +511,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// This exists only when [2][0] is 0, the opposite of the UCount twin, so
 						// the two never exist together.
-						if (Application.Parameters[2].Parameters[0].Exists == true && System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 0)
 							return true;
 						return false;
 					}
@@ -578,7 +578,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// As with the other Scaling classes, this exists only when [2][0] is 0.
-						if (Application.Parameters[2].Parameters[0].Exists == true && System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 0)
 							return true;
 						return false;
 					}
@@ -646,7 +646,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// This exists only when [2][0] is 1, the opposite of the Scaling twin that
 						// shares leading number 12.
-						if (Application.Parameters[2].Parameters[0].Exists == true && System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 1)
 							return true;
 						return false;
 					}
@@ -885,7 +885,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Application.Parameters[3].Parameters[0], such as 0, 1 or 3, makes it
 						// exist, provided that entry exists itself. Par_Dummy_Sensitivity applies
 						// the same test to Visible.
-						if (Application.Parameters[3].Parameters[0].Exists == true && System.Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2)
 							return true;
 						return false;
 					}
@@ -952,7 +952,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// This exists only when [2][0] is 1, the same rule used by the upper-limit
 						// and start-value UCount classes.
-						if (Application.Parameters[2].Parameters[0].Exists == true && System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 1)
 							return true;
 						return false;
 					}
@@ -1018,7 +1018,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// This exists only when [2][0] is 0, so for any value of [2][0] just one
 						// of the switch-off twins reports Exists.
-						if (Application.Parameters[2].Parameters[0].Exists == true && System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 0)
 							return true;
 						return false;
 					}
@@ -1090,7 +1090,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Visible, not Exists, is overridden here, using the same [3][0] != 2 rule
 						// that decides whether Par_OutputControlTimeElapse1 exists. This parameter
 						// therefore shows exactly when that one exists.
-						if (Application.Parameters[3].Parameters[0].Exists == true && System.Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists == true && System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2)
 							return true;
 						// This is reached when [3][0] is missing or equals 2.
 						return false;

@@ -55,8 +55,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Value 1 or 3 gives true, 2 gives false, and a missing setting gives
                         // false. Convert.ToInt64 turns a null value into 0, which also passes the
                         // != 2 test.
-                        if (Application.Parameters[3].Parameters[0].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2)
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2)
                         {
                             return true;
                         }
@@ -112,8 +112,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // The equality here must stay the exact complement of the != 2 test in
                         // Par_ExternalMovementInput_1, or both or neither of the pair would appear
                         // for the same value.
-                        if (Application.Parameters[3].Parameters[0].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) == 2)
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) == 2)
                         {
                             return true;
                         }
@@ -132,8 +132,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // True only for the exact value 1; a missing Application.Parameters[1] or
                         // any other value hides the setting.
-                        if (Application.Parameters[1].Exists && 
-                            Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)
                         {
                             return true;
                         }
@@ -187,12 +187,12 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Parameters[3].Parameters[7] so each conversion is guarded. Example: [7]
                         // = 2 and [0] = 1 gives true; [7] = 3 fails the inner group; [7] = 1 with
                         // [0] = 2 fails the outer test.
-                        if (((Application.Parameters[3].Parameters[7].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[7].ParameterValue) == 1) ||
-                            (Application.Parameters[3].Parameters[7].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[7].ParameterValue) == 2)) &&
-                            Application.Parameters[3].Parameters[0].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2)
+                        if (((Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 1) ||
+                            (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2)) &&
+                            Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2)
                         {
                             return true;
                         }
@@ -389,14 +389,14 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Exists before conversion. Example: [2][0] = 1, [3][13] = 1, [3][2] = 1
                         // and [3][3] = 0 still passes, because the final group needs only one of
                         // [3][2] or [3][3] to equal 0.
-                        if (Application.Parameters[2].Parameters[0].Exists && 
-                            Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1 &&
-                            Application.Parameters[3].Parameters[13].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[13].ParameterValue) == 1 &&
-                            ((Application.Parameters[3].Parameters[2].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0) ||
-                            (Application.Parameters[3].Parameters[3].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[3].ParameterValue) == 0)))
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 1 &&
+                            Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1 &&
+                            ((Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].ParameterValue) == 0) ||
+                            (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable2].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable2].ParameterValue) == 0)))
                         { 
                             return true;
                         }
@@ -444,12 +444,12 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Same first two conditions as variant 1; only the last test changes, so
                         // an edit to the shared gating must be made in all four lower-limit
                         // variants.
-                        if (Application.Parameters[2].Parameters[0].Exists && 
-                            Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1 &&
-                            Application.Parameters[3].Parameters[13].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[13].ParameterValue) == 1 &&
-                            (Application.Parameters[3].Parameters[2].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1))
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 1 &&
+                            Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1 &&
+                            (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].ParameterValue) == 1))
                         { 
                             return true;
                         }
@@ -495,14 +495,14 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Differs from the raw-count variant 1 condition only in comparing
                         // Parameters[2].Parameters[0] with 0. Example: [2][0] = 0, [3][13] = 1,
                         // [3][2] = 0 gives true here and false there.
-                        if (Application.Parameters[2].Parameters[0].Exists && 
-                            Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0 &&
-                            Application.Parameters[3].Parameters[13].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[13].ParameterValue) == 1 &&
-                            ((Application.Parameters[3].Parameters[2].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0) ||
-                            (Application.Parameters[3].Parameters[3].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[3].ParameterValue) == 0)))
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 0 &&
+                            Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1 &&
+                            ((Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].ParameterValue) == 0) ||
+                            (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable2].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable2].ParameterValue) == 0)))
                         { 
                             return true;
                         }
@@ -550,12 +550,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     { 
                         // Example: [2][0] = 0, [3][13] = 1, [3][2] = 1 gives true; switching
                         // [2][0] to 1 moves presence to the raw-count variant 2 instead.
-                        if (Application.Parameters[2].Parameters[0].Exists && 
-                            Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0 &&
-                            Application.Parameters[3].Parameters[13].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[13].ParameterValue) == 1 &&
-                            (Application.Parameters[3].Parameters[2].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1))
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 0 &&
+                            Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1 &&
+                            (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].ParameterValue) == 1))
                         { 
                             return true;
                         }
@@ -604,10 +604,10 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Requires Parameters[2].Parameters[0] = 1 and
                         // Parameters[3].Parameters[13] = 1. Either setting missing makes the whole
                         // condition false without reading its value.
-                        if (Application.Parameters[2].Parameters[0].Exists && 
-                            Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1 &&
-                            Application.Parameters[3].Parameters[13].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[13].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 1 &&
+                            Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)
                         { 
                             return true;
                         }
@@ -652,10 +652,10 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Only the first comparison differs from the raw-count upper limit (0
                         // instead of 1); both must keep the Parameters[3].Parameters[13] = 1 test
                         // in step.
-                        if (Application.Parameters[2].Parameters[0].Exists && 
-                            Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0 &&
-                            Application.Parameters[3].Parameters[13].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[13].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 0 &&
+                            Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)
                         { 
                             return true;
                         }
@@ -702,8 +702,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     { 
                         // One guarded comparison: with [3][13] missing or holding anything but 1,
                         // the setting is absent.
-                        if (Application.Parameters[3].Parameters[13].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[13].ParameterValue) == 1)
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)
                         { 
                             return true;
                         }
@@ -751,8 +751,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Parameters[3].Parameters[0] exists and is not 2, so both settings appear
                         // and disappear together. Value 2 removes it; a missing gating setting
                         // removes it too.
-                        if (Application.Parameters[3].Parameters[0].Exists && 
-                            Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2)
+                        if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && 
+                            Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2)
                         { 
                             return true;
                         }

@@ -74,7 +74,7 @@ get {
 // The Exists test comes first, and && short-circuits, so Convert.ToInt64 never reads the value of
 // a setting that does not currently exist. With value 0 or any other value, this setting is
 // absent.
-if (Application.Parameters[4].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[0].ParameterValue) == 1)
+if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_Force].Parameters[(int)Pag_InvisibleParms_Force.ParameterIndex.Par_EnableForceObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_Force].Parameters[(int)Pag_InvisibleParms_Force.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1)
 {
 return true;
 }
@@ -107,7 +107,7 @@ get {
 // All three conditions must hold. Application.Parameters[4].Parameters[0] must be 1,
 // Application.Parameters[3].Parameters[27] must be 1, and Application.Parameters[2].Parameters[0]
 // must be 1. The last test is the only one that differs from Par_ForceValueScaling, where it is 0.
-if (Application.Parameters[4].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[0].ParameterValue) == 1 && Application.Parameters[3].Parameters[27].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1 && Application.Parameters[2].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1)
+if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_Force].Parameters[(int)Pag_InvisibleParms_Force.ParameterIndex.Par_EnableForceObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_Force].Parameters[(int)Pag_InvisibleParms_Force.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 1)
 {
 return true;
 }
@@ -139,7 +139,7 @@ get {
 // The first two conditions match Par_ForceValueUCount. Only the final comparison against 0 decides
 // between the two variants. If that setting holds a value other than 0 or 1, neither variant
 // exists.
-if (Application.Parameters[4].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[0].ParameterValue) == 1 && Application.Parameters[3].Parameters[27].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1 && Application.Parameters[2].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0)
+if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_Force].Parameters[(int)Pag_InvisibleParms_Force.ParameterIndex.Par_EnableForceObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_Force].Parameters[(int)Pag_InvisibleParms_Force.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 0)
 {
 return true;
 }
@@ -185,7 +185,7 @@ public override bool Visible
 get {
 // Visible is true only while Application.Parameters[1] exists and holds 1. Visible does not
 // override Exists, so the group keeps existing when it is hidden.
-if (Application.Parameters[1].Exists && Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)
+if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)
 {
 return true;
 }
@@ -239,7 +239,7 @@ get {
 // Exists while Application.Parameters[3].Parameters[27] is 1 and
 // Application.Parameters[3].Parameters[28] is 0. The paired coefficient uses the identical test,
 // so time and coefficient always appear together.
-if (Application.Parameters[3].Parameters[27].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1 && Application.Parameters[3].Parameters[28].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[28].ParameterValue) == 0)
+if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 0)
 {
 return true;
 }
@@ -267,7 +267,7 @@ public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFast Cr
 public override bool Exists
 {
 get {
-if (Application.Parameters[3].Parameters[27].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1 && Application.Parameters[3].Parameters[28].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[28].ParameterValue) == 0)
+if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 0)
 {
 return true;
 }
@@ -299,7 +299,7 @@ get {
 // With Application.Parameters[3].Parameters[27] at 1 and Application.Parameters[3].Parameters[28]
 // at 1, this pair exists and the fast and slow pairs do not. If Parameters[27] is not 1, none of
 // the three pairs exists.
-if (Application.Parameters[3].Parameters[27].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1 && Application.Parameters[3].Parameters[28].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[28].ParameterValue) == 1)
+if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 1)
 {
 return true;
 }
@@ -324,7 +324,7 @@ public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastNor
 public override bool Exists
 {
 get {
-if (Application.Parameters[3].Parameters[27].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1 && Application.Parameters[3].Parameters[28].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[28].ParameterValue) == 1)
+if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 1)
 {
 return true;
 }
@@ -350,7 +350,7 @@ public override bool Exists
 get {
 // A selector value of 2 picks this pair. A value of 3 or more matches none of the three pairs, so
 // no filter time or coefficient exists.
-if (Application.Parameters[3].Parameters[27].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1 && Application.Parameters[3].Parameters[28].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[28].ParameterValue) == 2)
+if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 2)
 {
 return true;
 }
@@ -375,7 +375,7 @@ public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastSlo
 public override bool Exists
 {
 get {
-if (Application.Parameters[3].Parameters[27].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1 && Application.Parameters[3].Parameters[28].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[28].ParameterValue) == 2)
+if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 2)
 {
 return true;
 }
@@ -410,7 +410,7 @@ public override bool Exists
 get {
 // Exists when Application.Parameters[3].Parameters[7] holds 0 or 2. A value of 1, or an absent
 // setting, removes the whole group and so its children.
-if ((Application.Parameters[3].Parameters[7].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[7].ParameterValue) == 0) || (Application.Parameters[3].Parameters[7].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[7].ParameterValue) == 2))
+if ((Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 0) || (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2))
 {
 return true;
 }
@@ -421,7 +421,7 @@ public override bool Visible
 get {
 // Shown only while Application.Parameters[2].Parameters[21] exists and holds 1. This test is
 // separate from Exists, so the group can exist but be hidden.
-if (Application.Parameters[2].Parameters[21].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[21].ParameterValue) == 1)
+if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].ParameterValue) == 1)
 {
 return true;
 }

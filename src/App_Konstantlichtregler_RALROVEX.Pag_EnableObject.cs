@@ -128,10 +128,10 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if (Application.Parameters[7]
-							.Parameters[0].Exists &&
-							Convert.ToInt64(Application.Parameters[7]
-							.Parameters[0].ParameterValue) == 1L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_EnableObject]
+							.Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_EnableObject]
+							.Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].ParameterValue) == 1L)
 						{return true;}
 						return false;
 					}
@@ -178,10 +178,10 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if (Application.Parameters[7]
-							.Parameters[0].Exists &&
-							Convert.ToInt64(Application.Parameters[7]
-							.Parameters[0].ParameterValue) == 1L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_EnableObject]
+							.Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_EnableObject]
+							.Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].ParameterValue) == 1L)
 						{return true;}
 						return false;
 					}
@@ -229,10 +229,10 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if (Application.Parameters[7]
-							.Parameters[0].Exists &&
-							Convert.ToInt64(Application.Parameters[7]
-							.Parameters[0].ParameterValue) == 1L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_EnableObject]
+							.Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_EnableObject]
+							.Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].ParameterValue) == 1L)
 						{return true;}
 						return false;
 					}
@@ -282,14 +282,14 @@ namespace MELMENEX.toolB.ProductDatabase
 						// differ from 2. Par_DisableConfig2 tests the same setting for equality
 						// with 2, so at most one of the two exists at any time. If Advanced-page
 						// setting 0 does not exist, neither variant exists.
-						if (Application.Parameters[7]
-							.Parameters[0].Exists &&
-							Convert.ToInt64(Application.Parameters[7]
-							.Parameters[0].ParameterValue) == 1L && 
-							Application.Parameters[3]
-							.Parameters[0].Exists &&
-							Convert.ToInt64(Application.Parameters[3]
-							.Parameters[0].ParameterValue) != 2L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_EnableObject]
+							.Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_EnableObject]
+							.Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].ParameterValue) == 1L && 
+							Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2L)
 						{return true;}
 						return false;
 					}
@@ -339,14 +339,14 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if (Application.Parameters[7]
-							.Parameters[0].Exists &&
-							Convert.ToInt64(Application.Parameters[7]
-							.Parameters[0].ParameterValue) == 1L && 
-							Application.Parameters[3]
-							.Parameters[0].Exists &&
-							Convert.ToInt64(Application.Parameters[3]
-							.Parameters[0].ParameterValue) == 2L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_EnableObject]
+							.Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_EnableObject]
+							.Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].ParameterValue) == 1L && 
+							Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) == 2L)
 						{return true;}
 						return false;
 					}
@@ -364,10 +364,10 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				get
 				{
-					if (Application.Parameters[2]
-					    .Parameters[21].Exists &&
-					    Convert.ToInt64(Application.Parameters[2]
-					    .Parameters[21].ParameterValue) == 1L)
+					if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common]
+					    .Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].Exists &&
+					    Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common]
+					    .Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].ParameterValue) == 1L)
 					{return true;}
 					return false;
 				}

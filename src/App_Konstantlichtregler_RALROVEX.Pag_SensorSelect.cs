@@ -64,15 +64,15 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if (Application.Parameters[3]
-							.Parameters[7].Exists &&
-							Convert.ToInt64(Application.Parameters[3]
-							.Parameters[7].ParameterValue) == 0L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 0L)
 						{return true;}
-						if (Application.Parameters[3]
-							.Parameters[7].Exists &&
-							Convert.ToInt64(Application.Parameters[3]
-							.Parameters[7].ParameterValue) == 2L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2L)
 						{return true;}
 						return false;
 					}
@@ -86,8 +86,8 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if (Application.Parameters[1].Exists &&
-							Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1L)
 						{return true;}
 						return false;
 					}
@@ -145,15 +145,15 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if (Application.Parameters[3]
-							.Parameters[7].Exists &&
-							Convert.ToInt64(Application.Parameters[3]
-							.Parameters[7].ParameterValue) == 0L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 0L)
 						{return true;}
-						if (Application.Parameters[3]
-							.Parameters[7].Exists &&
-							Convert.ToInt64(Application.Parameters[3]
-							.Parameters[7].ParameterValue) == 2L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2L)
 						{return true;}
 						return false;
 					}
@@ -200,15 +200,15 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if (Application.Parameters[3]
-							.Parameters[7].Exists &&
-							Convert.ToInt64(Application.Parameters[3]
-							.Parameters[7].ParameterValue) == 0L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 0L)
 						{return true;}
-						if (Application.Parameters[3]
-							.Parameters[7].Exists &&
-							Convert.ToInt64(Application.Parameters[3]
-							.Parameters[7].ParameterValue) == 2L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2L)
 						{return true;}
 						return false;
 					}
@@ -254,15 +254,15 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if (Application.Parameters[3]
-							.Parameters[7].Exists &&
-							Convert.ToInt64(Application.Parameters[3]
-							.Parameters[7].ParameterValue) == 0L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 0L)
 						{return true;}
-						if (Application.Parameters[3]
-							.Parameters[7].Exists &&
-							Convert.ToInt64(Application.Parameters[3]
-							.Parameters[7].ParameterValue) == 2L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2L)
 						{return true;}
 						return false;
 					}
@@ -308,15 +308,15 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if (Application.Parameters[3]
-							.Parameters[7].Exists &&
-							Convert.ToInt64(Application.Parameters[3]
-							.Parameters[7].ParameterValue) == 0L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 0L)
 						{return true;}
-						if (Application.Parameters[3]
-							.Parameters[7].Exists &&
-							Convert.ToInt64(Application.Parameters[3]
-							.Parameters[7].ParameterValue) == 2L)
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+							Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced]
+							.Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2L)
 						{return true;}
 						return false;
 					}

@@ -24,8 +24,8 @@ namespace MELMENEX.toolB.ProductDatabase
 
         /// <summary>
         /// The position of each name is the index of that parameter among this page's children. The
-        /// Exists and Visible checks below use bare numbers that match these positions: index 16 is
-        /// Par_Dummy_Sensitivity and index 21 is Par_ErweiterteParameter_Einstellungen.
+        /// Exists and Visible checks below read Par_Dummy_Sensitivity (16) and
+        /// Par_ErweiterteParameter_Einstellungen (21) through these names.
         /// </summary>
         public enum ParameterIndex
         {
@@ -98,7 +98,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // absent. The four siblings test 0, 1, 2 and 3, so at most one of them exists
                     // at a time. For example, a selector value of 2 makes only
                     // Par_Sensitivity_middle exist. A value outside 0..3 makes none of them exist.
-                    if (Application.Parameters[2].Parameters[16].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[16].ParameterValue) == 0) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity].ParameterValue) == 0) return true;
                     return false;
                 }
                 
@@ -154,7 +154,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 get
                 {
                     // Same test as Par_Sensitivity_max, but with selector value 1.
-                    if (Application.Parameters[2].Parameters[16].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[16].ParameterValue) == 1) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity].ParameterValue) == 1) return true;
                     return false;
                 }
                 
@@ -206,7 +206,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 get
                 {
                     // Same test, but with selector value 2.
-                    if (Application.Parameters[2].Parameters[16].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[16].ParameterValue) == 2) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity].ParameterValue) == 2) return true;
                     return false;
                 }
                 
@@ -258,7 +258,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 get
                 {
                     // Same test, but with selector value 3, the last of the four selector values.
-                    if (Application.Parameters[2].Parameters[16].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[16].ParameterValue) == 3) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity].ParameterValue) == 3) return true;
                     return false;
                 }
                 
@@ -370,7 +370,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Index 21 of Application.Parameters[2] is the position of
                     // Par_ErweiterteParameter_Einstellungen in ParameterIndex. The page is shown
                     // only when that switch holds 1 ("Text_ja").
-                    if (Application.Parameters[2].Parameters[21].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[21].ParameterValue) == 1 ) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].ParameterValue) == 1 ) return true;
                     return false;
             	}
                 
@@ -518,7 +518,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Requires the operation mode at position 0 of Application.Parameters[3] to
                     // equal 2. Par_TwoLevelSwitchOffEnable2 uses the same test.
-                    if (Application.Parameters[3].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) == 2) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) == 2) return true;
                     return false;
                 }
                 
@@ -531,7 +531,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Reads a top-level entry, Application.Parameters[1], directly rather than a
                     // child of a page. It is shown only when that value is 1.
                     // Par_TwoLevelSwitchOffEnable2 uses the same visibility test.
-                    if (Application.Parameters[1].Exists && Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1 ) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1 ) return true;
                     return false;
             	}
                 
@@ -593,7 +593,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // The mirror of Par_TwoLevelSwitchOffEnable2, which tests == 2. While the
                     // operation mode exists, exactly one of the pair exists. If the operation mode
                     // itself does not exist, neither one exists.
-                    if (Application.Parameters[3].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2) return true;
                     return false;
                 }
                 
@@ -647,7 +647,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Exists only in operation mode 2, which is exactly where
                     // Par_TwoLevelSwitchOffEnable1 is absent.
-                    if (Application.Parameters[3].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) == 2) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) == 2) return true;
                     return false;
                 }
                 
@@ -659,7 +659,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
                     // Same visibility test as Par_MovementIndependency, based on
                     // Application.Parameters[1] equal to 1.
-                    if (Application.Parameters[1].Exists && Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1 ) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1 ) return true;
                     return false;
             	}
                 
@@ -721,7 +721,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // switch-off at position 2 of Application.Parameters[3] is 1 ("Text_ja"), and
                     // the operation mode is not 2. With the data point type at 0,
                     // Par_SwitchOffValueScaling2 exists in its place.
-                    if (Application.Parameters[2].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1 && Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1 && Application.Parameters[3].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2) return true;
                     return false;
                 }
                 
@@ -779,7 +779,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // Identical to the test in Par_SwitchOffValueUCount2 except that the data
                     // point type must be 0, so exactly one of the two applies while two-level
                     // switch-off is active.
-                    if (Application.Parameters[2].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0 && Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1 && Application.Parameters[3].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputDatapointType].ParameterValue) == 0 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2) return true;
                     return false;
                 }
                 
@@ -839,7 +839,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // This test does not depend on the data point type, so the time exists for
                     // both the count and the percent form. It needs two-level switch-off set to 1
                     // and an operation mode other than 2.
-                    if (Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1 && Application.Parameters[3].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2) return true;
+                    if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2) return true;
                     return false;
                 }
                 

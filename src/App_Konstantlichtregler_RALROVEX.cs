@@ -220,7 +220,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Exists is checked first and && short-circuits, so a hidden parameter's value
 					// is never converted. For example, a value of 1 gives Value1ByteUnsigned,
 					// while a value of 0 or a hidden parameter gives Value1Byte.
-					if ( Application.Parameters[2].Parameters[ 0].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[ 0].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[ 0].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[ 0].ParameterValue) == 1L )
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = MELMENEX.toolB.PDBEnums.ObjectType.Value1ByteUnsigned;
 						if( type != MELMENEX.toolB.PDBEnums.ObjectType.Undefined )
@@ -291,7 +291,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Shown only when child 13 of parameter index 3 is visible and equals 1. Any
 					// other value, such as 0 or 2, or a hidden child, hides the object.
-					if ( Application.Parameters[3].Parameters[13].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[13].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1L )
 					{
 						return true;
 					}
@@ -309,7 +309,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Uses the same rule as Obj_Ausgang1, so both outputs always share one data
 					// type for a given selection.
-					if ( Application.Parameters[2].Parameters[ 0].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[ 0].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[ 0].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[ 0].ParameterValue) == 1L )
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = MELMENEX.toolB.PDBEnums.ObjectType.Value1ByteUnsigned;
 						if( type != MELMENEX.toolB.PDBEnums.ObjectType.Undefined )
@@ -378,7 +378,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Visibility comes from child 0 of parameter index 7, a different page from
 					// most objects. A value of 1 shows the object; anything else, or a hidden
 					// child, hides it.
-					if ( Application.Parameters[7].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_EnableObject].Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_EnableObject].Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].ParameterValue) == 1L )
 					{
 						return true;
 					}
@@ -531,7 +531,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Reads the outputs' type selector, so this input is typed the same way as
 					// objects 0 and 1. A value of 1 gives Value1ByteUnsigned; otherwise the result
 					// is Value1Byte.
-					if ( Application.Parameters[2].Parameters[ 0].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[ 0].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[ 0].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Common].Parameters[ 0].ParameterValue) == 1L )
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = MELMENEX.toolB.PDBEnums.ObjectType.Value1ByteUnsigned;
 						if( type != MELMENEX.toolB.PDBEnums.ObjectType.Undefined )
@@ -598,7 +598,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				get
 				{
 					// Shown only when child 22 of parameter index 3 is visible and equals 1.
-					if ( Application.Parameters[3].Parameters[22].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[22].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableSetBrightnessObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableSetBrightnessObject].ParameterValue) == 1L )
 					{
 						return true;
 					}
@@ -617,7 +617,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Compares with 0, not 1. For example, a selector value of 0 gives
 					// Value2Bytes, while a value of 1, any other value, or a hidden selector gives
 					// Float2Bytes.
-					if ( Application.Parameters[5].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[5].Parameters[0].ParameterValue) == 0L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_BR].Parameters[(int)Pag_InvisibleParms_BR.ParameterIndex.Par_BrightnessDatapointType].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_BR].Parameters[(int)Pag_InvisibleParms_BR.ParameterIndex.Par_BrightnessDatapointType].ParameterValue) == 0L )
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = MELMENEX.toolB.PDBEnums.ObjectType.Value2Bytes;
 						if( type != MELMENEX.toolB.PDBEnums.ObjectType.Undefined )
@@ -685,7 +685,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Child 23 is a separate switch from child 22, which controls the set-value
 					// object, so either object can be shown without the other.
-					if ( Application.Parameters[3].Parameters[23].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[23].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableSaveSetBrightnessObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableSaveSetBrightnessObject].ParameterValue) == 1L )
 					{
 						return true;
 					}
@@ -748,7 +748,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Controlled by child 24 of parameter index 3, the position right after the
 					// set-value switches 22 and 23.
-					if ( Application.Parameters[3].Parameters[24].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[24].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableActualBrightnessObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableActualBrightnessObject].ParameterValue) == 1L )
 					{
 						return true;
 					}
@@ -767,7 +767,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Shares the index-5 selector with Obj_SetValue and Obj_ExternalBrightness, so
 					// these three objects always switch between Value2Bytes and Float2Bytes
 					// together.
-					if ( Application.Parameters[5].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[5].Parameters[0].ParameterValue) == 0L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_BR].Parameters[(int)Pag_InvisibleParms_BR.ParameterIndex.Par_BrightnessDatapointType].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_BR].Parameters[(int)Pag_InvisibleParms_BR.ParameterIndex.Par_BrightnessDatapointType].ParameterValue) == 0L )
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = MELMENEX.toolB.PDBEnums.ObjectType.Value2Bytes;
 						if( type != MELMENEX.toolB.PDBEnums.ObjectType.Undefined )
@@ -834,7 +834,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Shown when child 21 of parameter index 3 equals 1. The same switch is also
 					// the first half of Obj_OutputControlTime2's condition.
-					if ( Application.Parameters[3].Parameters[21].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[21].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableOutputControlTimeObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableOutputControlTimeObject].ParameterValue) == 1L )
 					{
 						return true;
 					}
@@ -899,7 +899,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Obj_OutputControlTime1, and child 2 equal to 1. It can therefore only be
 					// visible when Obj_OutputControlTime1 is. For example, 21=1 and 2=0 shows only
 					// the first object, while 21=0 hides both whatever child 2 holds.
-					if ( Application.Parameters[3].Parameters[21].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[21].ParameterValue) == 1L  &&  Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableOutputControlTimeObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableOutputControlTimeObject].ParameterValue) == 1L  &&  Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_TwoLevelSwitchOffEnable1].ParameterValue) == 1L )
 					{
 						return true;
 					}
@@ -962,7 +962,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Shown when child 10 of parameter index 3 equals 1, independent of the
 					// switches for the other two brightness objects.
-					if ( Application.Parameters[3].Parameters[10].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[10].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalBrightnessInput].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalBrightnessInput].ParameterValue) == 1L )
 					{
 						return true;
 					}
@@ -980,7 +980,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// A selector value of 0 gives Value2Bytes; any other value, or a hidden
 					// selector, gives Float2Bytes, as for the other brightness objects.
-					if ( Application.Parameters[5].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[5].Parameters[0].ParameterValue) == 0L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_BR].Parameters[(int)Pag_InvisibleParms_BR.ParameterIndex.Par_BrightnessDatapointType].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_BR].Parameters[(int)Pag_InvisibleParms_BR.ParameterIndex.Par_BrightnessDatapointType].ParameterValue) == 0L )
 					{
 						MELMENEX.toolB.PDBEnums.ObjectType type = MELMENEX.toolB.PDBEnums.ObjectType.Value2Bytes;
 						if( type != MELMENEX.toolB.PDBEnums.ObjectType.Undefined )
@@ -1047,11 +1047,11 @@ namespace MELMENEX.toolB.ProductDatabase
 					// First test: child 7 of parameter index 3 must be visible and equal to either
 					// 1 or 2. The Exists check appears in both halves of the ||, so a hidden child
 					// 7 fails both halves.
-					if ((Application.Parameters[3].Parameters[7].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[7].ParameterValue) == 1L) || (Application.Parameters[3].Parameters[7].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[7].ParameterValue) == 2L)) {
+					if ((Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 1L) || (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2L)) {
 						// Second test: child 0 must itself be visible and differ from 2. For
 						// example, child 7 = 2 with child 0 = 1 shows the object, child 7 = 1 with
 						// child 0 = 2 hides it, and child 7 = 0 hides it without reading child 0.
-						if (Application.Parameters[3].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2L) {
+						if (Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2L) {
 							return true;
 						}
 					}
@@ -1116,7 +1116,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Child 30 equal to 1 shows the object. Obj_ShutterAbsolutePosition tests the
 					// same child, so the two objects are always shown or hidden together.
-					if ( Application.Parameters[3].Parameters[30].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[30].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ShutterInputsEnable].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ShutterInputsEnable].ParameterValue) == 1L )
 					{
 						return true;
 					}
@@ -1179,7 +1179,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// Same child 30 test as Obj_ShutterMoveStep; changing one condition without
 					// the other would split the pair.
-					if ( Application.Parameters[3].Parameters[30].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[30].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ShutterInputsEnable].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ShutterInputsEnable].ParameterValue) == 1L )
 					{
 						return true;
 					}
@@ -1243,7 +1243,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Shown only when child 35 of parameter index 3 equals 1. This is the highest
 					// child position any object reads, so a shorter child array there would make
 					// this lookup throw IndexOutOfRangeException.
-					if ( Application.Parameters[3].Parameters[35].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[35].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ControlStateEnable].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ControlStateEnable].ParameterValue) == 1L )
 					{
 						return true;
 					}
@@ -1305,7 +1305,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				get
 				{
 					// Controlled by child 29 of parameter index 3 equal to 1.
-					if ( Application.Parameters[3].Parameters[29].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[29].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableBrightnessCalibrationObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableBrightnessCalibrationObject].ParameterValue) == 1L )
 					{
 						return true;
 					}
@@ -1368,7 +1368,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					// The only object controlled by parameter index 4. Its child 0 equal to 1
 					// shows it; any other value, or a hidden child, hides it.
-					if ( Application.Parameters[4].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[4].Parameters[0].ParameterValue) == 1L )
+					if ( Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_Force].Parameters[(int)Pag_InvisibleParms_Force.ParameterIndex.Par_EnableForceObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtregler_RALROVEX.ParameterIndex.Pag_InvisibleParms_Force].Parameters[(int)Pag_InvisibleParms_Force.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1L )
 					{
 						return true;
 					}

@@ -63,8 +63,8 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	((	(Application.Parameters[3].Parameters[5].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)	)
-						&&	(	(Application.Parameters[2].Parameters[0].Exists)	&&	(Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 5)	)	)
+						if	((	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 5)	)	)
 						{
 							return true;
 						}
@@ -179,7 +179,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(Application.Parameters[3].Parameters[0].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2)	)
+						if	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2)	)
 						{
 							return true;
 						}
@@ -365,7 +365,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(Application.Parameters[3].Parameters[23].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[23].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableActualBrightnessObject].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableActualBrightnessObject].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -426,8 +426,8 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(	(Application.Parameters[3].Parameters[23].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[23].ParameterValue) == 1)	)
-						&&	(	(Application.Parameters[3].Parameters[24].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[24].ParameterValue) == 1)	)	)
+						if	(	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableActualBrightnessObject].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_EnableActualBrightnessObject].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessCyclicTransmission].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessCyclicTransmission].ParameterValue) == 1)	)	)
 						{
 							return true;
 						}
@@ -489,7 +489,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -551,7 +551,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(Application.Parameters[3].Parameters[26].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[26].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -562,7 +562,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -622,7 +622,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(Application.Parameters[3].Parameters[26].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[26].ParameterValue) == 0)	)
+						if	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 0)	)
 						{
 							return true;
 						}
@@ -637,7 +637,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -693,8 +693,8 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(	(Application.Parameters[3].Parameters[26].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[26].ParameterValue) == 1)	)
-						&&	(	(Application.Parameters[3].Parameters[27].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 0)	)	)
+						if	(	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 0)	)	)
 						{
 							return true;
 						}
@@ -706,7 +706,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Same Parameters[1] == 1 display rule as its sibling variants.
-						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -764,9 +764,9 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(	(Application.Parameters[3].Parameters[26].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[26].ParameterValue) == 1)	)
-						&&	(	(Application.Parameters[3].Parameters[27].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1)	)
-						&&	(	(Application.Parameters[2].Parameters[19].Exists)	&&	(Convert.ToInt64(Application.Parameters[2].Parameters[19].ParameterValue) == 0)	)	)
+						if	(	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Leuchtmittel].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Leuchtmittel].ParameterValue) == 0)	)	)
 						{
 							return true;
 						}
@@ -779,7 +779,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					{
 						// Display uses the same Parameters[1] == 1 rule, independent of the
 						// three-part Exists test above.
-						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -834,9 +834,9 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(	(Application.Parameters[3].Parameters[26].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[26].ParameterValue) == 1)	)
-						&&	(	(Application.Parameters[3].Parameters[27].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 1)	)
-						&&	(	(Application.Parameters[2].Parameters[19].Exists)	&&	(Convert.ToInt64(Application.Parameters[2].Parameters[19].ParameterValue) == 1)	)	)
+						if	(	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Leuchtmittel].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Leuchtmittel].ParameterValue) == 1)	)	)
 						{
 							return true;
 						}
@@ -847,7 +847,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)	)
 						{
 							return true;
 						}
@@ -902,8 +902,8 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(	(Application.Parameters[3].Parameters[26].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[26].ParameterValue) == 1)	)
-						&&	(	(Application.Parameters[3].Parameters[27].Exists)	&&	(Convert.ToInt64(Application.Parameters[3].Parameters[27].ParameterValue) == 2)	)	)
+						if	(	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)	)
+						&&	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 2)	)	)
 						{
 							return true;
 						}
@@ -918,7 +918,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if	(	(Application.Parameters[1].Exists)	&&	(Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1)	)
+						if	(	(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].Exists)	&&	(Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)	)
 						{
 							return true;
 						}

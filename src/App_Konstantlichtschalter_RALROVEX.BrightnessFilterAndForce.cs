@@ -63,11 +63,11 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // The && evaluates left to right, so a value is compared only after its
                         // element reports that it exists; a controlling parameter that does not
                         // exist hides this one whatever value it holds.
-                        if (base.Application.Parameters[3].Parameters[26].Exists && (Convert.ToInt64(base.Application.Parameters[3].Parameters[26].ParameterValue) == 1)) {
+                        if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)) {
                             // Value 0 of parameter 27 selects this Fast pair; 1 selects the Normal
                             // pair and 2 the Slow pair, and any other value leaves all three pairs
                             // absent.
-                            if (base.Application.Parameters[3].Parameters[27].Exists && (Convert.ToInt64(base.Application.Parameters[3].Parameters[27].ParameterValue) == 0)) {
+                            if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 0)) {
                                 return true;
                             }
                         }
@@ -111,8 +111,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (base.Application.Parameters[3].Parameters[26].Exists && (Convert.ToInt64(base.Application.Parameters[3].Parameters[26].ParameterValue) == 1)) {
-                            if (base.Application.Parameters[3].Parameters[27].Exists && (Convert.ToInt64(base.Application.Parameters[3].Parameters[27].ParameterValue) == 0)) {
+                        if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)) {
+                            if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 0)) {
                                 return true;
                             }
                         }
@@ -154,9 +154,9 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (base.Application.Parameters[3].Parameters[26].Exists && (Convert.ToInt64(base.Application.Parameters[3].Parameters[26].ParameterValue) == 1)) {
+                        if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)) {
                             // Value 1 of parameter 27 is the Normal case.
-                            if (base.Application.Parameters[3].Parameters[27].Exists && (Convert.ToInt64(base.Application.Parameters[3].Parameters[27].ParameterValue) == 1)) {
+                            if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 1)) {
                                 return true;
                             }
                         }
@@ -197,8 +197,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (base.Application.Parameters[3].Parameters[26].Exists && (Convert.ToInt64(base.Application.Parameters[3].Parameters[26].ParameterValue) == 1)) {
-                            if (base.Application.Parameters[3].Parameters[27].Exists && (Convert.ToInt64(base.Application.Parameters[3].Parameters[27].ParameterValue) == 1)) {
+                        if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)) {
+                            if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 1)) {
                                 return true;
                             }
                         }
@@ -238,8 +238,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (base.Application.Parameters[3].Parameters[26].Exists && (Convert.ToInt64(base.Application.Parameters[3].Parameters[26].ParameterValue) == 1)) {
-                            if (base.Application.Parameters[3].Parameters[27].Exists && (Convert.ToInt64(base.Application.Parameters[3].Parameters[27].ParameterValue) == 2)) {
+                        if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)) {
+                            if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 2)) {
                                 return true;
                             }
                         }
@@ -278,8 +278,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (base.Application.Parameters[3].Parameters[26].Exists && (Convert.ToInt64(base.Application.Parameters[3].Parameters[26].ParameterValue) == 1)) {
-                            if (base.Application.Parameters[3].Parameters[27].Exists && (Convert.ToInt64(base.Application.Parameters[3].Parameters[27].ParameterValue) == 2)) {
+                        if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_FilterActualBrightness].ParameterValue) == 1)) {
+                            if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ActualBrightnessFilterSettings].ParameterValue) == 2)) {
                                 return true;
                             }
                         }
@@ -376,7 +376,7 @@ namespace MELMENEX.toolB.ProductDatabase {
             /// </summary>
             public override bool Visible {
                 get {
-                    if (base.Application.Parameters[1].Exists && (Convert.ToInt64(base.Application.Parameters[1].ParameterValue) == 1)) {
+                    if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1)) {
                         return true;
                     }
                     return false;
@@ -472,7 +472,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (base.Application.Parameters[5].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1)) {
+                        if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1)) {
                             return true;
                         }
                         return false;
@@ -514,11 +514,11 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (base.Application.Parameters[5].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1)) {
-                            if (base.Application.Parameters[5].Parameters[1].Exists && (Convert.ToInt64(base.Application.Parameters[5].Parameters[1].ParameterValue) == 0)) {
+                        if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1)) {
+                            if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].ParameterValue) == 0)) {
                                 // The page 2 value picks which Output1 force-value variant exists:
                                 // 0 gives this Switch, 1 the Scaling variant and 2 UCount1.
-                                if (base.Application.Parameters[2].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[2].Parameters[0].ParameterValue) == 0)) {
+                                if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 0)) {
                                     return true;
                                 }
                             }
@@ -558,12 +558,12 @@ namespace MELMENEX.toolB.ProductDatabase {
                 }
                 public override bool Exists {
                     get {
-                        if (base.Application.Parameters[5].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1)) {
-                            if (base.Application.Parameters[5].Parameters[1].Exists && (Convert.ToInt64(base.Application.Parameters[5].Parameters[1].ParameterValue) == 0)) {
+                        if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1)) {
+                            if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].ParameterValue) == 0)) {
                                 // Value 2 selects this variant, so for example page 2 parameter 0
                                 // equal to 2 makes this exist while the Switch and Scaling
                                 // variants report false.
-                                if (base.Application.Parameters[2].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[2].Parameters[0].ParameterValue) == 2)) {
+                                if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 2)) {
                                     return true;
                                 }
                             }
@@ -603,10 +603,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                 }
                 public override bool Exists {
                     get {
-                        if (base.Application.Parameters[5].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1)) {
-                            if (base.Application.Parameters[5].Parameters[1].Exists && (Convert.ToInt64(base.Application.Parameters[5].Parameters[1].ParameterValue) == 0)) {
+                        if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1)) {
+                            if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].ParameterValue) == 0)) {
                                 // Value 1 of page 2 parameter 0 selects this variant.
-                                if (base.Application.Parameters[2].Parameters[0].Exists && (Convert.ToInt64(base.Application.Parameters[2].Parameters[0].ParameterValue) == 1)) {
+                                if (base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 1)) {
                                     return true;
                                 }
                             }

@@ -67,12 +67,12 @@ namespace MELMENEX.toolB.ProductDatabase
                         // silently changes what these fixed indices read.
                         if (
                             (
-                                base.Application.Parameters[5].Parameters[0].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1 &&
-                                base.Application.Parameters[5].Parameters[1].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[1].ParameterValue) == 0 &&
-                                base.Application.Parameters[2].Parameters[0].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[2].Parameters[0].ParameterValue) == 3
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].ParameterValue) == 0 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 3
                             )
                         )
                         {
@@ -144,12 +144,12 @@ namespace MELMENEX.toolB.ProductDatabase
                         // together.
                         if (
                             (
-                                base.Application.Parameters[5].Parameters[0].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1 &&
-                                base.Application.Parameters[5].Parameters[1].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[1].ParameterValue) == 0 &&
-                                base.Application.Parameters[2].Parameters[0].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[2].Parameters[0].ParameterValue) == 4
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].ParameterValue) == 0 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 4
                             )
                         )
                         {
@@ -222,12 +222,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         if (
                             (
-                                base.Application.Parameters[5].Parameters[0].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1 &&
-                                base.Application.Parameters[5].Parameters[1].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[1].ParameterValue) == 0 &&
-                                base.Application.Parameters[2].Parameters[0].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[2].Parameters[0].ParameterValue) == 5
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].ParameterValue) == 0 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 5
                             )
                         )
                         {
@@ -298,14 +298,14 @@ namespace MELMENEX.toolB.ProductDatabase
                         // instead.
                         if (
                             (
-                                base.Application.Parameters[5].Parameters[0].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1 &&
-                                base.Application.Parameters[3].Parameters[5].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[5].ParameterValue) == 1 &&
-                                base.Application.Parameters[5].Parameters[1].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[1].ParameterValue) == 0 &&
-                                base.Application.Parameters[3].Parameters[6].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[6].ParameterValue) == 0
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].ParameterValue) == 0 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_Output2DatapointType].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_Output2DatapointType].ParameterValue) == 0
                             )
                         )
                         {
@@ -374,14 +374,14 @@ namespace MELMENEX.toolB.ProductDatabase
                         // not follow the same order.
                         if (
                             (
-                                base.Application.Parameters[5].Parameters[0].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1 &&
-                                base.Application.Parameters[3].Parameters[5].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[5].ParameterValue) == 1 &&
-                                base.Application.Parameters[5].Parameters[1].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[1].ParameterValue) == 0 &&
-                                base.Application.Parameters[3].Parameters[6].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[6].ParameterValue) == 2
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].ParameterValue) == 0 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_Output2DatapointType].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_Output2DatapointType].ParameterValue) == 2
                             )
                         )
                         {
@@ -445,14 +445,14 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Same gates as the switch value, with the final comparison against 1.
                         if (
                             (
-                                base.Application.Parameters[5].Parameters[0].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1 &&
-                                base.Application.Parameters[3].Parameters[5].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[5].ParameterValue) == 1 &&
-                                base.Application.Parameters[5].Parameters[1].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[1].ParameterValue) == 0 &&
-                                base.Application.Parameters[3].Parameters[6].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[6].ParameterValue) == 1
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].ParameterValue) == 0 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_Output2DatapointType].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_Output2DatapointType].ParameterValue) == 1
                             )
                         )
                         {
@@ -522,14 +522,14 @@ namespace MELMENEX.toolB.ProductDatabase
                         // against 3.
                         if (
                             (
-                                base.Application.Parameters[5].Parameters[0].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1 &&
-                                base.Application.Parameters[3].Parameters[5].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[5].ParameterValue) == 1 &&
-                                base.Application.Parameters[5].Parameters[1].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[1].ParameterValue) == 0 &&
-                                base.Application.Parameters[3].Parameters[6].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[6].ParameterValue) == 3
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].ParameterValue) == 0 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_Output2DatapointType].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_Output2DatapointType].ParameterValue) == 3
                             )
                         )
                         {
@@ -592,14 +592,14 @@ namespace MELMENEX.toolB.ProductDatabase
                         // against 4.
                         if (
                             (
-                                base.Application.Parameters[5].Parameters[0].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1 &&
-                                base.Application.Parameters[3].Parameters[5].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[5].ParameterValue) == 1 &&
-                                base.Application.Parameters[5].Parameters[1].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[1].ParameterValue) == 0 &&
-                                base.Application.Parameters[3].Parameters[6].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[6].ParameterValue) == 4
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].ParameterValue) == 0 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_Output2DatapointType].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_Output2DatapointType].ParameterValue) == 4
                             )
                         )
                         {
@@ -671,14 +671,14 @@ namespace MELMENEX.toolB.ProductDatabase
                         // against 5.
                         if (
                             (
-                                base.Application.Parameters[5].Parameters[0].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[0].ParameterValue) == 1 &&
-                                base.Application.Parameters[3].Parameters[5].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[5].ParameterValue) == 1 &&
-                                base.Application.Parameters[5].Parameters[1].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[5].Parameters[1].ParameterValue) == 0 &&
-                                base.Application.Parameters[3].Parameters[6].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[6].ParameterValue) == 5
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_EnableForceObject].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_HiddenForceParameters].Parameters[(int)Pag_HiddenForceParameters.ParameterIndex.Par_ForceAction].ParameterValue) == 0 &&
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_Output2DatapointType].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_Output2DatapointType].ParameterValue) == 5
                             )
                         )
                         {
@@ -772,12 +772,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     // 1 or 3 hides the page.
                     if (
                         (
-                            base.Application.Parameters[3].Parameters[2].Exists &&
-                            System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 0
+                            base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+                            System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 0
                         ) ||
                         (
-                            base.Application.Parameters[3].Parameters[2].Exists &&
-                            System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 2
+                            base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+                            System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2
                         )
                     )
                     {
@@ -795,8 +795,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     // to 1. A page can therefore exist yet be hidden.
                     if (
                         (
-                            base.Application.Parameters[2].Parameters[25].Exists &&
-                            System.Convert.ToInt64(base.Application.Parameters[2].Parameters[25].ParameterValue) == 1
+                            base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].Exists &&
+                            System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].ParameterValue) == 1
                         )
                     )
                     {
@@ -867,12 +867,12 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         if (
                             (
-                                base.Application.Parameters[3].Parameters[2].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 0
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 0
                             ) ||
                             (
-                                base.Application.Parameters[3].Parameters[2].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 2
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2
                             )
                         )
                         {
@@ -890,8 +890,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Application.Parameters[1], not an entry nested inside a page.
                         if (
                             (
-                                base.Application.Parameters[1].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[1].ParameterValue) == 1
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1
                             )
                         )
                         {
@@ -955,12 +955,12 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Identical to the page's Exists: selector [3][2] equal to 0 or 2.
                         if (
                             (
-                                base.Application.Parameters[3].Parameters[2].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 0
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 0
                             ) ||
                             (
-                                base.Application.Parameters[3].Parameters[2].Exists &&
-                                System.Convert.ToInt64(base.Application.Parameters[3].Parameters[2].ParameterValue) == 2
+                                base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists &&
+                                System.Convert.ToInt64(base.Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2
                             )
                         )
                         {

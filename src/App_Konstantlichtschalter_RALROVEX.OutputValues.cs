@@ -115,7 +115,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ((Application.Parameters[2].Parameters[2].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[2].ParameterValue) == 1))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSendCyclicOn].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_OutputSendCyclicOn].ParameterValue) == 1))
 						{
 							return true;
 						}
@@ -174,7 +174,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ((Application.Parameters[2].Parameters[0].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 0))
 						{
 							return true;
 						}
@@ -235,7 +235,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// Selector value 2 gates this variant and its off counterpart.
-						if ((Application.Parameters[2].Parameters[0].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 2))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 2))
 						{
 							return true;
 						}
@@ -292,7 +292,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ((Application.Parameters[2].Parameters[0].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 1))
 						{
 							return true;
 						}
@@ -348,7 +348,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ((Application.Parameters[2].Parameters[0].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 3))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 3))
 						{
 							return true;
 						}
@@ -405,7 +405,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ((Application.Parameters[2].Parameters[0].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 4))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 4))
 						{
 							return true;
 						}
@@ -471,7 +471,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ((Application.Parameters[2].Parameters[0].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 5))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 5))
 						{
 							return true;
 						}
@@ -529,7 +529,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ((Application.Parameters[2].Parameters[0].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 0))
 						{
 							return true;
 						}
@@ -591,7 +591,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ((Application.Parameters[2].Parameters[0].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 2))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 2))
 						{
 							return true;
 						}
@@ -645,7 +645,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ((Application.Parameters[2].Parameters[0].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 1))
 						{
 							return true;
 						}
@@ -702,7 +702,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ((Application.Parameters[2].Parameters[0].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 3))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 3))
 						{
 							return true;
 						}
@@ -761,7 +761,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ((Application.Parameters[2].Parameters[0].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 4))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 4))
 						{
 							return true;
 						}
@@ -826,7 +826,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ((Application.Parameters[2].Parameters[0].Exists) && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 5))
+						if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists) && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 5))
 						{
 							return true;
 						}

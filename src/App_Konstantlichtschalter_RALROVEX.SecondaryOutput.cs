@@ -33,11 +33,11 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // Each half of the OR repeats the Exists check. Because && short-circuits,
                         // System.Convert.ToInt64 reads ParameterValue only for an element that
                         // exists, so an absent element counts as a failed test, not a value.
-                        if (((Application.Parameters[3].Parameters[2].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 1)) || (Application.Parameters[3].Parameters[2].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 2)))) {
+                        if (((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 1)) || (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2)))) {
                             // Both this test and the outer one must pass. Failing either falls
                             // through to the single return false below, so there is no other path
                             // to true.
-                            if ((Application.Parameters[3].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2))) {
+                            if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2))) {
                                 return true;
                             }
                         }
@@ -141,7 +141,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // && short-circuits, so the stored value is read only when the element
                         // exists.
-                        if ((Application.Parameters[3].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1))) {
+                        if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1))) {
                             return true;
                         }
                         return false;
@@ -155,7 +155,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Visible {
                     get {
-                        if ((Application.Parameters[1].Exists && (System.Convert.ToInt64(Application.Parameters[1].ParameterValue) == 1))) {
+                        if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].ParameterValue) == 1))) {
                             return true;
                         }
                         return false;
@@ -213,7 +213,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// </summary>
                 public override bool Exists {
                     get {
-                        if (((Application.Parameters[3].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)) && (Application.Parameters[2].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0)))) {
+                        if (((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)) && (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 0)))) {
                             return true;
                         }
                         return false;
@@ -260,7 +260,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // Same shape as the Switch test, differing only in the [2][0] value
                         // compared, here 2. The six values must stay distinct across variants, or
                         // two variants would exist together.
-                        if (((Application.Parameters[3].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)) && (Application.Parameters[2].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 2)))) {
+                        if (((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)) && (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 2)))) {
                             return true;
                         }
                         return false;
@@ -305,7 +305,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // True only for [3][5]=1 together with [2][0]=1. Every other pair of
                         // values falls through to false.
-                        if (((Application.Parameters[3].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)) && (Application.Parameters[2].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1)))) {
+                        if (((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)) && (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 1)))) {
                             return true;
                         }
                         return false;
@@ -350,7 +350,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 public override bool Exists {
                     get {
                         // True only for [3][5]=1 together with [2][0]=3.
-                        if (((Application.Parameters[3].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)) && (Application.Parameters[2].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 3)))) {
+                        if (((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)) && (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 3)))) {
                             return true;
                         }
                         return false;
@@ -392,7 +392,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 public override bool Exists {
                     get {
                         // True only for [3][5]=1 together with [2][0]=4.
-                        if (((Application.Parameters[3].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)) && (Application.Parameters[2].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 4)))) {
+                        if (((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)) && (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 4)))) {
                             return true;
                         }
                         return false;
@@ -442,7 +442,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // True only for [3][5]=1 together with [2][0]=5, the last of the six
                         // selector values.
-                        if (((Application.Parameters[3].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)) && (Application.Parameters[2].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 5)))) {
+                        if (((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)) && (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 5)))) {
                             return true;
                         }
                         return false;
@@ -489,7 +489,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     get {
                         // Example: [3][5]=1 with [2][0]=0 makes both this and
                         // Par_Output2SwitchOnValueSwitch exist, and no other switch-off variant.
-                        if (((Application.Parameters[3].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)) && (Application.Parameters[2].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 0)))) {
+                        if (((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)) && (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 0)))) {
                             return true;
                         }
                         return false;
@@ -530,7 +530,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 public override bool Exists {
                     get {
                         // True only for [3][5]=1 together with [2][0]=2.
-                        if (((Application.Parameters[3].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)) && (Application.Parameters[2].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 2)))) {
+                        if (((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)) && (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 2)))) {
                             return true;
                         }
                         return false;
@@ -567,7 +567,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 public override bool Exists {
                     get {
                         // True only for [3][5]=1 together with [2][0]=1.
-                        if (((Application.Parameters[3].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)) && (Application.Parameters[2].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 1)))) {
+                        if (((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)) && (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 1)))) {
                             return true;
                         }
                         return false;
@@ -608,7 +608,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 public override bool Exists {
                     get {
                         // True only for [3][5]=1 together with [2][0]=3.
-                        if (((Application.Parameters[3].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)) && (Application.Parameters[2].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 3)))) {
+                        if (((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)) && (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 3)))) {
                             return true;
                         }
                         return false;
@@ -650,7 +650,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 public override bool Exists {
                     get {
                         // True only for [3][5]=1 together with [2][0]=4.
-                        if (((Application.Parameters[3].Parameters[5].Exists && (System.Convert.ToInt64(Application.Parameters[3].Parameters[5].ParameterValue) == 1)) && (Application.Parameters[2].Parameters[0].Exists && (System.Convert.ToInt64(Application.Parameters[2].Parameters[0].ParameterValue) == 4)))) {
+                        if (((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_SecondaryOutputEnable].ParameterValue) == 1)) && (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].Exists && (System.Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Output1DatapointType].ParameterValue) == 4)))) {
                             return true;
                         }
                         return false;

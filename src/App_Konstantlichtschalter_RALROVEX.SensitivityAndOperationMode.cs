@@ -43,7 +43,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// exists and its value is anything but 2. The Exists test runs first and
 						// && short-circuits, so a missing source always gives false and its value
 						// is never converted.
-						if ( ( ( ProductData.Element )Application.Parameters[3].Parameters[0] ).Exists && System.Convert.ToInt64( Application.Parameters[3].Parameters[0].ParameterValue ) != 2 ) { return true; }
+						if ( ( ( ProductData.Element )Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode] ).Exists && System.Convert.ToInt64( Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue ) != 2 ) { return true; }
 						return false;
 					}
 				}
@@ -137,7 +137,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Only Visible is overridden here, not Exists. When the first child of
 						// application parameter 3 holds 2, this choice is hidden, yet its stored
 						// value still decides which one of the four sensitivity settings exists.
-						if ( ( ( ProductData.Element )Application.Parameters[3].Parameters[0] ).Exists && System.Convert.ToInt64( Application.Parameters[3].Parameters[0].ParameterValue ) != 2 ) { return true; }
+						if ( ( ( ProductData.Element )Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode] ).Exists && System.Convert.ToInt64( Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue ) != 2 ) { return true; }
 						return false;
 					}
 				}
@@ -202,7 +202,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// expression = Pag_Common.Par_Dummy_Sensitivity.ParameterValue == 0
-						if ( ( ( ProductData.Element )Application.Parameters[2].Parameters[20] ).Exists && System.Convert.ToInt64( Application.Parameters[2].Parameters[20].ParameterValue ) == 0 ) { return true; }
+						if ( ( ( ProductData.Element )Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity] ).Exists && System.Convert.ToInt64( Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity].ParameterValue ) == 0 ) { return true; }
 						return false;
 					}
 				}
@@ -253,7 +253,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// expression = Pag_Common.Par_Dummy_Sensitivity.ParameterValue == 1
-						if ( ( ( ProductData.Element )Application.Parameters[2].Parameters[20] ).Exists && System.Convert.ToInt64( Application.Parameters[2].Parameters[20].ParameterValue ) == 1 ) { return true; }
+						if ( ( ( ProductData.Element )Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity] ).Exists && System.Convert.ToInt64( Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity].ParameterValue ) == 1 ) { return true; }
 						return false;
 					}
 				}
@@ -301,7 +301,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// expression = Pag_Common.Par_Dummy_Sensitivity.ParameterValue == 2
-						if ( ( ( ProductData.Element )Application.Parameters[2].Parameters[20] ).Exists && System.Convert.ToInt64( Application.Parameters[2].Parameters[20].ParameterValue ) == 2 ) { return true; }
+						if ( ( ( ProductData.Element )Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity] ).Exists && System.Convert.ToInt64( Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity].ParameterValue ) == 2 ) { return true; }
 						return false;
 					}
 				}
@@ -350,7 +350,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					get
 					{
 						// expression = Pag_Common.Par_Dummy_Sensitivity.ParameterValue == 3
-						if ( ( ( ProductData.Element )Application.Parameters[2].Parameters[20] ).Exists && System.Convert.ToInt64( Application.Parameters[2].Parameters[20].ParameterValue ) == 3 ) { return true; }
+						if ( ( ( ProductData.Element )Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity] ).Exists && System.Convert.ToInt64( Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_Dummy_Sensitivity].ParameterValue ) == 3 ) { return true; }
 						return false;
 					}
 				}
@@ -554,7 +554,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					// Visible turns false whenever the switch setting is missing or holds anything
 					// but 1. This only hides the page; each child still decides through its own
 					// Exists getter whether it applies.
-					if ( ( ( ProductData.Element )Application.Parameters[2].Parameters[25] ).Exists && System.Convert.ToInt64( Application.Parameters[2].Parameters[25].ParameterValue ) == 1 ) { return true; }
+					if ( ( ( ProductData.Element )Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen] ).Exists && System.Convert.ToInt64( Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].ParameterValue ) == 1 ) { return true; }
 					return false;
 				}
 			}
@@ -688,7 +688,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Exists is the inverse of the rule used by Par_OutputControlTimeElapse1
 						// and Par_ExternalMovementInput_1. It applies only when the first child of
 						// application parameter 3 exists and equals 2.
-						if ( ( ( ProductData.Element )Application.Parameters[3].Parameters[0] ).Exists && System.Convert.ToInt64( Application.Parameters[3].Parameters[0].ParameterValue ) == 2 ) { return true; }
+						if ( ( ( ProductData.Element )Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode] ).Exists && System.Convert.ToInt64( Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue ) == 2 ) { return true; }
 						return false;
 					}
 				}
@@ -703,7 +703,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Application.Parameters[1], and needs it to hold exactly 1. The setting
 						// can therefore exist yet stay hidden, or be shown by this rule while
 						// Exists is false.
-						if ( ( ( ProductData.Element )Application.Parameters[1] ).Exists && System.Convert.ToInt64( Application.Parameters[1].ParameterValue ) == 1 ) { return true; }
+						if ( ( ( ProductData.Element )Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help] ).Exists && System.Convert.ToInt64( Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].ParameterValue ) == 1 ) { return true; }
 						return false;
 					}
 				}
@@ -753,7 +753,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ( ( ( ProductData.Element )Application.Parameters[3].Parameters[0] ).Exists && System.Convert.ToInt64( Application.Parameters[3].Parameters[0].ParameterValue ) != 2 ) { return true; }
+						if ( ( ( ProductData.Element )Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode] ).Exists && System.Convert.ToInt64( Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue ) != 2 ) { return true; }
 						return false;
 					}
 				}
@@ -804,7 +804,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					get
 					{
-						if ( ( ( ProductData.Element )Application.Parameters[3].Parameters[0] ).Exists && System.Convert.ToInt64( Application.Parameters[3].Parameters[0].ParameterValue ) == 2 ) { return true; }
+						if ( ( ( ProductData.Element )Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode] ).Exists && System.Convert.ToInt64( Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue ) == 2 ) { return true; }
 						return false;
 					}
 				}
@@ -818,7 +818,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						// Like Par_MovementIndependency, this is shown only when
 						// Application.Parameters[1] holds 1, independently of the Exists rule
 						// above.
-						if ( ( ( ProductData.Element )Application.Parameters[1] ).Exists && System.Convert.ToInt64( Application.Parameters[1].ParameterValue ) == 1 ) { return true; }
+						if ( ( ( ProductData.Element )Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help] ).Exists && System.Convert.ToInt64( Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Par_Help].ParameterValue ) == 1 ) { return true; }
 						return false;
 					}
 				}

@@ -22,9 +22,8 @@ namespace MELMENEX.toolB.ProductDatabase
         #region Parameter
 
         /// <summary>
-        /// Positions of the top-level pages in Application.Parameters. The getters below use the
-        /// raw numbers 2, 3 and 7 instead of these names, so reordering this enum or the page array
-        /// silently retargets every visibility rule.
+        /// Positions of the top-level pages in Application.Parameters. The getters below read the
+        /// pages through these names, so this enum and the page array must keep the same order.
         /// </summary>
         public enum ParameterIndex
         {
@@ -35,13 +34,12 @@ namespace MELMENEX.toolB.ProductDatabase
             Pag_HiddenBrightnessParameters = 4,
             Pag_HiddenForceParameters = 5,
             /// <summary>
-            /// Position 6 is used only through this enum in the shown code; the sensor getters
-            /// depend on position 3 instead.
+            /// No getter reads this page; the sensor getters read Pag_Advanced instead.
             /// </summary>
             Pag_SensorSelect = 6,
             /// <summary>
-            /// Position 7 is what the enable-object children read back as Application.Parameters[7]
-            /// to find their own page's first child.
+            /// The enable-object children read this position back to find their own page's first
+            /// child.
             /// </summary>
             Pag_EnableObject = 7,
         }
@@ -89,8 +87,8 @@ namespace MELMENEX.toolB.ProductDatabase
                         // value, or when that child is hidden, sensor 2 cannot be enabled. The
                         // same test is repeated for sensors 3 and 4, so all three switches always
                         // share one visibility.
-                        if ((Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0) ||
-                           (Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 2))
+                        if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 0) ||
+                           (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2))
                         {
                             return true;
                         }
@@ -154,8 +152,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Same condition as for sensor 2: the advanced page's child 2 must exist
                         // and equal 0 or 2.
-                        if ((Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0) ||
-                            (Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 2))
+                        if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 0) ||
+                            (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2))
                         {
                             return true;
                         }
@@ -211,8 +209,8 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Identical to the sensor 2 and 3 conditions, so changing the rule for one
                         // sensor means editing all three getters.
-                        if ((Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 0) ||
-                            (Application.Parameters[3].Parameters[2].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[2].ParameterValue) == 2))
+                        if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 0) ||
+                            (Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_ExternalMovementInput_1].ParameterValue) == 2))
                         {
                             return true;
                         }
@@ -310,7 +308,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     // The whole page is shown only when the common page's child 25 exists and
                     // equals 1; otherwise none of its settings are visible, whatever their own
                     // Exists says.
-                    if ((Application.Parameters[2].Parameters[25].Exists && Convert.ToInt64(Application.Parameters[2].Parameters[25].ParameterValue) == 1))
+                    if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Common].Parameters[(int)Pag_Common.ParameterIndex.Par_ErweiterteParameter_Einstellungen].ParameterValue) == 1))
                     {
                         return true;
                     }
@@ -427,7 +425,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Reads the page's own first child through the application (position 7,
                         // child 0), so the page must remain at position 7 for this to find it.
-                        if ((Application.Parameters[7].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1))
+                        if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_EnableObject].Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_EnableObject].Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].ParameterValue) == 1))
                         {
                             return true;
                         }
@@ -463,7 +461,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[7].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1))
+                        if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_EnableObject].Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_EnableObject].Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].ParameterValue) == 1))
                         {
                             return true;
                         }
@@ -549,7 +547,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((Application.Parameters[7].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1))
+                        if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_EnableObject].Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_EnableObject].Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].ParameterValue) == 1))
                         {
                             return true;
                         }
@@ -616,7 +614,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         // Requires both the enable object set to 1 and the advanced page's child 0
                         // present with a value other than 2. If child 0 is hidden, neither this
                         // nor Par_DisableConfig2 exists, because both tests need it to exist.
-                        if ((Application.Parameters[7].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1 && Application.Parameters[3].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) != 2))
+                        if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_EnableObject].Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_EnableObject].Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) != 2))
                         {
                             return true;
                         }
@@ -653,7 +651,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Exact complement of Par_DisableConfig1's value test (== 2 instead of !=
                         // 2), so at most one of the two settings exists at a time.
-                        if ((Application.Parameters[7].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[7].Parameters[0].ParameterValue) == 1 && Application.Parameters[3].Parameters[0].Exists && Convert.ToInt64(Application.Parameters[3].Parameters[0].ParameterValue) == 2))
+                        if ((Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_EnableObject].Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_EnableObject].Parameters[(int)Pag_EnableObject.ParameterIndex.Par_EnableEnableObject].ParameterValue) == 1 && Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].Exists && Convert.ToInt64(Application.Parameters[(int)App_Konstantlichtschalter_RALROVEX.ParameterIndex.Pag_Advanced].Parameters[(int)Pag_Advanced.ParameterIndex.Par_OperationMode].ParameterValue) == 2))
                         {
                             return true;
                         }
