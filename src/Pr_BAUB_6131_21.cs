@@ -31,9 +31,8 @@ namespace MELMENEX.toolB.ProductDatabase
         {
             /// <summary>
             /// Each value equals the position at which Channels adds the matching channel. The key
-            /// channels read Product.Channels[6] and Product.Channels[7] as raw numbers rather than
-            /// through this enum, so renumbering here without changing the Add order, or the other
-            /// way round, breaks those lookups.
+            /// channels read Product.Channels through this enum, so renumbering here without
+            /// changing the Add order, or the other way round, breaks those lookups.
             /// </summary>
             Channel_Presence1 = 0,
             Channel_Presence2 = 1,
@@ -120,7 +119,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 if (this.channels == null)
                 {
                     // The order of the Add calls below defines the indices that ChannelIndex
-                    // mirrors and that the key channels hard-code. Inserting or moving an entry
+                    // mirrors and that the key channels read. Inserting or moving an entry
                     // shifts positions 6 and 7 away from the IR sets and breaks every Exists and
                     // DoubleChannel lookup.
                     List<Channel> channels = new List<Channel>();
@@ -614,9 +613,9 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     /// <summary>
                     /// Positions of the twelve keys in Channel_IR_white.Channels. The key classes
-                    /// hard-code these as raw numbers after Product.Channels[6], for example
-                    /// Channels[1] for Channel_white_TP1_rechts, so this enum and the Add order
-                    /// must change together.
+                    /// read their partners through these names, for example
+                    /// Channel_white_TP1_rechts at 1, so this enum and the Add order must change
+                    /// together.
                     /// </summary>
                     Channel_white_TP1_links = 0,
                     /// <summary>
@@ -841,7 +840,7 @@ namespace MELMENEX.toolB.ProductDatabase
                                 // Product.Channels[6] is Channel_IR_white, and its Channels[1] is
                                 // Channel_white_TP1_rechts (ChannelIndex value 1). The lookup runs
                                 // on every read, so it always yields the cached partner instance.
-                                return (Channel)Product.Channels[6].Channels[1];
+                                return Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_rechts];
                             }
                         }
                         #endregion
@@ -924,15 +923,15 @@ namespace MELMENEX.toolB.ProductDatabase
                                     // partner on App_DimmenWippe matches none of the nine types
                                     // and gives false. The partner's Application must be non-null,
                                     // because GetType on null throws NullReferenceException.
-                                    if (Product.Channels[6].Channels[0].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                                    Product.Channels[6].Channels[0].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[0].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[0].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[0].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                                    Product.Channels[6].Channels[0].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                                    Product.Channels[6].Channels[0].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                                    Product.Channels[6].Channels[0].Application.GetType().Equals(typeof(App_Inaktiv)) ||
-                                    Product.Channels[6].Channels[0].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                                    if (Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application.GetType().Equals(typeof(App_Inaktiv)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                                     )
                                     {
                                         // The nine tested types are this key's own Applications
@@ -1044,7 +1043,7 @@ namespace MELMENEX.toolB.ProductDatabase
                                 // Channels[3] of the white set is Channel_white_TP2_rechts,
                                 // ChannelIndex value 3, the slot right after this key's position
                                 // 2.
-                                return (Channel)Product.Channels[6].Channels[3];
+                                return Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_rechts];
                             }
                         }
                         #endregion
@@ -1121,15 +1120,15 @@ namespace MELMENEX.toolB.ProductDatabase
                                     // partner holds App_StufenschalterTaste the result is true; if
                                     // it holds App_StufenschalterWippe the result is false. A null
                                     // Application on the partner makes GetType throw.
-                                    if (Product.Channels[6].Channels[2].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                                    Product.Channels[6].Channels[2].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[2].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[2].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[2].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                                    Product.Channels[6].Channels[2].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                                    Product.Channels[6].Channels[2].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                                    Product.Channels[6].Channels[2].Application.GetType().Equals(typeof(App_Inaktiv)) ||
-                                    Product.Channels[6].Channels[2].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                                    if (Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application.GetType().Equals(typeof(App_Inaktiv)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                                     )
                                     {
                                         // The partner uses a type from this key's own list,
@@ -1236,7 +1235,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             {
                                 // Channels[5] of the white set, Channel_white_TP3_rechts, the
                                 // position directly after this key's 4.
-                                return (Channel)Product.Channels[6].Channels[5];
+                                return Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_rechts];
                             }
                         }
                         #endregion
@@ -1313,15 +1312,15 @@ namespace MELMENEX.toolB.ProductDatabase
                                     // types: App_JalousieTaste on the partner gives true,
                                     // App_JalousieWippe gives false. A null Application there
                                     // throws at GetType.
-                                    if (Product.Channels[6].Channels[4].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                                    Product.Channels[6].Channels[4].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[4].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[4].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[4].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                                    Product.Channels[6].Channels[4].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                                    Product.Channels[6].Channels[4].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                                    Product.Channels[6].Channels[4].Application.GetType().Equals(typeof(App_Inaktiv)) ||
-                                    Product.Channels[6].Channels[4].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                                    if (Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application.GetType().Equals(typeof(App_Inaktiv)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                                     )
                                     {
                                         // The partner's type is one this key also offers, so this
@@ -1428,7 +1427,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             {
                                 // Channels[7] is Channel_white_TP4_rechts, matching
                                 // ChannelIndex.Channel_white_TP4_rechts = 7.
-                                return (Channel)Product.Channels[6].Channels[7];
+                                return Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_rechts];
                             }
                         }
                         #endregion
@@ -1505,15 +1504,15 @@ namespace MELMENEX.toolB.ProductDatabase
                                     // App_KurzLangTaste_RALROVEX on the partner gives true,
                                     // App_WertdimmenWippe gives false. A null partner Application
                                     // throws a NullReferenceException at GetType.
-                                    if (Product.Channels[6].Channels[6].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                                    Product.Channels[6].Channels[6].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[6].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[6].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[6].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                                    Product.Channels[6].Channels[6].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                                    Product.Channels[6].Channels[6].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                                    Product.Channels[6].Channels[6].Application.GetType().Equals(typeof(App_Inaktiv)) ||
-                                    Product.Channels[6].Channels[6].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                                    if (Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application.GetType().Equals(typeof(App_Inaktiv)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                                     )
                                     {
                                         // The partner's type is shared with this key's list, so
@@ -1621,7 +1620,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             {
                                 // Channels[9] is Channel_white_TP5_rechts, the last pair slot
                                 // before the memo keys at 10 and 11.
-                                return (Channel)Product.Channels[6].Channels[9];
+                                return Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_rechts];
                             }
                         }
                         #endregion
@@ -1698,15 +1697,15 @@ namespace MELMENEX.toolB.ProductDatabase
                                     // App_LszNebenstelleTaste on the partner gives true and
                                     // App_DimmenWippe gives false. A null Application on the
                                     // partner throws at GetType.
-                                    if (Product.Channels[6].Channels[8].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                                    Product.Channels[6].Channels[8].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[8].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[8].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                                    Product.Channels[6].Channels[8].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                                    Product.Channels[6].Channels[8].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                                    Product.Channels[6].Channels[8].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                                    Product.Channels[6].Channels[8].Application.GetType().Equals(typeof(App_Inaktiv)) ||
-                                    Product.Channels[6].Channels[8].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                                    if (Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application.GetType().Equals(typeof(App_Inaktiv)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                                     )
                                     {
                                         // The partner uses a type this key also lists, so this key
@@ -1898,8 +1897,8 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     /// <summary>
                     /// Positions of the twelve keys in Channel_IR_blue.Channels. The blue key
-                    /// classes hard-code these numbers after Product.Channels[7], so the enum and
-                    /// the Add order must change together.
+                    /// classes read their partners through these names, so the enum and the Add
+                    /// order must change together.
                     /// </summary>
                     Channel_blue_TP1_links = 0,
                     /// <summary>
@@ -2095,7 +2094,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             {
                                 // Index 7 is the blue set, not the white one at 6, and its
                                 // Channels[1] is Channel_blue_TP1_rechts.
-                                return (Channel)Product.Channels[7].Channels[1];
+                                return Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_rechts];
                             }
                         }
                         #endregion
@@ -2173,15 +2172,15 @@ namespace MELMENEX.toolB.ProductDatabase
                                     // App_JalousieWippe gives false. Index 7 must stay the blue
                                     // set, or this would test a white key. A null partner
                                     // Application throws at GetType.
-                                    if (Product.Channels[7].Channels[0].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                                    Product.Channels[7].Channels[0].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[0].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[0].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[0].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                                    Product.Channels[7].Channels[0].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                                    Product.Channels[7].Channels[0].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                                    Product.Channels[7].Channels[0].Application.GetType().Equals(typeof(App_Inaktiv)) ||
-                                    Product.Channels[7].Channels[0].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                                    if (Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application.GetType().Equals(typeof(App_Inaktiv)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                                     )
                                     {
                                         // The partner uses a type from this key's own list,
@@ -2288,7 +2287,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             get
                             {
                                 // Channels[3] of the blue set, Channel_blue_TP2_rechts.
-                                return (Channel)Product.Channels[7].Channels[3];
+                                return Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_rechts];
                             }
                         }
                         #endregion
@@ -2363,15 +2362,15 @@ namespace MELMENEX.toolB.ProductDatabase
                                     // Channel_blue_TP2_links. Exact type match: App_WertTaste_RALROVEX
                                     // on the partner gives true, App_WertdimmenWippe gives false.
                                     // A null partner Application throws at GetType.
-                                    if (Product.Channels[7].Channels[2].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                                    Product.Channels[7].Channels[2].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[2].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[2].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[2].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                                    Product.Channels[7].Channels[2].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                                    Product.Channels[7].Channels[2].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                                    Product.Channels[7].Channels[2].Application.GetType().Equals(typeof(App_Inaktiv)) ||
-                                    Product.Channels[7].Channels[2].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                                    if (Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application.GetType().Equals(typeof(App_Inaktiv)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                                     )
                                     {
                                         // The partner's type is one this key also offers.
@@ -2476,7 +2475,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             get
                             {
                                 // Channels[5] of the blue set, Channel_blue_TP3_rechts.
-                                return (Channel)Product.Channels[7].Channels[5];
+                                return Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_rechts];
                             }
                         }
                         #endregion
@@ -2552,15 +2551,15 @@ namespace MELMENEX.toolB.ProductDatabase
                                     // App_Wert_2Obj_Taste_RALROVEX on the partner gives true,
                                     // App_StufenschalterWippe gives false. A null Application
                                     // there throws at GetType.
-                                    if (Product.Channels[7].Channels[4].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                                    Product.Channels[7].Channels[4].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[4].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[4].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[4].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                                    Product.Channels[7].Channels[4].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                                    Product.Channels[7].Channels[4].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                                    Product.Channels[7].Channels[4].Application.GetType().Equals(typeof(App_Inaktiv)) ||
-                                    Product.Channels[7].Channels[4].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                                    if (Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application.GetType().Equals(typeof(App_Inaktiv)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                                     )
                                     {
                                         // The partner's type is shared with this key's list.
@@ -2665,7 +2664,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             {
                                 // Channels[7] of the blue set is Channel_blue_TP4_rechts. The
                                 // first 7 selects the blue set, the second 7 the key.
-                                return (Channel)Product.Channels[7].Channels[7];
+                                return Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_rechts];
                             }
                         }
                         #endregion
@@ -2741,15 +2740,15 @@ namespace MELMENEX.toolB.ProductDatabase
                                     // Channel_blue_TP4_links. Exact type match: App_Inaktiv on the
                                     // partner still gives true, App_DimmenWippe gives false. A
                                     // null Application on the partner throws at GetType.
-                                    if (Product.Channels[7].Channels[6].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                                    Product.Channels[7].Channels[6].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[6].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[6].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[6].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                                    Product.Channels[7].Channels[6].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                                    Product.Channels[7].Channels[6].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                                    Product.Channels[7].Channels[6].Application.GetType().Equals(typeof(App_Inaktiv)) ||
-                                    Product.Channels[7].Channels[6].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                                    if (Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application.GetType().Equals(typeof(App_Inaktiv)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                                     )
                                     {
                                         // The partner's type is one of the nine this key also
@@ -2855,7 +2854,7 @@ namespace MELMENEX.toolB.ProductDatabase
                             {
                                 // Channels[9] of the blue set, Channel_blue_TP5_rechts, just
                                 // before the memo keys.
-                                return (Channel)Product.Channels[7].Channels[9];
+                                return Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_rechts];
                             }
                         }
                         #endregion
@@ -2931,15 +2930,15 @@ namespace MELMENEX.toolB.ProductDatabase
                                     // App_JalousieTaste on the partner gives true,
                                     // App_JalousieWippe gives false. A null partner Application
                                     // throws at GetType.
-                                    if (Product.Channels[7].Channels[8].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
-                                    Product.Channels[7].Channels[8].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[8].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[8].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                                    Product.Channels[7].Channels[8].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
-                                    Product.Channels[7].Channels[8].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
-                                    Product.Channels[7].Channels[8].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                                    Product.Channels[7].Channels[8].Application.GetType().Equals(typeof(App_Inaktiv)) ||
-                                    Product.Channels[7].Channels[8].Application.GetType().Equals(typeof(App_StufenschalterTaste))
+                                    if (Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application.GetType().Equals(typeof(App_SchaltenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application.GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application.GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application.GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application.GetType().Equals(typeof(App_DimmenTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application.GetType().Equals(typeof(App_JalousieTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application.GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application.GetType().Equals(typeof(App_Inaktiv)) ||
+                                    Product.Channels[(int)Pr_BAUB_6131_21.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application.GetType().Equals(typeof(App_StufenschalterTaste))
                                     )
                                     {
                                         // The partner uses a type this key could also take.

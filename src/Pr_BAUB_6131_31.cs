@@ -4,7 +4,7 @@
  * their own. Each channel builds its list of selectable Application objects once, on first read,
  * and caches it in a base-class field. Channels that carry configuration rebuild a default byte
  * block from hex text on every read and pass it through ApplyDeviceConfigurationParameters. Key
- * pairs under the IR groups are linked by hard-coded indexes into Product.Channels, so the order
+ * pairs under the IR groups are linked by ChannelIndex positions in Product.Channels, so the order
  * of every Channels array and ChannelIndex enum here must stay as written.
  */
 using MELMENEX.toolB.ProductData;
@@ -81,9 +81,8 @@ namespace MELMENEX.toolB.ProductDatabase
         /// <summary>
         /// The implicit values 0 to 8 follow the order in which Channels builds its array, so
         /// casting a member to int gives its position. For example, Channel_IR_white is 6 and
-        /// Channel_IR_blue is 7, the same indexes the key-pair classes hard-code in DoubleChannel
-        /// and Exists. If you reorder either this enum or the array, reorder both and update those
-        /// literals.
+        /// Channel_IR_blue is 7, the indexes the key-pair classes read in DoubleChannel and
+        /// Exists. If you reorder either this enum or the array, reorder both.
         /// </summary>
         public enum ChannelIndex
         {
@@ -802,7 +801,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // Worked trace: Product.Channels[6] is Channel_IR_white, and its
                         // Channels[1] is the second entry built there, Channel_white_TP1_rechts.
-                        return this.Product.Channels[6].Channels[1];
+                        return this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_rechts];
                     }
                 }
 
@@ -862,15 +861,15 @@ namespace MELMENEX.toolB.ProductDatabase
                         // App_DimmenTaste on the partner fails the first four comparisons and
                         // matches the fifth, giving true; App_DimmenWippe matches none and falls
                         // through to return false.
-                        if ((this.Product.Channels[6].Channels[0].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            (this.Product.Channels[6].Channels[0].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[0].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[0].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[0].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
-                            (this.Product.Channels[6].Channels[0].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
-                            (this.Product.Channels[6].Channels[0].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            (this.Product.Channels[6].Channels[0].Application).GetType().Equals(typeof(App_Inaktiv)) ||
-                            (this.Product.Channels[6].Channels[0].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
+                        if ((this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application).GetType().Equals(typeof(App_Inaktiv)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP1_links].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
                             return true;
 
                         return false;
@@ -999,7 +998,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return this.Product.Channels[6].Channels[3];
+                        return this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_rechts];
                     }
                 }
 
@@ -1056,15 +1055,15 @@ namespace MELMENEX.toolB.ProductDatabase
                         // The getter is re-evaluated on every read, so the answer follows the
                         // partner's current Application immediately after it changes, and nothing
                         // is stored here.
-                        if ((this.Product.Channels[6].Channels[2].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            (this.Product.Channels[6].Channels[2].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[2].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[2].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[2].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
-                            (this.Product.Channels[6].Channels[2].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
-                            (this.Product.Channels[6].Channels[2].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            (this.Product.Channels[6].Channels[2].Application).GetType().Equals(typeof(App_Inaktiv)) ||
-                            (this.Product.Channels[6].Channels[2].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
+                        if ((this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application).GetType().Equals(typeof(App_Inaktiv)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP2_links].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
                             return true;
 
                         return false;
@@ -1189,7 +1188,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return this.Product.Channels[6].Channels[5];
+                        return this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_rechts];
                     }
                 }
 
@@ -1241,15 +1240,15 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((this.Product.Channels[6].Channels[4].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            (this.Product.Channels[6].Channels[4].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[4].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[4].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[4].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
-                            (this.Product.Channels[6].Channels[4].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
-                            (this.Product.Channels[6].Channels[4].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            (this.Product.Channels[6].Channels[4].Application).GetType().Equals(typeof(App_Inaktiv)) ||
-                            (this.Product.Channels[6].Channels[4].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
+                        if ((this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application).GetType().Equals(typeof(App_Inaktiv)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP3_links].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
                             return true;
 
                         return false;
@@ -1377,7 +1376,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return this.Product.Channels[6].Channels[7];
+                        return this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_rechts];
                     }
                 }
 
@@ -1429,15 +1428,15 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((this.Product.Channels[6].Channels[6].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            (this.Product.Channels[6].Channels[6].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[6].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[6].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[6].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
-                            (this.Product.Channels[6].Channels[6].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
-                            (this.Product.Channels[6].Channels[6].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            (this.Product.Channels[6].Channels[6].Application).GetType().Equals(typeof(App_Inaktiv)) ||
-                            (this.Product.Channels[6].Channels[6].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
+                        if ((this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application).GetType().Equals(typeof(App_Inaktiv)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP4_links].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
                             return true;
 
                         return false;
@@ -1561,7 +1560,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return this.Product.Channels[6].Channels[9];
+                        return this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_rechts];
                     }
                 }
 
@@ -1612,15 +1611,15 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((this.Product.Channels[6].Channels[8].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            (this.Product.Channels[6].Channels[8].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[8].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[8].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                            (this.Product.Channels[6].Channels[8].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
-                            (this.Product.Channels[6].Channels[8].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
-                            (this.Product.Channels[6].Channels[8].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            (this.Product.Channels[6].Channels[8].Application).GetType().Equals(typeof(App_Inaktiv)) ||
-                            (this.Product.Channels[6].Channels[8].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
+                        if ((this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application).GetType().Equals(typeof(App_Inaktiv)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_white].Channels[(int)Channel_IR_white.ChannelIndex.Channel_white_TP5_links].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
                             return true;
 
                         return false;
@@ -2038,7 +2037,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return this.Product.Channels[7].Channels[1];
+                        return this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_rechts];
                     }
                 }
 
@@ -2092,15 +2091,15 @@ namespace MELMENEX.toolB.ProductDatabase
                     {
                         // The partner's Application is fetched again for each comparison until one
                         // matches, so the result always reflects the current selection.
-                        if ((this.Product.Channels[7].Channels[0].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            (this.Product.Channels[7].Channels[0].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[0].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[0].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[0].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
-                            (this.Product.Channels[7].Channels[0].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
-                            (this.Product.Channels[7].Channels[0].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            (this.Product.Channels[7].Channels[0].Application).GetType().Equals(typeof(App_Inaktiv)) ||
-                            (this.Product.Channels[7].Channels[0].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
+                        if ((this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application).GetType().Equals(typeof(App_Inaktiv)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP1_links].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
                             return true;
 
                         return false;
@@ -2223,7 +2222,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return this.Product.Channels[7].Channels[3];
+                        return this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_rechts];
                     }
                 }
 
@@ -2274,15 +2273,15 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((this.Product.Channels[7].Channels[2].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            (this.Product.Channels[7].Channels[2].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[2].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[2].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[2].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
-                            (this.Product.Channels[7].Channels[2].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
-                            (this.Product.Channels[7].Channels[2].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            (this.Product.Channels[7].Channels[2].Application).GetType().Equals(typeof(App_Inaktiv)) ||
-                            (this.Product.Channels[7].Channels[2].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
+                        if ((this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application).GetType().Equals(typeof(App_Inaktiv)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP2_links].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
                             return true;
 
                         return false;
@@ -2405,7 +2404,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return this.Product.Channels[7].Channels[5];
+                        return this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_rechts];
                     }
                 }
 
@@ -2456,15 +2455,15 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((this.Product.Channels[7].Channels[4].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            (this.Product.Channels[7].Channels[4].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[4].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[4].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[4].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
-                            (this.Product.Channels[7].Channels[4].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
-                            (this.Product.Channels[7].Channels[4].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            (this.Product.Channels[7].Channels[4].Application).GetType().Equals(typeof(App_Inaktiv)) ||
-                            (this.Product.Channels[7].Channels[4].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
+                        if ((this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application).GetType().Equals(typeof(App_Inaktiv)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP3_links].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
                             return true;
 
                         return false;
@@ -2587,7 +2586,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return this.Product.Channels[7].Channels[7];
+                        return this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_rechts];
                     }
                 }
 
@@ -2638,15 +2637,15 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((this.Product.Channels[7].Channels[6].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            (this.Product.Channels[7].Channels[6].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[6].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[6].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[6].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
-                            (this.Product.Channels[7].Channels[6].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
-                            (this.Product.Channels[7].Channels[6].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            (this.Product.Channels[7].Channels[6].Application).GetType().Equals(typeof(App_Inaktiv)) ||
-                            (this.Product.Channels[7].Channels[6].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
+                        if ((this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application).GetType().Equals(typeof(App_Inaktiv)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP4_links].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
                             return true;
 
                         return false;
@@ -2770,7 +2769,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        return this.Product.Channels[7].Channels[9];
+                        return this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_rechts];
                     }
                 }
 
@@ -2821,15 +2820,15 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        if ((this.Product.Channels[7].Channels[8].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
-                            (this.Product.Channels[7].Channels[8].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[8].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[8].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
-                            (this.Product.Channels[7].Channels[8].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
-                            (this.Product.Channels[7].Channels[8].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
-                            (this.Product.Channels[7].Channels[8].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
-                            (this.Product.Channels[7].Channels[8].Application).GetType().Equals(typeof(App_Inaktiv)) ||
-                            (this.Product.Channels[7].Channels[8].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
+                        if ((this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application).GetType().Equals(typeof(App_SchaltenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application).GetType().Equals(typeof(App_WertTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application).GetType().Equals(typeof(App_Wert_2Obj_Taste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application).GetType().Equals(typeof(App_KurzLangTaste_RALROVEX)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application).GetType().Equals(typeof(App_DimmenTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application).GetType().Equals(typeof(App_JalousieTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application).GetType().Equals(typeof(App_LszNebenstelleTaste)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application).GetType().Equals(typeof(App_Inaktiv)) ||
+                            (this.Product.Channels[(int)Pr_BAUB_6131_31.ChannelIndex.Channel_IR_blue].Channels[(int)Channel_IR_blue.ChannelIndex.Channel_blue_TP5_links].Application).GetType().Equals(typeof(App_StufenschalterTaste)))
                             return true;
 
                         return false;
@@ -3536,8 +3535,8 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 if (this.channels == null) //children
                 {
-                // The order must match the product-level ChannelIndex enum and the literals 6 and
-                // 7 hard-coded in the key-pair classes. Inserting an entry before Channel_IR_white
+                // The order must match the product-level ChannelIndex enum, which the key-pair
+                // classes read. Inserting an entry before Channel_IR_white
                 // would shift it to 7, and every white DoubleChannel and Exists would then read
                 // the blue group instead.
                 this.channels = new Channel[] 
