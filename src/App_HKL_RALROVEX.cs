@@ -707,10 +707,10 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_SwitchOnValueScaling(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					// Passes Var_SwitchOnValueUCount, the class nested here, not
+					// Passes Var_SwitchOnValueScaling, the class nested here, not
 					// Var_SwitchOnValueUCount1 from the previous setting. The two differ in bounds
 					// and in Factor.
-					Initialize(11, PDBEnums.AddressAttribute.ABSOLUTE, 1, 255, 0, 100, PDBEnums.ParameterType.PARAMETER_TYPE_UINT, Var_SwitchOnValueUCount.Create(), 0, true, 0, "Text_WertfuerEinschalten", null);
+					Initialize(11, PDBEnums.AddressAttribute.ABSOLUTE, 1, 255, 0, 100, PDBEnums.ParameterType.PARAMETER_TYPE_UINT, Var_SwitchOnValueScaling.Create(), 0, true, 0, "Text_WertfuerEinschalten", null);
 				}
 
 				public static Par_SwitchOnValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -732,17 +732,17 @@ namespace MELMENEX.toolB.ProductDatabase
 				/// the same figure as the fourth argument of this setting, and 50 times 2.55 is
 				/// 127.5.
 				/// </summary>
-				public class Var_SwitchOnValueUCount : MELMENEX.toolB.ProductData.VariableUnSigned
+				public class Var_SwitchOnValueScaling : MELMENEX.toolB.ProductData.VariableUnSigned
 				{
-					private Var_SwitchOnValueUCount()
+					private Var_SwitchOnValueScaling()
 					{
 						Initialize(0, 100);
 						Factor = 2.55f;
 					}
 
-					public static Var_SwitchOnValueUCount Create()
+					public static Var_SwitchOnValueScaling Create()
 					{
-						return new Var_SwitchOnValueUCount();
+						return new Var_SwitchOnValueScaling();
 					}
 				}
 			#endregion
@@ -806,7 +806,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Output1SwitchOnValueHVACMode(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(15, PDBEnums.AddressAttribute.ABSOLUTE, 1, 255, 0, 1, PDBEnums.ParameterType.PARAMETER_TYPE_ENUM, Var_Output1SwitchOnHAVACMode.Create(), 0, true, 0, "Text_WertfuerEinschalten", null);
+					Initialize(15, PDBEnums.AddressAttribute.ABSOLUTE, 1, 255, 0, 1, PDBEnums.ParameterType.PARAMETER_TYPE_ENUM, Var_Output1SwitchOnValueHVACMode.Create(), 0, true, 0, "Text_WertfuerEinschalten", null);
 				}
 
 				public static Par_Output1SwitchOnValueHVACMode Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -829,9 +829,9 @@ namespace MELMENEX.toolB.ProductDatabase
 				/// in its own parent, so the two option lists are separate and must be edited
 				/// separately.
 				/// </summary>
-				public class Var_Output1SwitchOnHAVACMode : MELMENEX.toolB.ProductData.VariableEnum
+				public class Var_Output1SwitchOnValueHVACMode : MELMENEX.toolB.ProductData.VariableEnum
 				{
-					private Var_Output1SwitchOnHAVACMode()
+					private Var_Output1SwitchOnValueHVACMode()
 					{
 						ProductData.Options options = new ProductData.Options();
 						options["Text_Auto"] = 0;
@@ -842,9 +842,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						Initialize(options);
 					}
 
-					public static Var_Output1SwitchOnHAVACMode Create()
+					public static Var_Output1SwitchOnValueHVACMode Create()
 					{
-						return new Var_Output1SwitchOnHAVACMode();
+						return new Var_Output1SwitchOnValueHVACMode();
 					}
 				}
 			#endregion
@@ -997,7 +997,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_SwitchOffValueScaling(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(15, PDBEnums.AddressAttribute.ABSOLUTE, 1, 255, 0, 0, PDBEnums.ParameterType.PARAMETER_TYPE_UINT, Var_SwitchOffValueUCount.Create(), 0, true, 0, "Text_WertfuerAusschalten", null);
+					Initialize(15, PDBEnums.AddressAttribute.ABSOLUTE, 1, 255, 0, 0, PDBEnums.ParameterType.PARAMETER_TYPE_UINT, Var_SwitchOffValueScaling.Create(), 0, true, 0, "Text_WertfuerAusschalten", null);
 				}
 
 				public static Par_SwitchOffValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -1014,9 +1014,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						return false;
 					}
 				}
-				public class Var_SwitchOffValueUCount : MELMENEX.toolB.ProductData.VariableUnSigned
+				public class Var_SwitchOffValueScaling : MELMENEX.toolB.ProductData.VariableUnSigned
 				{
-					private Var_SwitchOffValueUCount()
+					private Var_SwitchOffValueScaling()
 					{
 						Initialize(0, 100);
 						// Same bounds and factor as the switch-on and force scaled variables. For
@@ -1024,9 +1024,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						Factor = 2.55f;
 					}
 
-					public static Var_SwitchOffValueUCount Create()
+					public static Var_SwitchOffValueScaling Create()
 					{
-						return new Var_SwitchOffValueUCount();
+						return new Var_SwitchOffValueScaling();
 					}
 				}
 			#endregion
@@ -1089,10 +1089,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Output1SwitchOffValueHVACMode(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					// The name Var_Output1SwitchOnHAVACMode resolves to the class nested in this
-					// setting, not the one inside Par_Output1SwitchOnValueHVACMode, because C#
-					// looks in the enclosing class first.
-					Initialize(11, PDBEnums.AddressAttribute.ABSOLUTE, 1, 255, 0, 3, PDBEnums.ParameterType.PARAMETER_TYPE_ENUM, Var_Output1SwitchOnHAVACMode.Create(), 0, true, 0, "Text_WertfuerAusschalten", null);
+					Initialize(11, PDBEnums.AddressAttribute.ABSOLUTE, 1, 255, 0, 3, PDBEnums.ParameterType.PARAMETER_TYPE_ENUM, Var_Output1SwitchOffValueHVACMode.Create(), 0, true, 0, "Text_WertfuerAusschalten", null);
 				}
 
 				public static Par_Output1SwitchOffValueHVACMode Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -1113,9 +1110,9 @@ namespace MELMENEX.toolB.ProductDatabase
 				/// Same five options as the switch-on copy. Because the two classes are
 				/// independent, keeping them equal has to be done by hand.
 				/// </summary>
-				public class Var_Output1SwitchOnHAVACMode : MELMENEX.toolB.ProductData.VariableEnum
+				public class Var_Output1SwitchOffValueHVACMode : MELMENEX.toolB.ProductData.VariableEnum
 				{
-					private Var_Output1SwitchOnHAVACMode()
+					private Var_Output1SwitchOffValueHVACMode()
 					{
 						ProductData.Options options = new ProductData.Options();
 						options["Text_Auto"] = 0;
@@ -1126,9 +1123,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						Initialize(options);
 					}
 
-					public static Var_Output1SwitchOnHAVACMode Create()
+					public static Var_Output1SwitchOffValueHVACMode Create()
 					{
-						return new Var_Output1SwitchOnHAVACMode();
+						return new Var_Output1SwitchOffValueHVACMode();
 					}
 				}
 			#endregion
@@ -1354,7 +1351,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Sensitivity_high(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(14, PDBEnums.AddressAttribute.FLAGS, 4, 4294967295, 0, 2795939494, PDBEnums.ParameterType.PARAMETER_TYPE_UINT, Var_Sensitivity_high_1.Create(), 0, false, 0, "Text_HoheEmpfindlichkeit", null);
+					Initialize(14, PDBEnums.AddressAttribute.FLAGS, 4, 4294967295, 0, 2795939494, PDBEnums.ParameterType.PARAMETER_TYPE_UINT, Var_Sensitivity_high.Create(), 0, false, 0, "Text_HoheEmpfindlichkeit", null);
 					ParameterTypeExtension = PDBEnums.ParameterTypeExtension.PARAMETER_TYPE_EXTENSION_POLL;
 				}
 
@@ -1372,16 +1369,16 @@ namespace MELMENEX.toolB.ProductDatabase
 						return false;
 					}
 				}
-				public class Var_Sensitivity_high_1 : MELMENEX.toolB.ProductData.VariableUnSigned
+				public class Var_Sensitivity_high : MELMENEX.toolB.ProductData.VariableUnSigned
 				{
-					private Var_Sensitivity_high_1()
+					private Var_Sensitivity_high()
 					{
 						Initialize(0, 4294967295);
 					}
 
-					public static Var_Sensitivity_high_1 Create()
+					public static Var_Sensitivity_high Create()
 					{
-						return new Var_Sensitivity_high_1();
+						return new Var_Sensitivity_high();
 					}
 				}
 			#endregion
@@ -1398,7 +1395,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Sensitivity_middle(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(14, PDBEnums.AddressAttribute.FLAGS, 4, 4294967295, 0, 1684300900, PDBEnums.ParameterType.PARAMETER_TYPE_UINT, Var_Sensitivity_middle_1.Create(), 0, false, 0, "Text_MittlereEmpfindlichkeit", null);
+					Initialize(14, PDBEnums.AddressAttribute.FLAGS, 4, 4294967295, 0, 1684300900, PDBEnums.ParameterType.PARAMETER_TYPE_UINT, Var_Sensitivity_middle.Create(), 0, false, 0, "Text_MittlereEmpfindlichkeit", null);
 					ParameterTypeExtension = PDBEnums.ParameterTypeExtension.PARAMETER_TYPE_EXTENSION_POLL;
 				}
 
@@ -1416,16 +1413,16 @@ namespace MELMENEX.toolB.ProductDatabase
 						return false;
 					}
 				}
-				public class Var_Sensitivity_middle_1 : MELMENEX.toolB.ProductData.VariableUnSigned
+				public class Var_Sensitivity_middle : MELMENEX.toolB.ProductData.VariableUnSigned
 				{
-					private Var_Sensitivity_middle_1()
+					private Var_Sensitivity_middle()
 					{
 						Initialize(0, 4294967295);
 					}
 
-					public static Var_Sensitivity_middle_1 Create()
+					public static Var_Sensitivity_middle Create()
 					{
-						return new Var_Sensitivity_middle_1();
+						return new Var_Sensitivity_middle();
 					}
 				}
 			#endregion
@@ -1442,7 +1439,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_Sensitivity_low(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(14, PDBEnums.AddressAttribute.FLAGS, 4, 4294967295, 0, 1195853639, PDBEnums.ParameterType.PARAMETER_TYPE_UINT, Var_Sensitivity_low_1.Create(), 0, false, 0, "Text_NiedrigeEmpfindlichkeit", null);
+					Initialize(14, PDBEnums.AddressAttribute.FLAGS, 4, 4294967295, 0, 1195853639, PDBEnums.ParameterType.PARAMETER_TYPE_UINT, Var_Sensitivity_low.Create(), 0, false, 0, "Text_NiedrigeEmpfindlichkeit", null);
 					ParameterTypeExtension = PDBEnums.ParameterTypeExtension.PARAMETER_TYPE_EXTENSION_POLL;
 				}
 
@@ -1460,16 +1457,16 @@ namespace MELMENEX.toolB.ProductDatabase
 						return false;
 					}
 				}
-				public class Var_Sensitivity_low_1 : MELMENEX.toolB.ProductData.VariableUnSigned
+				public class Var_Sensitivity_low : MELMENEX.toolB.ProductData.VariableUnSigned
 				{
-					private Var_Sensitivity_low_1()
+					private Var_Sensitivity_low()
 					{
 						Initialize(0, 4294967295);
 					}
 
-					public static Var_Sensitivity_low_1 Create()
+					public static Var_Sensitivity_low Create()
 					{
-						return new Var_Sensitivity_low_1();
+						return new Var_Sensitivity_low();
 					}
 				}
 			#endregion
@@ -2557,7 +2554,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
 			/// <summary>
 			/// Exists only while the master switch holds 1. It sits under 17 at bit 2 and uses
-			/// Var_Enable with options 0 and 1.
+			/// Var_EnableDefault with options 0 and 1.
 			/// </summary>
 			public class Par_EnableDefault : MELMENEX.toolB.ProductData.Parameter
 			{
@@ -2566,7 +2563,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				private Par_EnableDefault(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
 					ParentParameter = parameter;
-					Initialize(17, PDBEnums.AddressAttribute.ABSOLUTE, 1, 4, 2, 1, PDBEnums.ParameterType.PARAMETER_TYPE_ENUM, Var_Enable.Create(), 0, true, 0, "Text_GeraetistnachBusspannungswiederkehr", null);
+					Initialize(17, PDBEnums.AddressAttribute.ABSOLUTE, 1, 4, 2, 1, PDBEnums.ParameterType.PARAMETER_TYPE_ENUM, Var_EnableDefault.Create(), 0, true, 0, "Text_GeraetistnachBusspannungswiederkehr", null);
 				}
 
 				public static Par_EnableDefault Create(MELMENEX.toolB.ProductData.Parameter parameter)
@@ -2583,9 +2580,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						return false;
 					}
 				}
-				public class Var_Enable : MELMENEX.toolB.ProductData.VariableEnum
+				public class Var_EnableDefault : MELMENEX.toolB.ProductData.VariableEnum
 				{
-					private Var_Enable()
+					private Var_EnableDefault()
 					{
 						ProductData.Options options = new ProductData.Options();
 						options["Text_gesperrt"] = 0;
@@ -2593,9 +2590,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						Initialize(options);
 					}
 
-					public static Var_Enable Create()
+					public static Var_EnableDefault Create()
 					{
-						return new Var_Enable();
+						return new Var_EnableDefault();
 					}
 				}
 			#endregion

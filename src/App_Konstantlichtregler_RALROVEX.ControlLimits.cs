@@ -46,9 +46,9 @@ namespace MELMENEX.toolB.ProductDatabase
 				   ParentParameter = parameter;
 					// This is an Enum parameter with MemoryAddress and leading number 7. Its sixth
 					// argument, 0, equals the number stored for the option keyed
-					// Text_nurbeiAenderung in Var_OutputDatapointType. The closing string is a
+					// Text_nurbeiAenderung in Var_AusgangSendeverhalten. The closing string is a
 					// Text_ key in the same style as the option keys.
-					Initialize( 7, AddressAttribute.MemoryAddress, 1, 8, 3, 0, ParameterType.Enum, Var_OutputDatapointType.Create(), 0, false, 0, "Text_Ausgangsendet", null );
+					Initialize( 7, AddressAttribute.MemoryAddress, 1, 8, 3, 0, ParameterType.Enum, Var_AusgangSendeverhalten.Create(), 0, false, 0, "Text_Ausgangsendet", null );
 				}
 
 				/// <summary>
@@ -81,16 +81,16 @@ namespace MELMENEX.toolB.ProductDatabase
 						return false;
 					}
 				}
-				#region Variable Var_OutputDatapointType
+				#region Variable Var_AusgangSendeverhalten
 				/// <summary>
-				/// Class for Konstantlichtregler_RALROVEX. Var_OutputDatapointType is a VariableEnum.
+				/// Class for Konstantlichtregler_RALROVEX. Var_AusgangSendeverhalten is a VariableEnum.
 				/// </summary>
-				public class Var_OutputDatapointType : VariableEnum
+				public class Var_AusgangSendeverhalten : VariableEnum
 				{
 					/// <summary>
-					/// Constructor for Var_OutputDatapointType.
+					/// Constructor for Var_AusgangSendeverhalten.
 					/// </summary>
-					private Var_OutputDatapointType() : base()
+					private Var_AusgangSendeverhalten() : base()
 					{
 						// A fresh Options map is filled with text keys and their stored numbers
 						// before being handed to Initialize.
@@ -103,16 +103,16 @@ namespace MELMENEX.toolB.ProductDatabase
 					}
 
 					/// <summary>
-					/// Static method to create a new Var_OutputDatapointType object.
+					/// Static method to create a new Var_AusgangSendeverhalten object.
 					/// </summary>
-					public static Var_OutputDatapointType Create()
+					public static Var_AusgangSendeverhalten Create()
 					{
 						// Called from inside the parameter constructor's Initialize argument list,
 						// so every parameter instance gets its own variable instance.
-						return new Var_OutputDatapointType();
+						return new Var_AusgangSendeverhalten();
 					}
 				}
-				#endregion Variable Var_OutputDatapointType
+				#endregion Variable Var_AusgangSendeverhalten
 			}
 			#endregion Parameter Par_AusgangSendeverhalten
 
@@ -1115,7 +1115,7 @@ namespace MELMENEX.toolB.ProductDatabase
 						options[@"Text_Mittel"] = 2;
 						options[@"Text_Niedrig"] = 3;
 						// The filled map of four options goes to Initialize in a single call, as
-						// in Var_OutputDatapointType.
+						// in Var_AusgangSendeverhalten.
 						Initialize( options );
 					}
 

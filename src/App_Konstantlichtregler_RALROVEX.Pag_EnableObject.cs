@@ -142,10 +142,10 @@ namespace MELMENEX.toolB.ProductDatabase
 			#region Par_EnableDefault
 			public class Par_EnableDefault : Parameter
 			{
-				#region Var_Enable
-				public class Var_Enable : VariableEnum
+				#region Var_EnableDefault
+				public class Var_EnableDefault : VariableEnum
 				{
-					Var_Enable()
+					Var_EnableDefault()
 					{
 						Options options = new Options();
 						options["Text_gesperrt"] = 0;
@@ -153,9 +153,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						base.Initialize(options);
 					}
 
-					public static Var_Enable Create()
+					public static Var_EnableDefault Create()
 					{
-						return new Var_Enable();
+						return new Var_EnableDefault();
 					}
 				}
 				#endregion
@@ -165,7 +165,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					base.ParentParameter = parameter;
 					// Uses the pair 4ul/2 at offset 27, just above Par_EnableLogic's 2ul/1. The
 					// sixth argument here is 1, where its neighbours pass 0.
-					base.Initialize(27u, AddressAttribute.Offset, 1u, 4ul, 2, 1, ParameterType.Enum, Var_Enable.Create(), 0, true, 0, "Text_PraesenzmelderistnachBusspannungswiederkehr");
+					base.Initialize(27u, AddressAttribute.Offset, 1u, 4ul, 2, 1, ParameterType.Enum, Var_EnableDefault.Create(), 0, true, 0, "Text_PraesenzmelderistnachBusspannungswiederkehr");
 				}
 
 				public static Par_EnableDefault Create(Parameter parameter)

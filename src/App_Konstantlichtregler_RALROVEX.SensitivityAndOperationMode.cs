@@ -138,7 +138,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.ParentParameter = parameter;
                 this.Initialize( 14, AddressAttribute.Global, 4, 4294967295, 0, 2795939494, ParameterType.UInt32,
-                    Var_Sensitivity_high_1.Create(), 0, false, 0, "Text_HoheEmpfindlichkeit", null );
+                    Var_Sensitivity_high.Create(), 0, false, 0, "Text_HoheEmpfindlichkeit", null );
                 ParameterTypeExtension = ParameterTypeExtension.BrightnessValuesInLux;
                 
             }
@@ -161,17 +161,17 @@ namespace MELMENEX.toolB.ProductDatabase
             }
 
 
-            public class Var_Sensitivity_high_1 : MELMENEX.toolB.ProductData.VariableUnSigned
+            public class Var_Sensitivity_high : MELMENEX.toolB.ProductData.VariableUnSigned
             {
                 
-				Var_Sensitivity_high_1 ()
+				Var_Sensitivity_high ()
 				{
 				    Initialize( 0, 4294967295);
 				}
 				
-				public static Var_Sensitivity_high_1 Create()
+				public static Var_Sensitivity_high Create()
 				{
-				    return new Var_Sensitivity_high_1();
+				    return new Var_Sensitivity_high();
 				}
 
 			}
@@ -190,7 +190,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.ParentParameter = parameter;
                 this.Initialize( 14, AddressAttribute.Global, 4, 4294967295, 0, 1684300900, ParameterType.UInt32,
-                    Var_Sensitivity_middle_1.Create(), 0, false, 0, "Text_MittlereEmpfindlichkeit", null );
+                    Var_Sensitivity_middle.Create(), 0, false, 0, "Text_MittlereEmpfindlichkeit", null );
                 ParameterTypeExtension = ParameterTypeExtension.BrightnessValuesInLux;
                 
             }
@@ -213,17 +213,17 @@ namespace MELMENEX.toolB.ProductDatabase
             }
 
 
-            public class Var_Sensitivity_middle_1 : MELMENEX.toolB.ProductData.VariableUnSigned
+            public class Var_Sensitivity_middle : MELMENEX.toolB.ProductData.VariableUnSigned
             {
                 
-				Var_Sensitivity_middle_1 ()
+				Var_Sensitivity_middle ()
 				{
 				    Initialize( 0, 4294967295);
 				}
 				
-				public static Var_Sensitivity_middle_1 Create()
+				public static Var_Sensitivity_middle Create()
 				{
-				    return new Var_Sensitivity_middle_1();
+				    return new Var_Sensitivity_middle();
 				}
 
 			}
@@ -242,7 +242,7 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 this.ParentParameter = parameter;
                 this.Initialize( 14, AddressAttribute.Global, 4, 4294967295, 0, 1195853639, ParameterType.UInt32,
-                    Var_Sensitivity_low_1.Create(), 0, false, 0, "Text_NiedrigeEmpfindlichkeit", null );
+                    Var_Sensitivity_low.Create(), 0, false, 0, "Text_NiedrigeEmpfindlichkeit", null );
                 ParameterTypeExtension = ParameterTypeExtension.BrightnessValuesInLux;
                 
             }
@@ -265,17 +265,17 @@ namespace MELMENEX.toolB.ProductDatabase
             }
 
 
-            public class Var_Sensitivity_low_1 : MELMENEX.toolB.ProductData.VariableUnSigned
+            public class Var_Sensitivity_low : MELMENEX.toolB.ProductData.VariableUnSigned
             {
                 
-				Var_Sensitivity_low_1 ()
+				Var_Sensitivity_low ()
 				{
 				    Initialize( 0, 4294967295);
 				}
 				
-				public static Var_Sensitivity_low_1 Create()
+				public static Var_Sensitivity_low Create()
 				{
-				    return new Var_Sensitivity_low_1();
+				    return new Var_Sensitivity_low();
 				}
 
 			}

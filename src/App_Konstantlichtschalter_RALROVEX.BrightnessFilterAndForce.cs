@@ -593,10 +593,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                     MELMENEX.toolB.ProductData.Parameter {
                 private Par_Output1ForceValueScaling(MELMENEX.toolB.ProductData.Parameter parameter) {
                     base.ParentParameter = parameter;
-                    // The variable comes from the nested class Var_Output1ForceValueUCount,
+                    // The variable comes from the nested class Var_Output1ForceValueScaling,
                     // declared inside this Scaling class; the boxed value 100 is the top of that
                     // variable's range.
-                    base.Initialize(39, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 1, 255, 0, 100, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_Output1ForceValueUCount.Create(), 0, true, 0, "Text_WertbeiZwangsstellungAusgang1");
+                    base.Initialize(39, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 1, 255, 0, 100, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_Output1ForceValueScaling.Create(), 0, true, 0, "Text_WertbeiZwangsstellungAusgang1");
                 }
                 public static Par_Output1ForceValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter) {
                     return new Par_Output1ForceValueScaling(parameter);
@@ -617,17 +617,17 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// <summary>
                 /// Unsigned variable with range 0 to 100 and a factor set right after Initialize.
                 /// </summary>
-                public class Var_Output1ForceValueUCount :
+                public class Var_Output1ForceValueScaling :
                         MELMENEX.toolB.ProductData.VariableUnSigned {
-                    private Var_Output1ForceValueUCount() {
+                    private Var_Output1ForceValueScaling() {
                         base.Initialize(((ulong)(0)), ((ulong)(100)));
                         // Factor 2.55 relates the range to the 255 used elsewhere: 100 × 2.55 =
                         // 255, the upper value passed in this parameter's Initialize, and 50 ×
                         // 2.55 = 127.5.
                         base.Factor = 2.55F;
                     }
-                    public static Var_Output1ForceValueUCount Create() {
-                        return new Var_Output1ForceValueUCount();
+                    public static Var_Output1ForceValueScaling Create() {
+                        return new Var_Output1ForceValueScaling();
                     }
                 }
             }

@@ -414,7 +414,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 private Par_Output2ForceValueScaling(MELMENEX.toolB.ProductData.Parameter parameter)
                 {
                     base.ParentParameter = parameter;
-                    // The variable comes from the nested class Var_Output2ForceValueUCount,
+                    // The variable comes from the nested class Var_Output2ForceValueScaling,
                     // defined inside this Scaling parameter. The sixth argument, 100, is the top
                     // of that variable's 0..100 range.
                     base.Initialize(
@@ -425,7 +425,7 @@ namespace MELMENEX.toolB.ProductDatabase
                         0,
                         100,
                         MELMENEX.toolB.PDBEnums.ParameterType.UnsignedInteger,
-                        Var_Output2ForceValueUCount.Create(),
+                        Var_Output2ForceValueScaling.Create(),
                         0,
                         true,
                         0,
@@ -466,9 +466,9 @@ namespace MELMENEX.toolB.ProductDatabase
                 /// Although the class name reads like a counter, this variable belongs to the
                 /// Scaling parameter and is the only one here that sets a Factor.
                 /// </summary>
-                public class Var_Output2ForceValueUCount : MELMENEX.toolB.ProductData.VariableUnSigned
+                public class Var_Output2ForceValueScaling : MELMENEX.toolB.ProductData.VariableUnSigned
                 {
-                    private Var_Output2ForceValueUCount()
+                    private Var_Output2ForceValueScaling()
                     {
                         base.Initialize(0, 100);
                         // 100 times 2.55 gives 255, the same number passed as the fourth argument
@@ -477,9 +477,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         base.Factor = 2.55f;
                     }
 
-                    public static Var_Output2ForceValueUCount Create()
+                    public static Var_Output2ForceValueScaling Create()
                     {
-                        return new Var_Output2ForceValueUCount();
+                        return new Var_Output2ForceValueScaling();
                     }
                 }
             }

@@ -276,7 +276,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
 					// Uses UCount like the count variant, but its variable has a factor; the 100
 					// passed here is the top of the 0 to 100 range.
-					Initialize(15, AddressAttribute.None, 1, 255, 0, 100, ParameterType.UCount, Var_Output1SwitchOnValueUCount.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang1");
+					Initialize(15, AddressAttribute.None, 1, 255, 0, 100, ParameterType.UCount, Var_Output1SwitchOnValueScaling.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang1");
 
 				}
 
@@ -303,9 +303,9 @@ namespace MELMENEX.toolB.ProductDatabase
 					}
 				}
 
-				public class Var_Output1SwitchOnValueUCount : VariableUnSigned
+				public class Var_Output1SwitchOnValueScaling : VariableUnSigned
 				{
-					private Var_Output1SwitchOnValueUCount()
+					private Var_Output1SwitchOnValueScaling()
 					{
 						// Worked number: 100 × 2.55 = 255 and 0 × 2.55 = 0, so the range ends line
 						// up with the 255 passed to the parameter's Initialize.
@@ -313,9 +313,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						Factor = 2.55f;
 					}
 
-					public static Var_Output1SwitchOnValueUCount Create()
+					public static Var_Output1SwitchOnValueScaling Create()
 					{
-						return new Var_Output1SwitchOnValueUCount();
+						return new Var_Output1SwitchOnValueScaling();
 					}
 
 				}
@@ -389,7 +389,7 @@ namespace MELMENEX.toolB.ProductDatabase
 
 					// Passes 1 here and 3 in the off-value mode variant; both are keys of the
 					// option set, which holds 0 to 4.
-					Initialize(15, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Enum, Var_Output1SwitchOnHAVACMode.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang1");
+					Initialize(15, AddressAttribute.None, 1, 255, 0, 1, ParameterType.Enum, Var_Output1SwitchOnValueHVACMode.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang1");
 
 				}
 
@@ -419,9 +419,9 @@ namespace MELMENEX.toolB.ProductDatabase
 				/// <summary>
 				/// Options 0 to 4, in the same order as the off-value class's own nested copy.
 				/// </summary>
-				public class Var_Output1SwitchOnHAVACMode : VariableEnum
+				public class Var_Output1SwitchOnValueHVACMode : VariableEnum
 				{
-					private Var_Output1SwitchOnHAVACMode()
+					private Var_Output1SwitchOnValueHVACMode()
 					{
 						var options = new Options();
 
@@ -434,9 +434,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						Initialize(options);
 					}
 
-					public static Var_Output1SwitchOnHAVACMode Create()
+					public static Var_Output1SwitchOnValueHVACMode Create()
 					{
-						return new Var_Output1SwitchOnHAVACMode();
+						return new Var_Output1SwitchOnValueHVACMode();
 					}
 
 				}
@@ -629,7 +629,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					ParentParameter = parameter;
 
-					Initialize(11, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UCount, Var_Output1SwitchOffValueUCount.Create(), 0, true, 0, "Text_WertfuerAusschaltenAusgang1");
+					Initialize(11, AddressAttribute.None, 1, 255, 0, 0, ParameterType.UCount, Var_Output1SwitchOffValueScaling.Create(), 0, true, 0, "Text_WertfuerAusschaltenAusgang1");
 
 				}
 
@@ -660,17 +660,17 @@ namespace MELMENEX.toolB.ProductDatabase
 				/// Same range and factor as the on-value percentage variable, so 0 to 100 lines up
 				/// with 0 to 255 in both.
 				/// </summary>
-				public class Var_Output1SwitchOffValueUCount : VariableUnSigned
+				public class Var_Output1SwitchOffValueScaling : VariableUnSigned
 				{
-					private Var_Output1SwitchOffValueUCount()
+					private Var_Output1SwitchOffValueScaling()
 					{
 						Initialize(0, 100);
 						Factor = 2.55f;
 					}
 
-					public static Var_Output1SwitchOffValueUCount Create()
+					public static Var_Output1SwitchOffValueScaling Create()
 					{
-						return new Var_Output1SwitchOffValueUCount();
+						return new Var_Output1SwitchOffValueScaling();
 					}
 
 				}
@@ -742,10 +742,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				{
 					ParentParameter = parameter;
 
-					// Var_Output1SwitchOnHAVACMode here resolves to the class nested in this
-					// parameter, not to the one nested in Par_Output1SwitchOnValueHVACMode,
-					// because C# looks up the innermost enclosing type first.
-					Initialize(11, AddressAttribute.None, 1, 255, 0, 3, ParameterType.Enum, Var_Output1SwitchOnHAVACMode.Create(), 0, true, 0, "Text_WertfuerAusschaltenAusgang1");
+					Initialize(11, AddressAttribute.None, 1, 255, 0, 3, ParameterType.Enum, Var_Output1SwitchOffValueHVACMode.Create(), 0, true, 0, "Text_WertfuerAusschaltenAusgang1");
 
 				}
 
@@ -776,9 +773,9 @@ namespace MELMENEX.toolB.ProductDatabase
 				/// Separate nested type with the same name and the same five options as the
 				/// on-value mode variable. Changing one option set leaves the other unchanged.
 				/// </summary>
-				public class Var_Output1SwitchOnHAVACMode : VariableEnum
+				public class Var_Output1SwitchOffValueHVACMode : VariableEnum
 				{
-					private Var_Output1SwitchOnHAVACMode()
+					private Var_Output1SwitchOffValueHVACMode()
 					{
 						var options = new Options();
 
@@ -791,9 +788,9 @@ namespace MELMENEX.toolB.ProductDatabase
 						Initialize(options);
 					}
 
-					public static Var_Output1SwitchOnHAVACMode Create()
+					public static Var_Output1SwitchOffValueHVACMode Create()
 					{
-						return new Var_Output1SwitchOnHAVACMode();
+						return new Var_Output1SwitchOffValueHVACMode();
 					}
 
 				}

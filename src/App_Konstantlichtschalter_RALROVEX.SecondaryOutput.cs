@@ -291,10 +291,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_Output2SwitchOnValueScaling(MELMENEX.toolB.ProductData.Parameter parameter) {
                     this.ParentParameter = parameter;
-                    // Its Var is Var_Output2SwitchOnValueUCount, declared in this class, which
+                    // Its Var is Var_Output2SwitchOnValueScaling, declared in this class, which
                     // differs from the UCount1 variant's Var by its range and Factor. The sixth
                     // argument 100 equals the upper bound of that range.
-                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 100, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOnValueUCount.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang2", null);
+                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 100, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOnValueScaling.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOnValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -316,17 +316,17 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// Range 0 to 100 with Factor 2.55. As a worked number, 100 × 2.55 = 255, which
                 /// equals the upper bound the UCount1 variant allows directly.
                 /// </summary>
-                public class Var_Output2SwitchOnValueUCount : MELMENEX.toolB.ProductData.VariableUnSigned {
+                public class Var_Output2SwitchOnValueScaling : MELMENEX.toolB.ProductData.VariableUnSigned {
                     
-                    private Var_Output2SwitchOnValueUCount() {
+                    private Var_Output2SwitchOnValueScaling() {
                         this.Initialize(0, 100);
                         // Factor is assigned after Initialize(0, 100), so the range call does not
                         // receive it.
                         this.Factor = ((float)(2.55));
                     }
                     
-                    public static Var_Output2SwitchOnValueUCount Create() {
-                        return new Var_Output2SwitchOnValueUCount();
+                    public static Var_Output2SwitchOnValueScaling Create() {
+                        return new Var_Output2SwitchOnValueScaling();
                     }
                 }
             }
@@ -380,9 +380,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 
                 private Par_Output2SwitchOnValueHVACMode(MELMENEX.toolB.ProductData.Parameter parameter) {
                     this.ParentParameter = parameter;
-                    // Its Var is Var_Output2SwitchOnHAVACMode, the name used by the nested class
-                    // below.
-                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 1, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_Output2SwitchOnHAVACMode.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang2", null);
+                    this.Initialize(23, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 1, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER, Var_Output2SwitchOnValueHVACMode.Create(), 0, true, 0, "Text_WertfuerEinschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOnValueHVACMode Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -404,9 +402,9 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// and values in its own class, so a change here needs the matching change there to
                 /// keep both lists alike.
                 /// </summary>
-                public class Var_Output2SwitchOnHAVACMode : MELMENEX.toolB.ProductData.VariableEnum {
+                public class Var_Output2SwitchOnValueHVACMode : MELMENEX.toolB.ProductData.VariableEnum {
                     
-                    private Var_Output2SwitchOnHAVACMode() {
+                    private Var_Output2SwitchOnValueHVACMode() {
                         Options options = new Options();
                         options["Text_Auto"] = 0;
                         options["Text_Komfort"] = 1;
@@ -416,8 +414,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(options);
                     }
                     
-                    public static Var_Output2SwitchOnHAVACMode Create() {
-                        return new Var_Output2SwitchOnHAVACMode();
+                    public static Var_Output2SwitchOnValueHVACMode Create() {
+                        return new Var_Output2SwitchOnValueHVACMode();
                     }
                 }
             }
@@ -557,7 +555,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 private Par_Output2SwitchOffValueScaling(MELMENEX.toolB.ProductData.Parameter parameter) {
                     this.ParentParameter = parameter;
                     // Its sixth argument is 0 where the switch-on Scaling passes 100.
-                    this.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOffValueUCount.Create(), 0, true, 0, "Text_WertfuerAusschaltenAusgang2", null);
+                    this.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.PhysAddrAddress, 1, 255, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.PARAMETER_16, Var_Output2SwitchOffValueScaling.Create(), 0, true, 0, "Text_WertfuerAusschaltenAusgang2", null);
                 }
                 
                 public static Par_Output2SwitchOffValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter) {
@@ -578,15 +576,15 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// Same range 0 to 100 and Factor 2.55 as Var_Output2SwitchOnValueUCount, but a
                 /// separate class, so a change to one does not reach the other.
                 /// </summary>
-                public class Var_Output2SwitchOffValueUCount : MELMENEX.toolB.ProductData.VariableUnSigned {
+                public class Var_Output2SwitchOffValueScaling : MELMENEX.toolB.ProductData.VariableUnSigned {
                     
-                    private Var_Output2SwitchOffValueUCount() {
+                    private Var_Output2SwitchOffValueScaling() {
                         this.Initialize(0, 100);
                         this.Factor = ((float)(2.55));
                     }
                     
-                    public static Var_Output2SwitchOffValueUCount Create() {
-                        return new Var_Output2SwitchOffValueUCount();
+                    public static Var_Output2SwitchOffValueScaling Create() {
+                        return new Var_Output2SwitchOffValueScaling();
                     }
                 }
             }
@@ -660,7 +658,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 public class Var_Output2SwitchOffValueHVACMode : MELMENEX.toolB.ProductData.VariableEnum {
                     
                     /// <summary>
-                    /// Same five keys and stored values, 0 to 4, as Var_Output2SwitchOnHAVACMode.
+                    /// Same five keys and stored values, 0 to 4, as Var_Output2SwitchOnValueHVACMode.
                     /// </summary>
                     private Var_Output2SwitchOffValueHVACMode() {
                         Options options = new Options();

@@ -233,7 +233,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// Identical to Par_Sensitivity_max except for the sixth argument and the text
 					// key.
-					Initialize( 0x000000e, PDBEnums.AddressAttribute.Increment, 0x00000004, 0x00000000ffffffff, 0x0, 0xa6a6a6a6, PDBEnums.ParameterType.Signed, Var_Sensitivity_high_1.Create(), 0x0, false, 0, "Text_HoheEmpfindlichkeit" );
+					Initialize( 0x000000e, PDBEnums.AddressAttribute.Increment, 0x00000004, 0x00000000ffffffff, 0x0, 0xa6a6a6a6, PDBEnums.ParameterType.Signed, Var_Sensitivity_high.Create(), 0x0, false, 0, "Text_HoheEmpfindlichkeit" );
 					ParameterTypeExtension = PDBEnums.ParameterTypeExtension.SingleFloat;
 				}
 				/// <summary>
@@ -258,17 +258,17 @@ namespace MELMENEX.toolB.ProductDatabase
 					}
 				}
 				/// <summary>
-				/// product data base variable Var_Sensitivity_high_1.
+				/// product data base variable Var_Sensitivity_high.
 				/// </summary>
-				public class Var_Sensitivity_high_1 : ProductData.VariableUnSigned
+				public class Var_Sensitivity_high : ProductData.VariableUnSigned
 				{
-					private Var_Sensitivity_high_1()
+					private Var_Sensitivity_high()
 					{
 						base.Initialize( 0x0000000000000000, 0x00000000ffffffff );
 					}
-					public static Var_Sensitivity_high_1 Create()
+					public static Var_Sensitivity_high Create()
 					{
-						return new Var_Sensitivity_high_1();
+						return new Var_Sensitivity_high();
 					}
 				}
 			}
@@ -282,7 +282,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// Identical to the other sensitivity settings except for the sixth argument
 					// and the text key.
-					Initialize( 0x000000e, PDBEnums.AddressAttribute.Increment, 0x00000004, 0x00000000ffffffff, 0x0, 0x64646464, PDBEnums.ParameterType.Signed, Var_Sensitivity_middle_1.Create(), 0x0, false, 0, "Text_MittlereEmpfindlichkeit" );
+					Initialize( 0x000000e, PDBEnums.AddressAttribute.Increment, 0x00000004, 0x00000000ffffffff, 0x0, 0x64646464, PDBEnums.ParameterType.Signed, Var_Sensitivity_middle.Create(), 0x0, false, 0, "Text_MittlereEmpfindlichkeit" );
 					ParameterTypeExtension = PDBEnums.ParameterTypeExtension.SingleFloat;
 				}
 				/// <summary>
@@ -306,17 +306,17 @@ namespace MELMENEX.toolB.ProductDatabase
 					}
 				}
 				/// <summary>
-				/// product data base variable Var_Sensitivity_middle_1.
+				/// product data base variable Var_Sensitivity_middle.
 				/// </summary>
-				public class Var_Sensitivity_middle_1 : ProductData.VariableUnSigned
+				public class Var_Sensitivity_middle : ProductData.VariableUnSigned
 				{
-					private Var_Sensitivity_middle_1()
+					private Var_Sensitivity_middle()
 					{
 						base.Initialize( 0x0000000000000000, 0x00000000ffffffff );
 					}
-					public static Var_Sensitivity_middle_1 Create()
+					public static Var_Sensitivity_middle Create()
 					{
-						return new Var_Sensitivity_middle_1();
+						return new Var_Sensitivity_middle();
 					}
 				}
 			}
@@ -330,7 +330,7 @@ namespace MELMENEX.toolB.ProductDatabase
 					ParentParameter = parameter;
 					// Last of the four sensitivity settings. It shares every Initialize argument
 					// with the others except the sixth and the text key.
-					Initialize( 0x000000e, PDBEnums.AddressAttribute.Increment, 0x00000004, 0x00000000ffffffff, 0x0, 0x47474747, PDBEnums.ParameterType.Signed, Var_Sensitivity_low_1.Create(), 0x0, false, 0, "Text_NiedrigeEmpfindlichkeit" );
+					Initialize( 0x000000e, PDBEnums.AddressAttribute.Increment, 0x00000004, 0x00000000ffffffff, 0x0, 0x47474747, PDBEnums.ParameterType.Signed, Var_Sensitivity_low.Create(), 0x0, false, 0, "Text_NiedrigeEmpfindlichkeit" );
 					ParameterTypeExtension = PDBEnums.ParameterTypeExtension.SingleFloat;
 				}
 				/// <summary>
@@ -355,17 +355,17 @@ namespace MELMENEX.toolB.ProductDatabase
 					}
 				}
 				/// <summary>
-				/// product data base variable Var_Sensitivity_low_1.
+				/// product data base variable Var_Sensitivity_low.
 				/// </summary>
-				public class Var_Sensitivity_low_1 : ProductData.VariableUnSigned
+				public class Var_Sensitivity_low : ProductData.VariableUnSigned
 				{
-					private Var_Sensitivity_low_1()
+					private Var_Sensitivity_low()
 					{
 						base.Initialize( 0x0000000000000000, 0x00000000ffffffff );
 					}
-					public static Var_Sensitivity_low_1 Create()
+					public static Var_Sensitivity_low Create()
 					{
-						return new Var_Sensitivity_low_1();
+						return new Var_Sensitivity_low();
 					}
 				}
 			}

@@ -450,7 +450,7 @@ namespace MELMENEX.toolB.ProductDatabase
                     ParentParameter = parameter;
                     // Bit 2 of byte 44 (mask 4, shift 2), with 1 as the sixth argument, as for
                     // sensors 3 and 4.
-                    Initialize(44, AddressAttribute.None, 1, 4, 2, 1, ParameterType.Standard, Var_Enable.Create(), 0x00, true, 0, "Text_GeraetistnachBusspannungswiederkehr");
+                    Initialize(44, AddressAttribute.None, 1, 4, 2, 1, ParameterType.Standard, Var_EnableDefault.Create(), 0x00, true, 0, "Text_GeraetistnachBusspannungswiederkehr");
                 }
 
                 /// <summary>
@@ -476,9 +476,9 @@ namespace MELMENEX.toolB.ProductDatabase
                 /// Code 0 means blocked and 1 means released after bus voltage returns; both fit
                 /// the single bit at mask 4.
                 /// </summary>
-                public class Var_Enable : MELMENEX.toolB.ProductData.VariableEnum
+                public class Var_EnableDefault : MELMENEX.toolB.ProductData.VariableEnum
                 {
-                    private Var_Enable()
+                    private Var_EnableDefault()
                     {
                         Options options = new Options();
                         options["Text_gesperrt"] = 0;
@@ -487,9 +487,9 @@ namespace MELMENEX.toolB.ProductDatabase
                         Initialize(options);
                     }
 
-                    public static Var_Enable Create()
+                    public static Var_EnableDefault Create()
                     {
-                        return new Var_Enable();
+                        return new Var_EnableDefault();
                     }
                 }
 
