@@ -199,7 +199,7 @@ if (parameters == null)
 // Seven children follow: the datapoint type first, then a time/coefficient pair for the fast,
 // normal and slow cases. The order must match the ParameterIndex enum of this class.
 parameters = new MELMENEX.toolB.ProductData.Parameter[]
-{Pag_InvisibleParms_BR.Par_BrightnessDatapointType.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeFast.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFast.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeNormal.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastNormal.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeSlow.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastSlow.Create(this)};
+{Pag_InvisibleParms_BR.Par_BrightnessDatapointType.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeFast.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFast.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeNormal.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientNormal.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeSlow.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientSlow.Create(this)};
 }
 return parameters;}
 }
@@ -312,15 +312,15 @@ private Var_ActualBrightnessFilterTimeNormal() { base.Initialize((ulong)100, (ul
 public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeNormal.Var_ActualBrightnessFilterTimeNormal Create() { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeNormal.Var_ActualBrightnessFilterTimeNormal(); }
 }
 }
-public class Par_ActualBrightnessFilterCoefficientFastNormal : MELMENEX.toolB.ProductData.Parameter
+public class Par_ActualBrightnessFilterCoefficientNormal : MELMENEX.toolB.ProductData.Parameter
 {
-private Par_ActualBrightnessFilterCoefficientFastNormal(MELMENEX.toolB.ProductData.Parameter parameter) {
+private Par_ActualBrightnessFilterCoefficientNormal(MELMENEX.toolB.ProductData.Parameter parameter) {
 base.ParentParameter = parameter;
 // Same arguments as the fast coefficient. The separate class exists only to carry the different
 // Exists condition.
-base.Initialize(36, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 16, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastNormal.Var_ActualBrightnessFilterCoefficientFastNormal.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter", null);
+base.Initialize(36, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 16, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientNormal.Var_ActualBrightnessFilterCoefficientNormal.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter", null);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastNormal(parameter); }
+public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientNormal(parameter); }
 public override bool Exists
 {
 get {
@@ -330,11 +330,11 @@ return true;
 }
 return false;}
 }
-public class Var_ActualBrightnessFilterCoefficientFastNormal : MELMENEX.toolB.ProductData.VariableUnSigned
+public class Var_ActualBrightnessFilterCoefficientNormal : MELMENEX.toolB.ProductData.VariableUnSigned
 {
-private Var_ActualBrightnessFilterCoefficientFastNormal() { base.Initialize((ulong)1, (ulong)65535);
+private Var_ActualBrightnessFilterCoefficientNormal() { base.Initialize((ulong)1, (ulong)65535);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastNormal.Var_ActualBrightnessFilterCoefficientFastNormal Create() { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastNormal.Var_ActualBrightnessFilterCoefficientFastNormal(); }
+public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientNormal.Var_ActualBrightnessFilterCoefficientNormal Create() { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientNormal.Var_ActualBrightnessFilterCoefficientNormal(); }
 }
 }
 public class Par_ActualBrightnessFilterTimeSlow : MELMENEX.toolB.ProductData.Parameter
@@ -363,15 +363,15 @@ private Var_ActualBrightnessFilterTimeSlow() { base.Initialize((ulong)100, (ulon
 public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeSlow.Var_ActualBrightnessFilterTimeSlow Create() { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeSlow.Var_ActualBrightnessFilterTimeSlow(); }
 }
 }
-public class Par_ActualBrightnessFilterCoefficientFastSlow : MELMENEX.toolB.ProductData.Parameter
+public class Par_ActualBrightnessFilterCoefficientSlow : MELMENEX.toolB.ProductData.Parameter
 {
-private Par_ActualBrightnessFilterCoefficientFastSlow(MELMENEX.toolB.ProductData.Parameter parameter) {
+private Par_ActualBrightnessFilterCoefficientSlow(MELMENEX.toolB.ProductData.Parameter parameter) {
 base.ParentParameter = parameter;
 // Identical Initialize arguments to the other two coefficients. Only the Exists override below
 // separates them.
-base.Initialize(36, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 16, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastSlow.Var_ActualBrightnessFilterCoefficientFastSlow.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter", null);
+base.Initialize(36, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 16, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientSlow.Var_ActualBrightnessFilterCoefficientSlow.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter", null);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastSlow(parameter); }
+public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientSlow(parameter); }
 public override bool Exists
 {
 get {
@@ -381,11 +381,11 @@ return true;
 }
 return false;}
 }
-public class Var_ActualBrightnessFilterCoefficientFastSlow : MELMENEX.toolB.ProductData.VariableUnSigned
+public class Var_ActualBrightnessFilterCoefficientSlow : MELMENEX.toolB.ProductData.VariableUnSigned
 {
-private Var_ActualBrightnessFilterCoefficientFastSlow() { base.Initialize((ulong)1, (ulong)65535);
+private Var_ActualBrightnessFilterCoefficientSlow() { base.Initialize((ulong)1, (ulong)65535);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastSlow.Var_ActualBrightnessFilterCoefficientFastSlow Create() { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastSlow.Var_ActualBrightnessFilterCoefficientFastSlow(); }
+public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientSlow.Var_ActualBrightnessFilterCoefficientSlow Create() { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientSlow.Var_ActualBrightnessFilterCoefficientSlow(); }
 }
 }
 /// <summary>
@@ -394,7 +394,7 @@ public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFastSlo
 /// </summary>
 public enum ParameterIndex
 {
-Par_BrightnessDatapointType, Par_ActualBrightnessFilterTimeFast, Par_ActualBrightnessFilterCoefficientFast, Par_ActualBrightnessFilterTimeNormal, Par_ActualBrightnessFilterCoefficientFastNormal, Par_ActualBrightnessFilterTimeSlow, Par_ActualBrightnessFilterCoefficientFastSlow
+Par_BrightnessDatapointType, Par_ActualBrightnessFilterTimeFast, Par_ActualBrightnessFilterCoefficientFast, Par_ActualBrightnessFilterTimeNormal, Par_ActualBrightnessFilterCoefficientNormal, Par_ActualBrightnessFilterTimeSlow, Par_ActualBrightnessFilterCoefficientSlow
 }
 }
 public partial class Pag_SensorSelect : MELMENEX.toolB.ProductData.Parameter

@@ -489,9 +489,9 @@ namespace MELMENEX.toolB.ProductDatabase {
                                                                Par_ActualBrightnessFilterTimeFast.Create ( this ) ,
                                                                Par_ActualBrightnessFilterCoefficientFast.Create ( this ) ,
                                                                Par_ActualBrightnessFilterTimeNormal.Create ( this ) ,
-                                                               Par_ActualBrightnessFilterCoefficientFastNormal.Create ( this ) ,
+                                                               Par_ActualBrightnessFilterCoefficientNormal.Create ( this ) ,
                                                                Par_ActualBrightnessFilterTimeSlow.Create ( this ) ,
-                                                               Par_ActualBrightnessFilterCoefficientFastSlow.Create ( this ) ,
+                                                               Par_ActualBrightnessFilterCoefficientSlow.Create ( this ) ,
                                                                Par_BrightnessDatapointType.Create ( this ) } ;
                     }
                     // The array is assigned before it is returned, so this is never null after the

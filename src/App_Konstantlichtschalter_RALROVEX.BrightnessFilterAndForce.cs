@@ -181,15 +181,15 @@ namespace MELMENEX.toolB.ProductDatabase {
             /// Coefficient paired with Par_ActualBrightnessFilterTimeNormal; the two share the same
             /// Exists condition, parameter 27 of page 3 equal to 1.
             /// </summary>
-            public class Par_ActualBrightnessFilterCoefficientFastNormal : MELMENEX.toolB.ProductData.Parameter {
-                private Par_ActualBrightnessFilterCoefficientFastNormal(MELMENEX.toolB.ProductData.Parameter parameter) {
+            public class Par_ActualBrightnessFilterCoefficientNormal : MELMENEX.toolB.ProductData.Parameter {
+                private Par_ActualBrightnessFilterCoefficientNormal(MELMENEX.toolB.ProductData.Parameter parameter) {
                     base.ParentParameter = parameter;
                     // Same arguments as the other two coefficient classes, including 60 in the
                     // first position and the boxed value 16.
-                    base.Initialize(60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 2, 65535, 0, 16, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_ActualBrightnessFilterCoefficientFastNormal.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
+                    base.Initialize(60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 2, 65535, 0, 16, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_ActualBrightnessFilterCoefficientNormal.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
                 }
-                public static Par_ActualBrightnessFilterCoefficientFastNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new Par_ActualBrightnessFilterCoefficientFastNormal(parameter);
+                public static Par_ActualBrightnessFilterCoefficientNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_ActualBrightnessFilterCoefficientNormal(parameter);
                 }
                 /// <summary>
                 /// Identical test to the Normal time parameter, so both are present or absent
@@ -205,16 +205,16 @@ namespace MELMENEX.toolB.ProductDatabase {
                         return false;
                     }
                 }
-                public class Var_ActualBrightnessFilterCoefficientFastNormal :
+                public class Var_ActualBrightnessFilterCoefficientNormal :
                         MELMENEX.toolB.ProductData.VariableUnSigned {
                     /// <summary>
                     /// Range 1 to 65535, as for every coefficient variable in this page.
                     /// </summary>
-                    private Var_ActualBrightnessFilterCoefficientFastNormal() {
+                    private Var_ActualBrightnessFilterCoefficientNormal() {
                         base.Initialize(((ulong)(1)), ((ulong)(65535)));
                     }
-                    public static Var_ActualBrightnessFilterCoefficientFastNormal Create() {
-                        return new Var_ActualBrightnessFilterCoefficientFastNormal();
+                    public static Var_ActualBrightnessFilterCoefficientNormal Create() {
+                        return new Var_ActualBrightnessFilterCoefficientNormal();
                     }
                 }
             }
@@ -263,15 +263,15 @@ namespace MELMENEX.toolB.ProductDatabase {
             /// Coefficient paired with Par_ActualBrightnessFilterTimeSlow; both test parameter 27
             /// of page 3 for value 2.
             /// </summary>
-            public class Par_ActualBrightnessFilterCoefficientFastSlow : MELMENEX.toolB.ProductData.Parameter {
-                private Par_ActualBrightnessFilterCoefficientFastSlow(MELMENEX.toolB.ProductData.Parameter parameter) {
+            public class Par_ActualBrightnessFilterCoefficientSlow : MELMENEX.toolB.ProductData.Parameter {
+                private Par_ActualBrightnessFilterCoefficientSlow(MELMENEX.toolB.ProductData.Parameter parameter) {
                     base.ParentParameter = parameter;
                     // The boxed value is 16 again, so all three coefficient variants start from
                     // the same number regardless of filter speed.
-                    base.Initialize(60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 2, 65535, 0, 16, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_ActualBrightnessFilterCoefficientFastSlow.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
+                    base.Initialize(60, (MELMENEX.toolB.PDBEnums.AddressAttribute)(0), 2, 65535, 0, 16, (MELMENEX.toolB.PDBEnums.ParameterType)(4), Var_ActualBrightnessFilterCoefficientSlow.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter");
                 }
-                public static Par_ActualBrightnessFilterCoefficientFastSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) {
-                    return new Par_ActualBrightnessFilterCoefficientFastSlow(parameter);
+                public static Par_ActualBrightnessFilterCoefficientSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) {
+                    return new Par_ActualBrightnessFilterCoefficientSlow(parameter);
                 }
                 /// <summary>
                 /// The Slow coefficient shares its condition with the Slow time parameter.
@@ -286,16 +286,16 @@ namespace MELMENEX.toolB.ProductDatabase {
                         return false;
                     }
                 }
-                public class Var_ActualBrightnessFilterCoefficientFastSlow :
+                public class Var_ActualBrightnessFilterCoefficientSlow :
                         MELMENEX.toolB.ProductData.VariableUnSigned {
                     /// <summary>
                     /// The same 1 to 65535 range as the other coefficient variables.
                     /// </summary>
-                    private Var_ActualBrightnessFilterCoefficientFastSlow() {
+                    private Var_ActualBrightnessFilterCoefficientSlow() {
                         base.Initialize(((ulong)(1)), ((ulong)(65535)));
                     }
-                    public static Var_ActualBrightnessFilterCoefficientFastSlow Create() {
-                        return new Var_ActualBrightnessFilterCoefficientFastSlow();
+                    public static Var_ActualBrightnessFilterCoefficientSlow Create() {
+                        return new Var_ActualBrightnessFilterCoefficientSlow();
                     }
                 }
             }
@@ -345,9 +345,9 @@ namespace MELMENEX.toolB.ProductDatabase {
                 Par_ActualBrightnessFilterTimeFast = 5,
                 Par_ActualBrightnessFilterCoefficientFast = 6,
                 Par_ActualBrightnessFilterTimeNormal = 7,
-                Par_ActualBrightnessFilterCoefficientFastNormal = 8,
+                Par_ActualBrightnessFilterCoefficientNormal = 8,
                 Par_ActualBrightnessFilterTimeSlow = 9,
-                Par_ActualBrightnessFilterCoefficientFastSlow = 10,
+                Par_ActualBrightnessFilterCoefficientSlow = 10,
                 Par_BrightnessDatapointType = 11
             }
         }
