@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_Bewegungsmelder_RALROVEX Create(Channel channel)
 		{
-			App_Bewegungsmelder_RALROVEX application = new App_Bewegungsmelder_RALROVEX(channel);
-			return application;
+			return new App_Bewegungsmelder_RALROVEX(channel);
 		}
 	}
 	#endregion App_Bewegungsmelder_RALROVEX

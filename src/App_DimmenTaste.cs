@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_DimmenTaste Create(Channel channel)
 		{
-			App_DimmenTaste application = new App_DimmenTaste(channel);
-			return application;
+			return new App_DimmenTaste(channel);
 		}
 	}
 	#endregion App_DimmenTaste

@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_DimmenWippe Create(Channel channel)
 		{
-			App_DimmenWippe application = new App_DimmenWippe(channel);
-			return application;
+			return new App_DimmenWippe(channel);
 		}
 	}
 	#endregion App_DimmenWippe

@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_DummyAktiv Create(Channel channel)
 		{
-			App_DummyAktiv application = new App_DummyAktiv(channel);
-			return application;
+			return new App_DummyAktiv(channel);
 		}
 	}
 	#endregion App_DummyAktiv

@@ -42,8 +42,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		/// </summary>
 		public static App_HKL_RALROVEX Create(MELMENEX.toolB.ProductData.Channel channel)
 		{
-			App_HKL_RALROVEX app = new App_HKL_RALROVEX(channel);
-			return app;
+			return new App_HKL_RALROVEX(channel);
 		}
 		#endregion
 		/// <summary>

@@ -32,8 +32,7 @@ namespace MELMENEX.toolB.ProductDatabase {
         /// are not built here but on the first read of CommunicationObjects or Parameters.
         /// </summary>
         public static App_HelligkeitsErfassung_RALROVEX Create(PDB.Channel channel) {
-            App_HelligkeitsErfassung_RALROVEX retval = new App_HelligkeitsErfassung_RALROVEX(channel);
-            return retval;
+            return new App_HelligkeitsErfassung_RALROVEX(channel);
         }
         
         /// <summary>
@@ -46,7 +45,6 @@ namespace MELMENEX.toolB.ProductDatabase {
         public override PDB.CommunicationObject[] CommunicationObjects {
             get {
                 if ((this.communicationObjects == null)) {
-                    App_HelligkeitsErfassung_RALROVEX currentApp = this;
                     // Each slot holds the object whose Initialize gets the same number as its
                     // first argument (slot 0 gets 0, slot 7 gets 7). Keep slot and number in step
                     // when adding or reordering objects.
@@ -74,7 +72,6 @@ namespace MELMENEX.toolB.ProductDatabase {
         public override PDB.Parameter[] Parameters {
             get {
                 if ((this.parameters == null)) {
-                    App_HelligkeitsErfassung_RALROVEX currentApp = this;
                     this.parameters = new PDB.Parameter[4];
                     this.parameters[0] = App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure.Create(this);
                     this.parameters[1] = App_HelligkeitsErfassung_RALROVEX.Par_Help.Create(this);
@@ -99,8 +96,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Initialize(0, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.L1b, 0, "Text_Helligkeit", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Obj_Ausgang Create(PDB.Application application) {
-                App_HelligkeitsErfassung_RALROVEX.Obj_Ausgang obj = new App_HelligkeitsErfassung_RALROVEX.Obj_Ausgang(application);
-                return obj;
+                return new App_HelligkeitsErfassung_RALROVEX.Obj_Ausgang(application);
             }
         }
         
@@ -114,8 +110,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Initialize(1, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.T01, 1, "Text_Alarm", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Obj_Alarm Create(PDB.Application application) {
-                App_HelligkeitsErfassung_RALROVEX.Obj_Alarm obj = new App_HelligkeitsErfassung_RALROVEX.Obj_Alarm(application);
-                return obj;
+                return new App_HelligkeitsErfassung_RALROVEX.Obj_Alarm(application);
             }
             
             public override bool Exists {
@@ -144,8 +139,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Initialize(2, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.L1b, 2, "Text_ExterneHelligkeit1", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Obj_Eingang1 Create(PDB.Application application) {
-                App_HelligkeitsErfassung_RALROVEX.Obj_Eingang1 obj = new App_HelligkeitsErfassung_RALROVEX.Obj_Eingang1(application);
-                return obj;
+                return new App_HelligkeitsErfassung_RALROVEX.Obj_Eingang1(application);
             }
             
             public override bool Exists {
@@ -181,8 +175,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Initialize(3, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.L1b, 3, "Text_ExterneHelligkeit2", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Obj_Eingang2 Create(PDB.Application application) {
-                App_HelligkeitsErfassung_RALROVEX.Obj_Eingang2 obj = new App_HelligkeitsErfassung_RALROVEX.Obj_Eingang2(application);
-                return obj;
+                return new App_HelligkeitsErfassung_RALROVEX.Obj_Eingang2(application);
             }
             
             public override bool Exists {
@@ -210,8 +203,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Initialize(4, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.L1b, 4, "Text_HelligkeitsanpassungTageslicht", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalDL Create(PDB.Application application) {
-                App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalDL obj = new App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalDL(application);
-                return obj;
+                return new App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalDL(application);
             }
             
             public override bool Exists {
@@ -238,8 +230,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Initialize(5, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.L1b, 5, "Text_HelligkeitsanpassungAusgang1", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL1 Create(PDB.Application application) {
-                App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL1 obj = new App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL1(application);
-                return obj;
+                return new App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL1(application);
             }
             
             public override bool Exists {
@@ -264,8 +255,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Initialize(6, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.L1b, 6, "Text_HelligkeitsanpassungAusgang2", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL2 Create(PDB.Application application) {
-                App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL2 obj = new App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL2(application);
-                return obj;
+                return new App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL2(application);
             }
             
             public override bool Exists {
@@ -293,8 +283,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Initialize(7, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.None, 7, "Text_LED", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Obj_EingangNachtlicht Create(PDB.Application application) {
-                App_HelligkeitsErfassung_RALROVEX.Obj_EingangNachtlicht obj = new App_HelligkeitsErfassung_RALROVEX.Obj_EingangNachtlicht(application);
-                return obj;
+                return new App_HelligkeitsErfassung_RALROVEX.Obj_EingangNachtlicht(application);
             }
             
             public override bool Exists {
@@ -322,8 +311,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Initialize(5, PDBEnums.AddressAttribute.None, 2, 65535, 0, 19, PDBEnums.ParameterType.Version, Var_SizeOfStructure.Create(), 0, false, 0, "Text_Sizeofstructure", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure Create(PDB.Application application) {
-                App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure retval = new App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure(application);
-                return retval;
+                return new App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure(application);
             }
             
             public class Var_SizeOfStructure :  PDB.VariableUnSigned {
@@ -333,8 +321,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     this.Initialize(0, 65535);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure.Var_SizeOfStructure Create() {
-                    App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure.Var_SizeOfStructure result = new App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure.Var_SizeOfStructure();
-                    return result;
+                    return new App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure.Var_SizeOfStructure();
                 }
             }
         }
@@ -353,8 +340,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 1, 0, 0, PDBEnums.ParameterType.Dialog, Var_Help.Create(), 0, false, 0, "Text_Hilfsparameterfuerfalse", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Par_Help Create(PDB.Application application) {
-                App_HelligkeitsErfassung_RALROVEX.Par_Help retval = new App_HelligkeitsErfassung_RALROVEX.Par_Help(application);
-                return retval;
+                return new App_HelligkeitsErfassung_RALROVEX.Par_Help(application);
             }
             
             public class Var_Help :  PDB.VariableEnum {
@@ -371,8 +357,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     this.Initialize(helpOptions0);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Par_Help.Var_Help Create() {
-                    App_HelligkeitsErfassung_RALROVEX.Par_Help.Var_Help result = new App_HelligkeitsErfassung_RALROVEX.Par_Help.Var_Help();
-                    return result;
+                    return new App_HelligkeitsErfassung_RALROVEX.Par_Help.Var_Help();
                 }
             }
         }
@@ -388,8 +373,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 255, 0, null, PDBEnums.ParameterType.ParaPage, null, 0, true, 10, "Text_AllgemeineParameter", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Pag_Common Create(PDB.Application application) {
-                App_HelligkeitsErfassung_RALROVEX.Pag_Common retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Common(application);
-                return retval;
+                return new App_HelligkeitsErfassung_RALROVEX.Pag_Common(application);
             }
             
             /// <summary>
@@ -446,8 +430,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(9, PDBEnums.AddressAttribute.None, 2, 65535, 0, 30, PDBEnums.ParameterType.TimeDep, Var_CyclicBrightnessSendTime.Create(), 0, true, 0, "Text_SendenderHelligkeitallehhmmss", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime(parameter);
                 }
                 
                 public class Var_CyclicBrightnessSendTime :  PDB.VariableTime {
@@ -458,8 +441,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(5, 65535);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime.Var_CyclicBrightnessSendTime Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime.Var_CyclicBrightnessSendTime result = new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime.Var_CyclicBrightnessSendTime();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime.Var_CyclicBrightnessSendTime();
                     }
                 }
             }
@@ -474,8 +456,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 64, 6, 0, PDBEnums.ParameterType.Dialog, Var_EnableProgLight.Create(), 0, true, 0, "Text_ObjektfuerLEDnutzen", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight(parameter);
                 }
                 
                 public class Var_EnableProgLight :  PDB.VariableEnum {
@@ -491,8 +472,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(helpOptions0);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight.Var_EnableProgLight Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight.Var_EnableProgLight result = new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight.Var_EnableProgLight();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight.Var_EnableProgLight();
                     }
                 }
             }
@@ -508,8 +488,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 48, 4, 0, PDBEnums.ParameterType.Dialog, Var_Korrekturverfahren.Create(), 0, true, 6, "Text_KorrekturderinternenHelligkeit", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren(parameter);
                 }
                 
                 public class Var_Korrekturverfahren :  PDB.VariableEnum {
@@ -528,8 +507,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(helpOptions0);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren.Var_Korrekturverfahren Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren.Var_Korrekturverfahren result = new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren.Var_Korrekturverfahren();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren.Var_Korrekturverfahren();
                     }
                 }
             }
@@ -544,8 +522,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 1, 0, 0, PDBEnums.ParameterType.Dialog, Var_ErweiterteParameter_Einstellungen.Create(), 0, true, 0, "Text_ErweiterteParametereinblenden", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen(parameter);
                 }
                 
                 public class Var_ErweiterteParameter_Einstellungen :  PDB.VariableEnum {
@@ -558,8 +535,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(helpOptions0);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen.Var_ErweiterteParameter_Einstellungen Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen.Var_ErweiterteParameter_Einstellungen result = new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen.Var_ErweiterteParameter_Einstellungen();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen.Var_ErweiterteParameter_Einstellungen();
                     }
                 }
             }
@@ -577,8 +553,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 255, 0, null, PDBEnums.ParameterType.ParaPage, null, 0, true, 11, "Text_ErweiterteParameter", null);
             }
             public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced Create(PDB.Application application) {
-                App_HelligkeitsErfassung_RALROVEX.Pag_Advanced retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced(application);
-                return retval;
+                return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced(application);
             }
             
             public override bool Visible {
@@ -668,8 +643,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 8, 3, 1, PDBEnums.ParameterType.Dialog, Var_InterneMessung.Create(), 0, true, 2, "Text_InterneHelligkeitnutzen", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung(parameter);
                 }
                 
                 public class Var_InterneMessung :  PDB.VariableEnum {
@@ -686,8 +660,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(helpOptions0);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung.Var_InterneMessung Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung.Var_InterneMessung result = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung.Var_InterneMessung();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung.Var_InterneMessung();
                     }
                 }
             }
@@ -704,8 +677,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 3, 0, 0, PDBEnums.ParameterType.Dialog, Var_AnzahlExternerObjekte1.Create(), 0, true, 4, "Text_AnzahlexternerHelligkeitsmessobjekte", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1 Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1 retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1(parameter);
                 }
                 
                 public override bool Exists {
@@ -735,8 +707,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(helpOptions0);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1.Var_AnzahlExternerObjekte1 Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1.Var_AnzahlExternerObjekte1 result = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1.Var_AnzahlExternerObjekte1();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1.Var_AnzahlExternerObjekte1();
                     }
                 }
             }
@@ -751,8 +722,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 3, 0, 0, PDBEnums.ParameterType.Dialog, Var_AnzahlExternerObjekte2.Create(), 0, true, 4, "Text_AnzahlexternerHelligkeitsmessobjekte", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2 Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2 retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2(parameter);
                 }
                 
                 public override bool Exists {
@@ -780,8 +750,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(helpOptions0);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2.Var_AnzahlExternerObjekte2 Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2.Var_AnzahlExternerObjekte2 result = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2.Var_AnzahlExternerObjekte2();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2.Var_AnzahlExternerObjekte2();
                     }
                 }
             }
@@ -798,8 +767,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(14, PDBEnums.AddressAttribute.None, 1, 255, 0, 1, PDBEnums.ParameterType.Version, Var_GewichtungWertLokal1.Create(), 0, false, 8, "Text_GewichtungderinternenHelligkeit", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1 Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1 retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1(parameter);
                 }
                 
                 public override bool Exists {
@@ -825,8 +793,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(1, 100);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1.Var_GewichtungWertLokal1 Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1.Var_GewichtungWertLokal1 result = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1.Var_GewichtungWertLokal1();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1.Var_GewichtungWertLokal1();
                     }
                 }
             }
@@ -841,8 +808,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(14, PDBEnums.AddressAttribute.None, 1, 255, 0, 1, PDBEnums.ParameterType.Version, Var_GewichtungWertLokal2.Create(), 0, false, 8, "Text_GewichtungderinternenHelligkeit", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2 Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2 retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2(parameter);
                 }
                 
                 public override bool Exists {
@@ -879,8 +845,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(1, 100);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2.Var_GewichtungWertLokal2 Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2.Var_GewichtungWertLokal2 result = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2.Var_GewichtungWertLokal2();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2.Var_GewichtungWertLokal2();
                     }
                 }
             }
@@ -895,8 +860,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(15, PDBEnums.AddressAttribute.None, 1, 255, 0, 1, PDBEnums.ParameterType.Version, Var_GewichtungWertEingang1.Create(), 0, true, 9, "Text_GewichtungderextHelligkeit1", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1 Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1 retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1(parameter);
                 }
                 
                 /// <summary>
@@ -925,8 +889,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(1, 100);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1.Var_GewichtungWertEingang1 Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1.Var_GewichtungWertEingang1 result = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1.Var_GewichtungWertEingang1();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1.Var_GewichtungWertEingang1();
                     }
                 }
             }
@@ -941,8 +904,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(16, PDBEnums.AddressAttribute.None, 1, 255, 0, 1, PDBEnums.ParameterType.Version, Var_GewichtungWertEingang2.Create(), 0, true, 10, "Text_GewichtungderextHelligkeit2", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2 Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2 retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2(parameter);
                 }
                 
                 public override bool Exists {
@@ -965,8 +927,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(1, 100);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2.Var_GewichtungWertEingang2 Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2.Var_GewichtungWertEingang2 result = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2.Var_GewichtungWertEingang2();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2.Var_GewichtungWertEingang2();
                     }
                 }
             }
@@ -982,8 +943,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 4, 2, 0, PDBEnums.ParameterType.Dialog, Var_WerteSenden.Create(), 0, true, 3, "Text_AusgangHelligkeitsendet", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden(parameter);
                 }
                 
                 public class Var_WerteSenden :  PDB.VariableEnum {
@@ -999,8 +959,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(helpOptions0);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden.Var_WerteSenden Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden.Var_WerteSenden result = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden.Var_WerteSenden();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden.Var_WerteSenden();
                     }
                 }
             }
@@ -1016,8 +975,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(11, PDBEnums.AddressAttribute.None, 1, 255, 0, 5, PDBEnums.ParameterType.Version, Var_HelligkeitsDifferenz.Create(), 0, true, 5, "Text_HelligkeitsdifferenzfuersofortigesSendenProzent", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz(parameter);
                 }
                 
                 public override bool Exists {
@@ -1039,8 +997,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(1, 100);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz.Var_HelligkeitsDifferenz Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz.Var_HelligkeitsDifferenz result = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz.Var_HelligkeitsDifferenz();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz.Var_HelligkeitsDifferenz();
                     }
                 }
             }
@@ -1057,8 +1014,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(12, PDBEnums.AddressAttribute.None, 2, 65535, 0, 1800, PDBEnums.ParameterType.TimeDep, Var_Ueberwachungszeit.Create(), 0, true, 7, "Text_ZykluszeitfuerdieHelligkeitsueberwachunghhmmss", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit(parameter);
                 }
                 
                 public override bool Exists {
@@ -1081,8 +1037,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(30, 65535);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit.Var_Ueberwachungszeit Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit.Var_Ueberwachungszeit result = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit.Var_Ueberwachungszeit();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit.Var_Ueberwachungszeit();
                     }
                 }
             }
@@ -1097,8 +1052,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(8, PDBEnums.AddressAttribute.None, 1, 3, 0, 0, PDBEnums.ParameterType.Dialog, Var_AlarmSenden.Create(), 0, true, 8, "Text_Alarmobjekt", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden(parameter);
                 }
                 
                 public class Var_AlarmSenden :  PDB.VariableEnum {
@@ -1115,8 +1069,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(helpOptions0);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden.Var_AlarmSenden Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden.Var_AlarmSenden result = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden.Var_AlarmSenden();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden.Var_AlarmSenden();
                     }
                 }
             }
@@ -1132,8 +1085,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 128, 7, 1, PDBEnums.ParameterType.Dialog, Var_OverwriteSettingsAfterDownload.Create(), 0, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", null);
                 }
                 public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload Create(PDB.Parameter parameter) {
-                    App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload retval = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload(parameter);
-                    return retval;
+                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload(parameter);
                 }
                 
                 public class Var_OverwriteSettingsAfterDownload :  PDB.VariableEnum {
@@ -1146,8 +1098,7 @@ namespace MELMENEX.toolB.ProductDatabase {
                         this.Initialize(helpOptions0);
                     }
                     public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload.Var_OverwriteSettingsAfterDownload Create() {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload.Var_OverwriteSettingsAfterDownload result = new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload.Var_OverwriteSettingsAfterDownload();
-                        return result;
+                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload.Var_OverwriteSettingsAfterDownload();
                     }
                 }
             }

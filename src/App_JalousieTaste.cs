@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_JalousieTaste Create(Channel channel)
 		{
-			App_JalousieTaste application = new App_JalousieTaste(channel);
-			return application;
+			return new App_JalousieTaste(channel);
 		}
 	}
 	#endregion App_JalousieTaste

@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_JalousieWippe Create(Channel channel)
 		{
-			App_JalousieWippe application = new App_JalousieWippe(channel);
-			return application;
+			return new App_JalousieWippe(channel);
 		}
 	}
 	#endregion App_JalousieWippe

@@ -48,9 +48,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		{
 			// Builds a new instance on every call and caches nothing. Two calls for the same
 			// channel give two separate applications, each with its own lazily built arrays.
-			App_Konstantlichtregler_RALROVEX application = new App_Konstantlichtregler_RALROVEX( channel );
-
-			return application;
+			return new App_Konstantlichtregler_RALROVEX( channel );
 		}
 
 		/// <summary>
@@ -200,9 +198,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			{
 				// Builds a fresh instance on each call. The application's getter calls this once
 				// and then keeps the result.
-				Obj_Ausgang1 communicationObject = new Obj_Ausgang1( application );
-
-				return communicationObject;
+				return new Obj_Ausgang1( application );
 			}
 
 			/// <summary>
@@ -274,9 +270,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_Ausgang2 Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_Ausgang2 communicationObject = new Obj_Ausgang2( application );
-
-				return communicationObject;
+				return new Obj_Ausgang2( application );
 			}
 
 			/// <summary>
@@ -362,9 +356,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_Enable Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_Enable communicationObject = new Obj_Enable( application );
-
-				return communicationObject;
+				return new Obj_Enable( application );
 			}
 
 			/// <summary>
@@ -426,9 +418,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_EingangSchalten Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_EingangSchalten communicationObject = new Obj_EingangSchalten( application );
-
-				return communicationObject;
+				return new Obj_EingangSchalten( application );
 			}
 		}
 		/// <summary>
@@ -471,9 +461,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_EingangRelativesDimmen Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_EingangRelativesDimmen communicationObject = new Obj_EingangRelativesDimmen( application );
-
-				return communicationObject;
+				return new Obj_EingangRelativesDimmen( application );
 			}
 		}
 		/// <summary>
@@ -515,9 +503,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_EingangWertdimmen Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_EingangWertdimmen communicationObject = new Obj_EingangWertdimmen( application );
-
-				return communicationObject;
+				return new Obj_EingangWertdimmen( application );
 			}
 
 			/// <summary>
@@ -584,9 +570,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_SetValue Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_SetValue communicationObject = new Obj_SetValue( application );
-
-				return communicationObject;
+				return new Obj_SetValue( application );
 			}
 
 			/// <summary>
@@ -670,9 +654,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_SaveSetValue Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_SaveSetValue communicationObject = new Obj_SaveSetValue( application );
-
-				return communicationObject;
+				return new Obj_SaveSetValue( application );
 			}
 
 			/// <summary>
@@ -733,9 +715,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_ActualBrightness Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_ActualBrightness communicationObject = new Obj_ActualBrightness( application );
-
-				return communicationObject;
+				return new Obj_ActualBrightness( application );
 			}
 
 			/// <summary>
@@ -819,9 +799,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_OutputControlTime1 Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_OutputControlTime1 communicationObject = new Obj_OutputControlTime1( application );
-
-				return communicationObject;
+				return new Obj_OutputControlTime1( application );
 			}
 
 			/// <summary>
@@ -882,9 +860,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_OutputControlTime2 Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_OutputControlTime2 communicationObject = new Obj_OutputControlTime2( application );
-
-				return communicationObject;
+				return new Obj_OutputControlTime2( application );
 			}
 
 			/// <summary>
@@ -947,9 +923,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_ExternalBrightness Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_ExternalBrightness communicationObject = new Obj_ExternalBrightness( application );
-
-				return communicationObject;
+				return new Obj_ExternalBrightness( application );
 			}
 
 			/// <summary>
@@ -1031,9 +1005,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_MovementTrigger1 Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_MovementTrigger1 communicationObject = new Obj_MovementTrigger1( application );
-
-				return communicationObject;
+				return new Obj_MovementTrigger1( application );
 			}
 
 			/// <summary>
@@ -1101,9 +1073,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_ShutterMoveStep Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_ShutterMoveStep communicationObject = new Obj_ShutterMoveStep( application );
-
-				return communicationObject;
+				return new Obj_ShutterMoveStep( application );
 			}
 
 			/// <summary>
@@ -1164,9 +1134,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_ShutterAbsolutePosition Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_ShutterAbsolutePosition communicationObject = new Obj_ShutterAbsolutePosition( application );
-
-				return communicationObject;
+				return new Obj_ShutterAbsolutePosition( application );
 			}
 
 			/// <summary>
@@ -1227,9 +1195,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_StatusControl Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_StatusControl communicationObject = new Obj_StatusControl( application );
-
-				return communicationObject;
+				return new Obj_StatusControl( application );
 			}
 
 			/// <summary>
@@ -1291,9 +1257,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_CalibrationControl Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_CalibrationControl communicationObject = new Obj_CalibrationControl( application );
-
-				return communicationObject;
+				return new Obj_CalibrationControl( application );
 			}
 
 			/// <summary>
@@ -1353,9 +1317,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// <returns></returns>
 			public static Obj_Force Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Obj_Force communicationObject = new Obj_Force( application );
-
-				return communicationObject;
+				return new Obj_Force( application );
 			}
 
 			/// <summary>
@@ -1417,9 +1379,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// </summary>
 			public static Par_SizeOfStructure Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Par_SizeOfStructure parameter = new Par_SizeOfStructure( application );
-
-				return parameter;
+				return new Par_SizeOfStructure( application );
 			}
 
 			/// <summary>
@@ -1485,9 +1445,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// </summary>
 			public static Par_Help Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Par_Help parameter = new Par_Help( application );
-
-				return parameter;
+				return new Par_Help( application );
 			}
 
 			/// <summary>
@@ -1552,9 +1510,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			/// </summary>
 			public static Pag_Common Create( MELMENEX.toolB.ProductData.Application application )
 			{
-				Pag_Common parameter = new Pag_Common( application );
-
-				return parameter;
+				return new Pag_Common( application );
 			}
 			/// <summary>
 			/// The child array is built on first read and then kept. Objects reach it as
@@ -1647,9 +1603,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				/// </summary>
 				public static new Par_OutputDatapointType Create(MELMENEX.toolB.ProductData.Parameter parameter)
 				{
-					Par_OutputDatapointType parameter_instance = new Par_OutputDatapointType(parameter);
-
-					return parameter_instance;
+					return new Par_OutputDatapointType(parameter);
 				}
 
 				/// <summary>

@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_KurzLangTaste_RALROVEX Create(Channel channel)
 		{
-			App_KurzLangTaste_RALROVEX application = new App_KurzLangTaste_RALROVEX(channel);
-			return application;
+			return new App_KurzLangTaste_RALROVEX(channel);
 		}
 	}
 	#endregion App_KurzLangTaste_RALROVEX

@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_Logik Create(Channel channel)
 		{
-			App_Logik application = new App_Logik(channel);
-			return application;
+			return new App_Logik(channel);
 		}
 	}
 	#endregion App_Logik

@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_RTC_unified_01 Create(Channel channel)
 		{
-			App_RTC_unified_01 application = new App_RTC_unified_01(channel);
-			return application;
+			return new App_RTC_unified_01(channel);
 		}
 	}
 	#endregion App_RTC_unified_01

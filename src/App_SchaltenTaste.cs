@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_SchaltenTaste Create(Channel channel)
 		{
-			App_SchaltenTaste application = new App_SchaltenTaste(channel);
-			return application;
+			return new App_SchaltenTaste(channel);
 		}
 	}
 	#endregion App_SchaltenTaste

@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_StufenschalterTaste Create(Channel channel)
 		{
-			App_StufenschalterTaste application = new App_StufenschalterTaste(channel);
-			return application;
+			return new App_StufenschalterTaste(channel);
 		}
 	}
 	#endregion App_StufenschalterTaste

@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_StufenschalterWippe Create(Channel channel)
 		{
-			App_StufenschalterWippe application = new App_StufenschalterWippe(channel);
-			return application;
+			return new App_StufenschalterWippe(channel);
 		}
 	}
 	#endregion App_StufenschalterWippe

@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_Tor_RALROVEX Create(Channel channel)
 		{
-			App_Tor_RALROVEX application = new App_Tor_RALROVEX(channel);
-			return application;
+			return new App_Tor_RALROVEX(channel);
 		}
 	}
 	#endregion App_Tor_RALROVEX

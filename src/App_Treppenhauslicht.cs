@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_Treppenhauslicht Create(Channel channel)
 		{
-			App_Treppenhauslicht application = new App_Treppenhauslicht(channel);
-			return application;
+			return new App_Treppenhauslicht(channel);
 		}
 	}
 	#endregion App_Treppenhauslicht

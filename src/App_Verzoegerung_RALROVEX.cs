@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_Verzoegerung_RALROVEX Create(Channel channel)
 		{
-			App_Verzoegerung_RALROVEX application = new App_Verzoegerung_RALROVEX(channel);
-			return application;
+			return new App_Verzoegerung_RALROVEX(channel);
 		}
 	}
 	#endregion App_Verzoegerung_RALROVEX

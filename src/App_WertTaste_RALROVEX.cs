@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_WertTaste_RALROVEX Create(Channel channel)
 		{
-			App_WertTaste_RALROVEX application = new App_WertTaste_RALROVEX(channel);
-			return application;
+			return new App_WertTaste_RALROVEX(channel);
 		}
 	}
 	#endregion App_WertTaste_RALROVEX

@@ -72,8 +72,7 @@ namespace MELMENEX.toolB.ProductDatabase
         {
             // Returns a fresh instance on each call. Neither the objects nor the parameter pages
             // are built here; they appear only when the matching getter is first read.
-            App_Wert_2Obj_Taste_RALROVEX application = new App_Wert_2Obj_Taste_RALROVEX(channel);
-            return application;
+            return new App_Wert_2Obj_Taste_RALROVEX(channel);
         }
         
         /// <summary>

@@ -18,8 +18,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_WertdimmenWippe Create(Channel channel)
 		{
-			App_WertdimmenWippe application = new App_WertdimmenWippe(channel);
-			return application;
+			return new App_WertdimmenWippe(channel);
 		}
 	}
 	#endregion App_WertdimmenWippe

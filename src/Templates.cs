@@ -29,8 +29,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static Pr_BAUB_6131_40 Create()
 		{
-			Pr_BAUB_6131_40 product = new Pr_BAUB_6131_40();
-			return product;
+			return new Pr_BAUB_6131_40();
 		}
 		/// <summary>
 		/// Address, AreaType and Visible are set after the constructor has run, so they replace
@@ -85,8 +84,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			
 			public static Channel_MovementDetector1 Create(Product product)
 			{
-				Channel_MovementDetector1 channel = new Channel_MovementDetector1(product);
-				return channel;
+				return new Channel_MovementDetector1(product);
 			}
 			
 			#region Properties
@@ -139,8 +137,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			
 			public static Channel_MovementDetector2 Create(Product product)
 			{
-				Channel_MovementDetector2 channel = new Channel_MovementDetector2(product);
-				return channel;
+				return new Channel_MovementDetector2(product);
 			}
 			
 			#region Properties
@@ -189,8 +186,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			
 			public static Channel_BrightnessSensor Create(Product product)
 			{
-				Channel_BrightnessSensor channel = new Channel_BrightnessSensor(product);
-				return channel;
+				return new Channel_BrightnessSensor(product);
 			}
 			
 			#region Properties
@@ -258,8 +254,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static PrLst_Inaktiv_Sensor Create()
 		{
-			PrLst_Inaktiv_Sensor product = new PrLst_Inaktiv_Sensor();
-			return product;
+			return new PrLst_Inaktiv_Sensor();
 		}
 		public static PrLst_Inaktiv_Sensor Create(byte address, AreaType areaType, bool visible)
 		{
@@ -308,8 +303,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_Inaktiv Create(Channel channel)
 		{
-			App_Inaktiv application = new App_Inaktiv(channel);
-			return application;
+			return new App_Inaktiv(channel);
 		}
 		
 		/// <summary>
@@ -338,8 +332,7 @@ namespace MELMENEX.toolB.ProductDatabase
 		
 		public static App_LszNebenstelleTaste Create(Channel channel)
 		{
-			App_LszNebenstelleTaste application = new App_LszNebenstelleTaste(channel);
-			return application;
+			return new App_LszNebenstelleTaste(channel);
 		}
 		
 		#region Properties
@@ -397,8 +390,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			
 			public static Obj_Lichtszenennummer Create(Application application)
 			{
-				Obj_Lichtszenennummer commObject = new Obj_Lichtszenennummer(application);
-				return commObject;
+				return new Obj_Lichtszenennummer(application);
 			}
 		}
 		#endregion Obj_Lichtszenennummer
@@ -423,8 +415,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			
 			public static Par_ZeitLangBed Create(Application application)
 			{
-				Par_ZeitLangBed parameter = new Par_ZeitLangBed(application);
-				return parameter;
+				return new Par_ZeitLangBed(application);
 			}
 			
 			#region Properties
@@ -466,8 +457,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				
 				public static Var_ZeitLangBed Create()
 				{
-					Var_ZeitLangBed variable = new Var_ZeitLangBed();
-					return variable;
+					return new Var_ZeitLangBed();
 				}
 			}
 			#endregion Var_ZeitLangBed
@@ -488,8 +478,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			
 			public static Par_Speicherung Create(Application application)
 			{
-				Par_Speicherung parameter = new Par_Speicherung(application);
-				return parameter;
+				return new Par_Speicherung(application);
 			}
 			
 			#region Var_Speicherung
@@ -511,8 +500,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				
 				public static Var_Speicherung Create()
 				{
-					Var_Speicherung variable = new Var_Speicherung();
-					return variable;
+					return new Var_Speicherung();
 				}
 			}
 			#endregion Var_Speicherung
@@ -531,8 +519,7 @@ namespace MELMENEX.toolB.ProductDatabase
 			
 			public static Par_LichtszenenNummer Create(Application application)
 			{
-				Par_LichtszenenNummer parameter = new Par_LichtszenenNummer(application);
-				return parameter;
+				return new Par_LichtszenenNummer(application);
 			}
 			
 			#region Var_LichtszenenNummer
@@ -616,8 +603,7 @@ namespace MELMENEX.toolB.ProductDatabase
 				
 				public static Var_LichtszenenNummer Create()
 				{
-					Var_LichtszenenNummer variable = new Var_LichtszenenNummer();
-					return variable;
+					return new Var_LichtszenenNummer();
 				}
 			}
 			#endregion Var_LichtszenenNummer
