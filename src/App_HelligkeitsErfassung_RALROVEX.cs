@@ -49,14 +49,14 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // first argument (slot 0 gets 0, slot 7 gets 7). Keep slot and number in step
                     // when adding or reordering objects.
                     this.communicationObjects = new PDB.CommunicationObject[8];
-                    this.communicationObjects[0] = App_HelligkeitsErfassung_RALROVEX.Obj_Ausgang.Create(this);
-                    this.communicationObjects[1] = App_HelligkeitsErfassung_RALROVEX.Obj_Alarm.Create(this);
-                    this.communicationObjects[2] = App_HelligkeitsErfassung_RALROVEX.Obj_Eingang1.Create(this);
-                    this.communicationObjects[3] = App_HelligkeitsErfassung_RALROVEX.Obj_Eingang2.Create(this);
-                    this.communicationObjects[4] = App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalDL.Create(this);
-                    this.communicationObjects[5] = App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL1.Create(this);
-                    this.communicationObjects[6] = App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL2.Create(this);
-                    this.communicationObjects[7] = App_HelligkeitsErfassung_RALROVEX.Obj_EingangNachtlicht.Create(this);
+                    this.communicationObjects[0] = Obj_Ausgang.Create(this);
+                    this.communicationObjects[1] = Obj_Alarm.Create(this);
+                    this.communicationObjects[2] = Obj_Eingang1.Create(this);
+                    this.communicationObjects[3] = Obj_Eingang2.Create(this);
+                    this.communicationObjects[4] = Obj_EingangBrKalDL.Create(this);
+                    this.communicationObjects[5] = Obj_EingangBrKalAL1.Create(this);
+                    this.communicationObjects[6] = Obj_EingangBrKalAL2.Create(this);
+                    this.communicationObjects[7] = Obj_EingangNachtlicht.Create(this);
                 }
                 return this.communicationObjects;
             }
@@ -73,10 +73,10 @@ namespace MELMENEX.toolB.ProductDatabase {
             get {
                 if ((this.parameters == null)) {
                     this.parameters = new PDB.Parameter[4];
-                    this.parameters[0] = App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure.Create(this);
-                    this.parameters[1] = App_HelligkeitsErfassung_RALROVEX.Par_Help.Create(this);
-                    this.parameters[2] = App_HelligkeitsErfassung_RALROVEX.Pag_Common.Create(this);
-                    this.parameters[3] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Create(this);
+                    this.parameters[0] = Par_SizeOfStructure.Create(this);
+                    this.parameters[1] = Par_Help.Create(this);
+                    this.parameters[2] = Pag_Common.Create(this);
+                    this.parameters[3] = Pag_Advanced.Create(this);
                 }
                 return this.parameters;
             }
@@ -95,8 +95,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 // matching pattern when adding an object of either kind.
                 base.Initialize(0, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.L1b, 0, "Text_Helligkeit", null);
             }
-            public static App_HelligkeitsErfassung_RALROVEX.Obj_Ausgang Create(PDB.Application application) {
-                return new App_HelligkeitsErfassung_RALROVEX.Obj_Ausgang(application);
+            public static Obj_Ausgang Create(PDB.Application application) {
+                return new Obj_Ausgang(application);
             }
         }
         
@@ -109,8 +109,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Application = application;
                 base.Initialize(1, true, false, true, false, false, false, true, 3, PDBEnums.ObjectType.T01, 1, "Text_Alarm", null);
             }
-            public static App_HelligkeitsErfassung_RALROVEX.Obj_Alarm Create(PDB.Application application) {
-                return new App_HelligkeitsErfassung_RALROVEX.Obj_Alarm(application);
+            public static Obj_Alarm Create(PDB.Application application) {
+                return new Obj_Alarm(application);
             }
             
             public override bool Exists {
@@ -138,8 +138,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Application = application;
                 base.Initialize(2, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.L1b, 2, "Text_ExterneHelligkeit1", null);
             }
-            public static App_HelligkeitsErfassung_RALROVEX.Obj_Eingang1 Create(PDB.Application application) {
-                return new App_HelligkeitsErfassung_RALROVEX.Obj_Eingang1(application);
+            public static Obj_Eingang1 Create(PDB.Application application) {
+                return new Obj_Eingang1(application);
             }
             
             public override bool Exists {
@@ -174,8 +174,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Application = application;
                 base.Initialize(3, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.L1b, 3, "Text_ExterneHelligkeit2", null);
             }
-            public static App_HelligkeitsErfassung_RALROVEX.Obj_Eingang2 Create(PDB.Application application) {
-                return new App_HelligkeitsErfassung_RALROVEX.Obj_Eingang2(application);
+            public static Obj_Eingang2 Create(PDB.Application application) {
+                return new Obj_Eingang2(application);
             }
             
             public override bool Exists {
@@ -202,8 +202,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Application = application;
                 base.Initialize(4, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.L1b, 4, "Text_HelligkeitsanpassungTageslicht", null);
             }
-            public static App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalDL Create(PDB.Application application) {
-                return new App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalDL(application);
+            public static Obj_EingangBrKalDL Create(PDB.Application application) {
+                return new Obj_EingangBrKalDL(application);
             }
             
             public override bool Exists {
@@ -229,8 +229,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Application = application;
                 base.Initialize(5, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.L1b, 5, "Text_HelligkeitsanpassungAusgang1", null);
             }
-            public static App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL1 Create(PDB.Application application) {
-                return new App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL1(application);
+            public static Obj_EingangBrKalAL1 Create(PDB.Application application) {
+                return new Obj_EingangBrKalAL1(application);
             }
             
             public override bool Exists {
@@ -254,8 +254,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Application = application;
                 base.Initialize(6, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.L1b, 6, "Text_HelligkeitsanpassungAusgang2", null);
             }
-            public static App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL2 Create(PDB.Application application) {
-                return new App_HelligkeitsErfassung_RALROVEX.Obj_EingangBrKalAL2(application);
+            public static Obj_EingangBrKalAL2 Create(PDB.Application application) {
+                return new Obj_EingangBrKalAL2(application);
             }
             
             public override bool Exists {
@@ -282,8 +282,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 // T01.
                 base.Initialize(7, true, true, false, false, true, false, true, 3, PDBEnums.ObjectType.None, 7, "Text_LED", null);
             }
-            public static App_HelligkeitsErfassung_RALROVEX.Obj_EingangNachtlicht Create(PDB.Application application) {
-                return new App_HelligkeitsErfassung_RALROVEX.Obj_EingangNachtlicht(application);
+            public static Obj_EingangNachtlicht Create(PDB.Application application) {
+                return new Obj_EingangNachtlicht(application);
             }
             
             public override bool Exists {
@@ -310,8 +310,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 // variable, and the 19 passed lies inside that variable's range.
                 base.Initialize(5, PDBEnums.AddressAttribute.None, 2, 65535, 0, 19, PDBEnums.ParameterType.Version, Var_SizeOfStructure.Create(), 0, false, 0, "Text_Sizeofstructure", null);
             }
-            public static App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure Create(PDB.Application application) {
-                return new App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure(application);
+            public static Par_SizeOfStructure Create(PDB.Application application) {
+                return new Par_SizeOfStructure(application);
             }
             
             public class Var_SizeOfStructure :  PDB.VariableUnSigned {
@@ -320,8 +320,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Accepts 0 to 65535, the full range of an unsigned 16-bit value.
                     this.Initialize(0, 65535);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure.Var_SizeOfStructure Create() {
-                    return new App_HelligkeitsErfassung_RALROVEX.Par_SizeOfStructure.Var_SizeOfStructure();
+                public static Par_SizeOfStructure.Var_SizeOfStructure Create() {
+                    return new Par_SizeOfStructure.Var_SizeOfStructure();
                 }
             }
         }
@@ -339,8 +339,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 // Par_ErweiterteParameter_Einstellungen. Both are two-option Dialog parameters.
                 base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 1, 0, 0, PDBEnums.ParameterType.Dialog, Var_Help.Create(), 0, false, 0, "Text_Hilfsparameterfuerfalse", null);
             }
-            public static App_HelligkeitsErfassung_RALROVEX.Par_Help Create(PDB.Application application) {
-                return new App_HelligkeitsErfassung_RALROVEX.Par_Help(application);
+            public static Par_Help Create(PDB.Application application) {
+                return new Par_Help(application);
             }
             
             public class Var_Help :  PDB.VariableEnum {
@@ -356,8 +356,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     helpOptions0["Text_true"] = 1;
                     this.Initialize(helpOptions0);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Par_Help.Var_Help Create() {
-                    return new App_HelligkeitsErfassung_RALROVEX.Par_Help.Var_Help();
+                public static Par_Help.Var_Help Create() {
+                    return new Par_Help.Var_Help();
                 }
             }
         }
@@ -372,8 +372,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Application = application;
                 base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 255, 0, null, PDBEnums.ParameterType.ParaPage, null, 0, true, 10, "Text_AllgemeineParameter", null);
             }
-            public static App_HelligkeitsErfassung_RALROVEX.Pag_Common Create(PDB.Application application) {
-                return new App_HelligkeitsErfassung_RALROVEX.Pag_Common(application);
+            public static Pag_Common Create(PDB.Application application) {
+                return new Pag_Common(application);
             }
             
             /// <summary>
@@ -384,15 +384,15 @@ namespace MELMENEX.toolB.ProductDatabase {
             public override PDB.Parameter[] Parameters {
                 get {
                     if ((this.parameters == null)) {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Common currentPag_Common = this;
+                        Pag_Common currentPag_Common = this;
                         // The order matters. Obj_EingangNachtlicht reads position 1, the three
                         // correction objects read position 2, and Pag_Advanced.Visible reads
                         // position 3.
                         this.parameters = new PDB.Parameter[4];
-                        this.parameters[0] = App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime.Create(this);
-                        this.parameters[1] = App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight.Create(this);
-                        this.parameters[2] = App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren.Create(this);
-                        this.parameters[3] = App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen.Create(this);
+                        this.parameters[0] = Par_CyclicBrightnessSendTime.Create(this);
+                        this.parameters[1] = Par_EnableProgLight.Create(this);
+                        this.parameters[2] = Par_Korrekturverfahren.Create(this);
+                        this.parameters[3] = Par_ErweiterteParameter_Einstellungen.Create(this);
                     }
                     return this.parameters;
                 }
@@ -429,8 +429,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Var_CyclicBrightnessSendTime.
                     base.Initialize(9, PDBEnums.AddressAttribute.None, 2, 65535, 0, 30, PDBEnums.ParameterType.TimeDep, Var_CyclicBrightnessSendTime.Create(), 0, true, 0, "Text_SendenderHelligkeitallehhmmss", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime(parameter);
+                public static Par_CyclicBrightnessSendTime Create(PDB.Parameter parameter) {
+                    return new Par_CyclicBrightnessSendTime(parameter);
                 }
                 
                 public class Var_CyclicBrightnessSendTime :  PDB.VariableTime {
@@ -440,8 +440,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // of 30 instead.
                         this.Initialize(5, 65535);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime.Var_CyclicBrightnessSendTime Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_CyclicBrightnessSendTime.Var_CyclicBrightnessSendTime();
+                    public static Var_CyclicBrightnessSendTime Create() {
+                        return new Var_CyclicBrightnessSendTime();
                     }
                 }
             }
@@ -455,8 +455,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 64, 6, 0, PDBEnums.ParameterType.Dialog, Var_EnableProgLight.Create(), 0, true, 0, "Text_ObjektfuerLEDnutzen", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight(parameter);
+                public static Par_EnableProgLight Create(PDB.Parameter parameter) {
+                    return new Par_EnableProgLight(parameter);
                 }
                 
                 public class Var_EnableProgLight :  PDB.VariableEnum {
@@ -471,8 +471,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         helpOptions0["Text_ja"] = 1;
                         this.Initialize(helpOptions0);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight.Var_EnableProgLight Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_EnableProgLight.Var_EnableProgLight();
+                    public static Var_EnableProgLight Create() {
+                        return new Var_EnableProgLight();
                     }
                 }
             }
@@ -487,8 +487,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 48, 4, 0, PDBEnums.ParameterType.Dialog, Var_Korrekturverfahren.Create(), 0, true, 6, "Text_KorrekturderinternenHelligkeit", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren(parameter);
+                public static Par_Korrekturverfahren Create(PDB.Parameter parameter) {
+                    return new Par_Korrekturverfahren(parameter);
                 }
                 
                 public class Var_Korrekturverfahren :  PDB.VariableEnum {
@@ -506,8 +506,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         helpOptions0["Text_mitTages_undKunstlichtanpassung2Ausgaenge"] = 3;
                         this.Initialize(helpOptions0);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren.Var_Korrekturverfahren Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_Korrekturverfahren.Var_Korrekturverfahren();
+                    public static Var_Korrekturverfahren Create() {
+                        return new Var_Korrekturverfahren();
                     }
                 }
             }
@@ -521,8 +521,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 1, 0, 0, PDBEnums.ParameterType.Dialog, Var_ErweiterteParameter_Einstellungen.Create(), 0, true, 0, "Text_ErweiterteParametereinblenden", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen(parameter);
+                public static Par_ErweiterteParameter_Einstellungen Create(PDB.Parameter parameter) {
+                    return new Par_ErweiterteParameter_Einstellungen(parameter);
                 }
                 
                 public class Var_ErweiterteParameter_Einstellungen :  PDB.VariableEnum {
@@ -534,8 +534,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         helpOptions0["Text_ja"] = 1;
                         this.Initialize(helpOptions0);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen.Var_ErweiterteParameter_Einstellungen Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Common.Par_ErweiterteParameter_Einstellungen.Var_ErweiterteParameter_Einstellungen();
+                    public static Var_ErweiterteParameter_Einstellungen Create() {
+                        return new Var_ErweiterteParameter_Einstellungen();
                     }
                 }
             }
@@ -552,8 +552,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                 base.Application = application;
                 base.Initialize(0, PDBEnums.AddressAttribute.Instance, 1, 255, 0, null, PDBEnums.ParameterType.ParaPage, null, 0, true, 11, "Text_ErweiterteParameter", null);
             }
-            public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced Create(PDB.Application application) {
-                return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced(application);
+            public static Pag_Advanced Create(PDB.Application application) {
+                return new Pag_Advanced(application);
             }
             
             public override bool Visible {
@@ -575,24 +575,24 @@ namespace MELMENEX.toolB.ProductDatabase {
             public override PDB.Parameter[] Parameters {
                 get {
                     if ((this.parameters == null)) {
-                        App_HelligkeitsErfassung_RALROVEX.Pag_Advanced currentPag_Advanced = this;
+                        Pag_Advanced currentPag_Advanced = this;
                         // Rules in this class refer to positions here by literal number. Position
                         // 0 is read by the count and local-weight rules, 1 and 2 by the input
                         // objects and weights, 7 by Par_HelligkeitsDifferenz, and 10 by Obj_Alarm
                         // and Par_Ueberwachungszeit.
                         this.parameters = new PDB.Parameter[12];
-                        this.parameters[0] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung.Create(this);
-                        this.parameters[1] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1.Create(this);
-                        this.parameters[2] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2.Create(this);
-                        this.parameters[3] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1.Create(this);
-                        this.parameters[4] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2.Create(this);
-                        this.parameters[5] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1.Create(this);
-                        this.parameters[6] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2.Create(this);
-                        this.parameters[7] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden.Create(this);
-                        this.parameters[8] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz.Create(this);
-                        this.parameters[9] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit.Create(this);
-                        this.parameters[10] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden.Create(this);
-                        this.parameters[11] = App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload.Create(this);
+                        this.parameters[0] = Par_InterneMessung.Create(this);
+                        this.parameters[1] = Par_AnzahlExternerObjekte1.Create(this);
+                        this.parameters[2] = Par_AnzahlExternerObjekte2.Create(this);
+                        this.parameters[3] = Par_GewichtungWertLokal1.Create(this);
+                        this.parameters[4] = Par_GewichtungWertLokal2.Create(this);
+                        this.parameters[5] = Par_GewichtungWertEingang1.Create(this);
+                        this.parameters[6] = Par_GewichtungWertEingang2.Create(this);
+                        this.parameters[7] = Par_WerteSenden.Create(this);
+                        this.parameters[8] = Par_HelligkeitsDifferenz.Create(this);
+                        this.parameters[9] = Par_Ueberwachungszeit.Create(this);
+                        this.parameters[10] = Par_AlarmSenden.Create(this);
+                        this.parameters[11] = Par_OverwriteSettingsAfterDownload.Create(this);
                     }
                     return this.parameters;
                 }
@@ -642,8 +642,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 8, 3, 1, PDBEnums.ParameterType.Dialog, Var_InterneMessung.Create(), 0, true, 2, "Text_InterneHelligkeitnutzen", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung(parameter);
+                public static Par_InterneMessung Create(PDB.Parameter parameter) {
+                    return new Par_InterneMessung(parameter);
                 }
                 
                 public class Var_InterneMessung :  PDB.VariableEnum {
@@ -659,8 +659,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         helpOptions0["Text_ja"] = 1;
                         this.Initialize(helpOptions0);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung.Var_InterneMessung Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_InterneMessung.Var_InterneMessung();
+                    public static Var_InterneMessung Create() {
+                        return new Var_InterneMessung();
                     }
                 }
             }
@@ -676,8 +676,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 3, 0, 0, PDBEnums.ParameterType.Dialog, Var_AnzahlExternerObjekte1.Create(), 0, true, 4, "Text_AnzahlexternerHelligkeitsmessobjekte", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1 Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1(parameter);
+                public static Par_AnzahlExternerObjekte1 Create(PDB.Parameter parameter) {
+                    return new Par_AnzahlExternerObjekte1(parameter);
                 }
                 
                 public override bool Exists {
@@ -706,8 +706,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         helpOptions0["Text_2"] = 2;
                         this.Initialize(helpOptions0);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1.Var_AnzahlExternerObjekte1 Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte1.Var_AnzahlExternerObjekte1();
+                    public static Var_AnzahlExternerObjekte1 Create() {
+                        return new Var_AnzahlExternerObjekte1();
                     }
                 }
             }
@@ -721,8 +721,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 3, 0, 0, PDBEnums.ParameterType.Dialog, Var_AnzahlExternerObjekte2.Create(), 0, true, 4, "Text_AnzahlexternerHelligkeitsmessobjekte", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2 Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2(parameter);
+                public static Par_AnzahlExternerObjekte2 Create(PDB.Parameter parameter) {
+                    return new Par_AnzahlExternerObjekte2(parameter);
                 }
                 
                 public override bool Exists {
@@ -749,8 +749,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         helpOptions0["Text_2"] = 2;
                         this.Initialize(helpOptions0);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2.Var_AnzahlExternerObjekte2 Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AnzahlExternerObjekte2.Var_AnzahlExternerObjekte2();
+                    public static Var_AnzahlExternerObjekte2 Create() {
+                        return new Var_AnzahlExternerObjekte2();
                     }
                 }
             }
@@ -766,8 +766,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // shares its first argument and label with Par_GewichtungWertLokal2.
                     base.Initialize(14, PDBEnums.AddressAttribute.None, 1, 255, 0, 1, PDBEnums.ParameterType.Version, Var_GewichtungWertLokal1.Create(), 0, false, 8, "Text_GewichtungderinternenHelligkeit", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1 Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1(parameter);
+                public static Par_GewichtungWertLokal1 Create(PDB.Parameter parameter) {
+                    return new Par_GewichtungWertLokal1(parameter);
                 }
                 
                 public override bool Exists {
@@ -792,8 +792,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // Accepts 1 to 100, so a weight of 0 is outside the range.
                         this.Initialize(1, 100);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1.Var_GewichtungWertLokal1 Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal1.Var_GewichtungWertLokal1();
+                    public static Var_GewichtungWertLokal1 Create() {
+                        return new Var_GewichtungWertLokal1();
                     }
                 }
             }
@@ -807,8 +807,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(14, PDBEnums.AddressAttribute.None, 1, 255, 0, 1, PDBEnums.ParameterType.Version, Var_GewichtungWertLokal2.Create(), 0, false, 8, "Text_GewichtungderinternenHelligkeit", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2 Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2(parameter);
+                public static Par_GewichtungWertLokal2 Create(PDB.Parameter parameter) {
+                    return new Par_GewichtungWertLokal2(parameter);
                 }
                 
                 public override bool Exists {
@@ -844,8 +844,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     private Var_GewichtungWertLokal2() {
                         this.Initialize(1, 100);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2.Var_GewichtungWertLokal2 Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertLokal2.Var_GewichtungWertLokal2();
+                    public static Var_GewichtungWertLokal2 Create() {
+                        return new Var_GewichtungWertLokal2();
                     }
                 }
             }
@@ -859,8 +859,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(15, PDBEnums.AddressAttribute.None, 1, 255, 0, 1, PDBEnums.ParameterType.Version, Var_GewichtungWertEingang1.Create(), 0, true, 9, "Text_GewichtungderextHelligkeit1", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1 Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1(parameter);
+                public static Par_GewichtungWertEingang1 Create(PDB.Parameter parameter) {
+                    return new Par_GewichtungWertEingang1(parameter);
                 }
                 
                 /// <summary>
@@ -888,8 +888,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // Range 1 to 100, the same as the other three weights.
                         this.Initialize(1, 100);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1.Var_GewichtungWertEingang1 Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang1.Var_GewichtungWertEingang1();
+                    public static Var_GewichtungWertEingang1 Create() {
+                        return new Var_GewichtungWertEingang1();
                     }
                 }
             }
@@ -903,8 +903,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(16, PDBEnums.AddressAttribute.None, 1, 255, 0, 1, PDBEnums.ParameterType.Version, Var_GewichtungWertEingang2.Create(), 0, true, 10, "Text_GewichtungderextHelligkeit2", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2 Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2(parameter);
+                public static Par_GewichtungWertEingang2 Create(PDB.Parameter parameter) {
+                    return new Par_GewichtungWertEingang2(parameter);
                 }
                 
                 public override bool Exists {
@@ -926,8 +926,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     private Var_GewichtungWertEingang2() {
                         this.Initialize(1, 100);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2.Var_GewichtungWertEingang2 Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_GewichtungWertEingang2.Var_GewichtungWertEingang2();
+                    public static Var_GewichtungWertEingang2 Create() {
+                        return new Var_GewichtungWertEingang2();
                     }
                 }
             }
@@ -942,8 +942,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 4, 2, 0, PDBEnums.ParameterType.Dialog, Var_WerteSenden.Create(), 0, true, 3, "Text_AusgangHelligkeitsendet", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden(parameter);
+                public static Par_WerteSenden Create(PDB.Parameter parameter) {
+                    return new Par_WerteSenden(parameter);
                 }
                 
                 public class Var_WerteSenden :  PDB.VariableEnum {
@@ -958,8 +958,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         helpOptions0["Text_zyklischundbeiWertaenderung"] = 1;
                         this.Initialize(helpOptions0);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden.Var_WerteSenden Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_WerteSenden.Var_WerteSenden();
+                    public static Var_WerteSenden Create() {
+                        return new Var_WerteSenden();
                     }
                 }
             }
@@ -974,8 +974,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(11, PDBEnums.AddressAttribute.None, 1, 255, 0, 5, PDBEnums.ParameterType.Version, Var_HelligkeitsDifferenz.Create(), 0, true, 5, "Text_HelligkeitsdifferenzfuersofortigesSendenProzent", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz(parameter);
+                public static Par_HelligkeitsDifferenz Create(PDB.Parameter parameter) {
+                    return new Par_HelligkeitsDifferenz(parameter);
                 }
                 
                 public override bool Exists {
@@ -996,8 +996,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // Accepts 1 to 100, so a difference of 0 is outside the range.
                         this.Initialize(1, 100);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz.Var_HelligkeitsDifferenz Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_HelligkeitsDifferenz.Var_HelligkeitsDifferenz();
+                    public static Var_HelligkeitsDifferenz Create() {
+                        return new Var_HelligkeitsDifferenz();
                     }
                 }
             }
@@ -1013,8 +1013,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     // Var_Ueberwachungszeit.
                     base.Initialize(12, PDBEnums.AddressAttribute.None, 2, 65535, 0, 1800, PDBEnums.ParameterType.TimeDep, Var_Ueberwachungszeit.Create(), 0, true, 7, "Text_ZykluszeitfuerdieHelligkeitsueberwachunghhmmss", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit(parameter);
+                public static Par_Ueberwachungszeit Create(PDB.Parameter parameter) {
+                    return new Par_Ueberwachungszeit(parameter);
                 }
                 
                 public override bool Exists {
@@ -1036,8 +1036,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // cyclic send time's 5.
                         this.Initialize(30, 65535);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit.Var_Ueberwachungszeit Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_Ueberwachungszeit.Var_Ueberwachungszeit();
+                    public static Var_Ueberwachungszeit Create() {
+                        return new Var_Ueberwachungszeit();
                     }
                 }
             }
@@ -1051,8 +1051,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(8, PDBEnums.AddressAttribute.None, 1, 3, 0, 0, PDBEnums.ParameterType.Dialog, Var_AlarmSenden.Create(), 0, true, 8, "Text_Alarmobjekt", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden(parameter);
+                public static Par_AlarmSenden Create(PDB.Parameter parameter) {
+                    return new Par_AlarmSenden(parameter);
                 }
                 
                 public class Var_AlarmSenden :  PDB.VariableEnum {
@@ -1068,8 +1068,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         helpOptions0["Text_sendetnurbeiAenderung"] = 2;
                         this.Initialize(helpOptions0);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden.Var_AlarmSenden Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_AlarmSenden.Var_AlarmSenden();
+                    public static Var_AlarmSenden Create() {
+                        return new Var_AlarmSenden();
                     }
                 }
             }
@@ -1084,8 +1084,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                     base.ParentParameter = parameter;
                     base.Initialize(7, PDBEnums.AddressAttribute.None, 1, 128, 7, 1, PDBEnums.ParameterType.Dialog, Var_OverwriteSettingsAfterDownload.Create(), 0, true, 0, "Text_EinstellungenbeiDownloadueberschreiben", null);
                 }
-                public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload Create(PDB.Parameter parameter) {
-                    return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload(parameter);
+                public static Par_OverwriteSettingsAfterDownload Create(PDB.Parameter parameter) {
+                    return new Par_OverwriteSettingsAfterDownload(parameter);
                 }
                 
                 public class Var_OverwriteSettingsAfterDownload :  PDB.VariableEnum {
@@ -1097,8 +1097,8 @@ namespace MELMENEX.toolB.ProductDatabase {
                         helpOptions0["Text_ja"] = 1;
                         this.Initialize(helpOptions0);
                     }
-                    public static App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload.Var_OverwriteSettingsAfterDownload Create() {
-                        return new App_HelligkeitsErfassung_RALROVEX.Pag_Advanced.Par_OverwriteSettingsAfterDownload.Var_OverwriteSettingsAfterDownload();
+                    public static Var_OverwriteSettingsAfterDownload Create() {
+                        return new Var_OverwriteSettingsAfterDownload();
                     }
                 }
             }
