@@ -26,7 +26,7 @@ if (parameters == null)
 // This array order must match the ParameterIndex enum below, because each enum member's numeric
 // value equals its position here.
 parameters = new MELMENEX.toolB.ProductData.Parameter[]
-{Pag_InvisibleParms_Force.Par_EnableForceObject.Create(this), Pag_InvisibleParms_Force.Par_ForceAction.Create(this), Pag_InvisibleParms_Force.Par_ForceValueUCount.Create(this), Pag_InvisibleParms_Force.Par_ForceValueScaling.Create(this)};
+{Par_EnableForceObject.Create(this), Par_ForceAction.Create(this), Par_ForceValueUCount.Create(this), Par_ForceValueScaling.Create(this)};
 }
 return parameters;}
 }
@@ -40,9 +40,9 @@ base.ParentParameter = parameter;
 // Passes the same leading address kind as the other forced-position settings. The numbers 16 and 4
 // differ from the 32 and 5 used by Par_ForceAction. The false here is true for the three settings
 // that follow.
-base.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 1, 16, 4, 0, MELMENEX.toolB.PDBEnums.ParameterType.ParameterRefRef, Pag_InvisibleParms_Force.Par_EnableForceObject.Var_EnableForceObject.Create(), 0, false, 0, "Text_ObjektfuerZwangsstellungnutzen", null);
+base.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 1, 16, 4, 0, MELMENEX.toolB.PDBEnums.ParameterType.ParameterRefRef, Var_EnableForceObject.Create(), 0, false, 0, "Text_ObjektfuerZwangsstellungnutzen", null);
 }
-public static Pag_InvisibleParms_Force.Par_EnableForceObject Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_Force.Par_EnableForceObject(parameter); }
+public static Par_EnableForceObject Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Par_EnableForceObject(parameter); }
 public class Var_EnableForceObject : MELMENEX.toolB.ProductData.VariableEnum
 {
 /// <summary>
@@ -54,7 +54,7 @@ options["Text_nein"] = 0;
 options["Text_ja"] = 1;
 base.Initialize(options);
 }
-public static Pag_InvisibleParms_Force.Par_EnableForceObject.Var_EnableForceObject Create() { return new Pag_InvisibleParms_Force.Par_EnableForceObject.Var_EnableForceObject(); }
+public static Var_EnableForceObject Create() { return new Var_EnableForceObject(); }
 }
 }
 /// <summary>
@@ -65,9 +65,9 @@ public class Par_ForceAction : MELMENEX.toolB.ProductData.Parameter
 {
 private Par_ForceAction(MELMENEX.toolB.ProductData.Parameter parameter) {
 base.ParentParameter = parameter;
-base.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 1, 32, 5, 0, MELMENEX.toolB.PDBEnums.ParameterType.ParameterRefRef, Pag_InvisibleParms_Force.Par_ForceAction.Var_ForceAction.Create(), 0, true, 0, "Text_VerhaltenbeiZwangsstellung", null);
+base.Initialize(19, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 1, 32, 5, 0, MELMENEX.toolB.PDBEnums.ParameterType.ParameterRefRef, Var_ForceAction.Create(), 0, true, 0, "Text_VerhaltenbeiZwangsstellung", null);
 }
-public static Pag_InvisibleParms_Force.Par_ForceAction Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_Force.Par_ForceAction(parameter); }
+public static Par_ForceAction Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Par_ForceAction(parameter); }
 public override bool Exists
 {
 get {
@@ -87,7 +87,7 @@ options["Text_definierterWert"] = 0;
 options["Text_aktuelleHelligkeitwirdbeibehalten"] = 1;
 base.Initialize(options);
 }
-public static Pag_InvisibleParms_Force.Par_ForceAction.Var_ForceAction Create() { return new Pag_InvisibleParms_Force.Par_ForceAction.Var_ForceAction(); }
+public static Var_ForceAction Create() { return new Var_ForceAction(); }
 }
 }
 /// <summary>
@@ -99,9 +99,9 @@ public class Par_ForceValueUCount : MELMENEX.toolB.ProductData.Parameter
 {
 private Par_ForceValueUCount(MELMENEX.toolB.ProductData.Parameter parameter) {
 base.ParentParameter = parameter;
-base.Initialize(26, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 1, 255, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_InvisibleParms_Force.Par_ForceValueUCount.Var_ForceValueUCount.Create(), 0, true, 0, "Text_WertbeiZwangsstellung", null);
+base.Initialize(26, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 1, 255, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Var_ForceValueUCount.Create(), 0, true, 0, "Text_WertbeiZwangsstellung", null);
 }
-public static Pag_InvisibleParms_Force.Par_ForceValueUCount Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_Force.Par_ForceValueUCount(parameter); }
+public static Par_ForceValueUCount Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Par_ForceValueUCount(parameter); }
 public override bool Exists {
 get {
 // All three conditions must hold. Application.Parameters[4].Parameters[0] must be 1,
@@ -120,7 +120,7 @@ public class Var_ForceValueUCount : MELMENEX.toolB.ProductData.VariableUnSigned
 /// </summary>
 private Var_ForceValueUCount() { base.Initialize((ulong)0, (ulong)255);
 }
-public static Pag_InvisibleParms_Force.Par_ForceValueUCount.Var_ForceValueUCount Create() { return new Pag_InvisibleParms_Force.Par_ForceValueUCount.Var_ForceValueUCount(); }
+public static Var_ForceValueUCount Create() { return new Var_ForceValueUCount(); }
 }
 }
 /// <summary>
@@ -131,9 +131,9 @@ public class Par_ForceValueScaling : MELMENEX.toolB.ProductData.Parameter
 {
 private Par_ForceValueScaling(MELMENEX.toolB.ProductData.Parameter parameter) {
 base.ParentParameter = parameter;
-base.Initialize(26, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 1, 255, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_InvisibleParms_Force.Par_ForceValueScaling.Var_ForceValueScaling.Create(), 0, true, 0, "Text_WertbeiZwangsstellungProzent", null);
+base.Initialize(26, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 1, 255, 0, 0, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Var_ForceValueScaling.Create(), 0, true, 0, "Text_WertbeiZwangsstellungProzent", null);
 }
-public static Pag_InvisibleParms_Force.Par_ForceValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_Force.Par_ForceValueScaling(parameter); }
+public static Par_ForceValueScaling Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Par_ForceValueScaling(parameter); }
 public override bool Exists {
 get {
 // The first two conditions match Par_ForceValueUCount. Only the final comparison against 0 decides
@@ -155,7 +155,7 @@ private Var_ForceValueScaling() { base.Initialize((ulong)0, (ulong)100);
 // 2.55 = 102.
 base.Factor = 2.55f;
 }
-public static Pag_InvisibleParms_Force.Par_ForceValueScaling.Var_ForceValueScaling Create() { return new Pag_InvisibleParms_Force.Par_ForceValueScaling.Var_ForceValueScaling(); }
+public static Var_ForceValueScaling Create() { return new Var_ForceValueScaling(); }
 }
 }
 /// <summary>
@@ -199,7 +199,7 @@ if (parameters == null)
 // Seven children follow: the datapoint type first, then a time/coefficient pair for the fast,
 // normal and slow cases. The order must match the ParameterIndex enum of this class.
 parameters = new MELMENEX.toolB.ProductData.Parameter[]
-{Pag_InvisibleParms_BR.Par_BrightnessDatapointType.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeFast.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFast.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeNormal.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientNormal.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeSlow.Create(this), Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientSlow.Create(this)};
+{Par_BrightnessDatapointType.Create(this), Par_ActualBrightnessFilterTimeFast.Create(this), Par_ActualBrightnessFilterCoefficientFast.Create(this), Par_ActualBrightnessFilterTimeNormal.Create(this), Par_ActualBrightnessFilterCoefficientNormal.Create(this), Par_ActualBrightnessFilterTimeSlow.Create(this), Par_ActualBrightnessFilterCoefficientSlow.Create(this)};
 }
 return parameters;}
 }
@@ -209,9 +209,9 @@ private Par_BrightnessDatapointType(MELMENEX.toolB.ProductData.Parameter paramet
 base.ParentParameter = parameter;
 // Uses 64 and 6 where the forced-position settings use 16/4 and 32/5. The value 1 passed here is
 // one of the two option values below.
-base.Initialize(7, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 1, 64, 6, 1, MELMENEX.toolB.PDBEnums.ParameterType.ParameterRefRef, Pag_InvisibleParms_BR.Par_BrightnessDatapointType.Var_BrightnessDatapointType.Create(), 0, false, 0, "Text_ObjekttypderLuxwerte", null);
+base.Initialize(7, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 1, 64, 6, 1, MELMENEX.toolB.PDBEnums.ParameterType.ParameterRefRef, Var_BrightnessDatapointType.Create(), 0, false, 0, "Text_ObjekttypderLuxwerte", null);
 }
-public static Pag_InvisibleParms_BR.Par_BrightnessDatapointType Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_BR.Par_BrightnessDatapointType(parameter); }
+public static Par_BrightnessDatapointType Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Par_BrightnessDatapointType(parameter); }
 public class Var_BrightnessDatapointType : MELMENEX.toolB.ProductData.VariableEnum
 {
 private Var_BrightnessDatapointType() { MELMENEX.toolB.ProductData.Options options = new MELMENEX.toolB.ProductData.Options();
@@ -220,7 +220,7 @@ options["Text_2Byte065535Lux"] = 0;
 options["Text_2ByteFloat"] = 1;
 base.Initialize(options);
 }
-public static Pag_InvisibleParms_BR.Par_BrightnessDatapointType.Var_BrightnessDatapointType Create() { return new Pag_InvisibleParms_BR.Par_BrightnessDatapointType.Var_BrightnessDatapointType(); }
+public static Var_BrightnessDatapointType Create() { return new Var_BrightnessDatapointType(); }
 }
 }
 public class Par_ActualBrightnessFilterTimeFast : MELMENEX.toolB.ProductData.Parameter
@@ -230,9 +230,9 @@ base.ParentParameter = parameter;
 // The three filter-time settings pass the same 38 and the same text key. They differ only in the
 // sixth argument: 100 here, 250 for normal and 500 for slow. Each of these is within the 100 to
 // 65535 range of its variable.
-base.Initialize(38, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 100, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeFast.Var_ActualBrightnessFilterTimeFast.Create(), 0, false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms", null);
+base.Initialize(38, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 100, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Var_ActualBrightnessFilterTimeFast.Create(), 0, false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms", null);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeFast Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeFast(parameter); }
+public static Par_ActualBrightnessFilterTimeFast Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Par_ActualBrightnessFilterTimeFast(parameter); }
 public override bool Exists
 {
 get {
@@ -252,7 +252,7 @@ public class Var_ActualBrightnessFilterTimeFast : MELMENEX.toolB.ProductData.Var
 /// </summary>
 private Var_ActualBrightnessFilterTimeFast() { base.Initialize((ulong)100, (ulong)65535);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeFast.Var_ActualBrightnessFilterTimeFast Create() { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeFast.Var_ActualBrightnessFilterTimeFast(); }
+public static Var_ActualBrightnessFilterTimeFast Create() { return new Var_ActualBrightnessFilterTimeFast(); }
 }
 }
 public class Par_ActualBrightnessFilterCoefficientFast : MELMENEX.toolB.ProductData.Parameter
@@ -261,9 +261,9 @@ private Par_ActualBrightnessFilterCoefficientFast(MELMENEX.toolB.ProductData.Par
 base.ParentParameter = parameter;
 // The three coefficient settings share 36, the value 16 and the same text key. Only their Exists
 // tests differ.
-base.Initialize(36, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 16, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFast.Var_ActualBrightnessFilterCoefficientFast.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter", null);
+base.Initialize(36, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 16, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Var_ActualBrightnessFilterCoefficientFast.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter", null);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFast Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFast(parameter); }
+public static Par_ActualBrightnessFilterCoefficientFast Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Par_ActualBrightnessFilterCoefficientFast(parameter); }
 public override bool Exists
 {
 get {
@@ -281,7 +281,7 @@ public class Var_ActualBrightnessFilterCoefficientFast : MELMENEX.toolB.ProductD
 /// </summary>
 private Var_ActualBrightnessFilterCoefficientFast() { base.Initialize((ulong)1, (ulong)65535);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFast.Var_ActualBrightnessFilterCoefficientFast Create() { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientFast.Var_ActualBrightnessFilterCoefficientFast(); }
+public static Var_ActualBrightnessFilterCoefficientFast Create() { return new Var_ActualBrightnessFilterCoefficientFast(); }
 }
 }
 public class Par_ActualBrightnessFilterTimeNormal : MELMENEX.toolB.ProductData.Parameter
@@ -290,9 +290,9 @@ private Par_ActualBrightnessFilterTimeNormal(MELMENEX.toolB.ProductData.Paramete
 base.ParentParameter = parameter;
 // The normal variant passes 250 in the sixth position. It exists when
 // Application.Parameters[3].Parameters[28] is 1.
-base.Initialize(38, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 250, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeNormal.Var_ActualBrightnessFilterTimeNormal.Create(), 0, false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms", null);
+base.Initialize(38, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 250, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Var_ActualBrightnessFilterTimeNormal.Create(), 0, false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms", null);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeNormal(parameter); }
+public static Par_ActualBrightnessFilterTimeNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Par_ActualBrightnessFilterTimeNormal(parameter); }
 public override bool Exists
 {
 get {
@@ -309,7 +309,7 @@ public class Var_ActualBrightnessFilterTimeNormal : MELMENEX.toolB.ProductData.V
 {
 private Var_ActualBrightnessFilterTimeNormal() { base.Initialize((ulong)100, (ulong)65535);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeNormal.Var_ActualBrightnessFilterTimeNormal Create() { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeNormal.Var_ActualBrightnessFilterTimeNormal(); }
+public static Var_ActualBrightnessFilterTimeNormal Create() { return new Var_ActualBrightnessFilterTimeNormal(); }
 }
 }
 public class Par_ActualBrightnessFilterCoefficientNormal : MELMENEX.toolB.ProductData.Parameter
@@ -318,9 +318,9 @@ private Par_ActualBrightnessFilterCoefficientNormal(MELMENEX.toolB.ProductData.P
 base.ParentParameter = parameter;
 // Same arguments as the fast coefficient. The separate class exists only to carry the different
 // Exists condition.
-base.Initialize(36, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 16, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientNormal.Var_ActualBrightnessFilterCoefficientNormal.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter", null);
+base.Initialize(36, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 16, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Var_ActualBrightnessFilterCoefficientNormal.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter", null);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientNormal(parameter); }
+public static Par_ActualBrightnessFilterCoefficientNormal Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Par_ActualBrightnessFilterCoefficientNormal(parameter); }
 public override bool Exists
 {
 get {
@@ -334,7 +334,7 @@ public class Var_ActualBrightnessFilterCoefficientNormal : MELMENEX.toolB.Produc
 {
 private Var_ActualBrightnessFilterCoefficientNormal() { base.Initialize((ulong)1, (ulong)65535);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientNormal.Var_ActualBrightnessFilterCoefficientNormal Create() { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientNormal.Var_ActualBrightnessFilterCoefficientNormal(); }
+public static Var_ActualBrightnessFilterCoefficientNormal Create() { return new Var_ActualBrightnessFilterCoefficientNormal(); }
 }
 }
 public class Par_ActualBrightnessFilterTimeSlow : MELMENEX.toolB.ProductData.Parameter
@@ -342,9 +342,9 @@ public class Par_ActualBrightnessFilterTimeSlow : MELMENEX.toolB.ProductData.Par
 private Par_ActualBrightnessFilterTimeSlow(MELMENEX.toolB.ProductData.Parameter parameter) {
 base.ParentParameter = parameter;
 // The slow variant passes 500 in the sixth position and is selected by the value 2.
-base.Initialize(38, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 500, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeSlow.Var_ActualBrightnessFilterTimeSlow.Create(), 0, false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms", null);
+base.Initialize(38, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 500, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Var_ActualBrightnessFilterTimeSlow.Create(), 0, false, 0, "Text_ZykluszeitfuerTiefpassfilterderIst_Helligkeitms", null);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeSlow(parameter); }
+public static Par_ActualBrightnessFilterTimeSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Par_ActualBrightnessFilterTimeSlow(parameter); }
 public override bool Exists
 {
 get {
@@ -360,7 +360,7 @@ public class Var_ActualBrightnessFilterTimeSlow : MELMENEX.toolB.ProductData.Var
 {
 private Var_ActualBrightnessFilterTimeSlow() { base.Initialize((ulong)100, (ulong)65535);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeSlow.Var_ActualBrightnessFilterTimeSlow Create() { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterTimeSlow.Var_ActualBrightnessFilterTimeSlow(); }
+public static Var_ActualBrightnessFilterTimeSlow Create() { return new Var_ActualBrightnessFilterTimeSlow(); }
 }
 }
 public class Par_ActualBrightnessFilterCoefficientSlow : MELMENEX.toolB.ProductData.Parameter
@@ -369,9 +369,9 @@ private Par_ActualBrightnessFilterCoefficientSlow(MELMENEX.toolB.ProductData.Par
 base.ParentParameter = parameter;
 // Identical Initialize arguments to the other two coefficients. Only the Exists override below
 // separates them.
-base.Initialize(36, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 16, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientSlow.Var_ActualBrightnessFilterCoefficientSlow.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter", null);
+base.Initialize(36, MELMENEX.toolB.PDBEnums.AddressAttribute.KnxAddress, 2, 65535, 0, 16, MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Var_ActualBrightnessFilterCoefficientSlow.Create(), 0, false, 0, "Text_KoeffizientfuerIst_HelligkeitTiefpassfilter", null);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientSlow(parameter); }
+public static Par_ActualBrightnessFilterCoefficientSlow Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Par_ActualBrightnessFilterCoefficientSlow(parameter); }
 public override bool Exists
 {
 get {
@@ -385,7 +385,7 @@ public class Var_ActualBrightnessFilterCoefficientSlow : MELMENEX.toolB.ProductD
 {
 private Var_ActualBrightnessFilterCoefficientSlow() { base.Initialize((ulong)1, (ulong)65535);
 }
-public static Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientSlow.Var_ActualBrightnessFilterCoefficientSlow Create() { return new Pag_InvisibleParms_BR.Par_ActualBrightnessFilterCoefficientSlow.Var_ActualBrightnessFilterCoefficientSlow(); }
+public static Var_ActualBrightnessFilterCoefficientSlow Create() { return new Var_ActualBrightnessFilterCoefficientSlow(); }
 }
 }
 /// <summary>
@@ -435,7 +435,7 @@ if (parameters == null)
 // Five children, with the count first. The order here determines each child's position in the
 // array.
 parameters = new MELMENEX.toolB.ProductData.Parameter[]
-{Pag_SensorSelect.Par_SensorCount.Create(this), Pag_SensorSelect.Par_EnableSensor1.Create(this), Pag_SensorSelect.Par_EnableSensor2.Create(this), Pag_SensorSelect.Par_EnableSensor3.Create(this), Pag_SensorSelect.Par_EnableSensor4.Create(this)};
+{Par_SensorCount.Create(this), Par_EnableSensor1.Create(this), Par_EnableSensor2.Create(this), Par_EnableSensor3.Create(this), Par_EnableSensor4.Create(this)};
 }
 return parameters;}
 }
@@ -445,9 +445,9 @@ private Par_SensorCount(MELMENEX.toolB.ProductData.Parameter parameter) {
 base.ParentParameter = parameter;
 // Uses IgnoreParameterAddress like the groups. It is the only setting here that passes a string,
 // "4", in the sixth position, where the others pass numbers or null.
-base.Initialize(0, MELMENEX.toolB.PDBEnums.AddressAttribute.IgnoreParameterAddress, 1, 255, 0, "4", MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Pag_SensorSelect.Par_SensorCount.Var_SensorCount.Create(), 0, false, 0, "Text_AnzahlderSensoren", null);
+base.Initialize(0, MELMENEX.toolB.PDBEnums.AddressAttribute.IgnoreParameterAddress, 1, 255, 0, "4", MELMENEX.toolB.PDBEnums.ParameterType.UnsignedParameter, Var_SensorCount.Create(), 0, false, 0, "Text_AnzahlderSensoren", null);
 }
-public static Pag_SensorSelect.Par_SensorCount Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Pag_SensorSelect.Par_SensorCount(parameter); }
+public static Par_SensorCount Create(MELMENEX.toolB.ProductData.Parameter parameter) { return new Par_SensorCount(parameter); }
 }
 }
 }

@@ -63,7 +63,7 @@ namespace MELMENEX.toolB.ProductDatabase
                 Par_EnableSensor4 = 4,
             } 
 
-            #region Paramter
+            #region Parameter
 
             #region Par_EnableSensor2
 
