@@ -384,8 +384,8 @@ namespace MELMENEX.toolB.ProductDatabase {
 
             /// <summary>
             /// Names the positions of Pag_Advanced's children; members 33 to 40 name the classes
-            /// above, in the order they are declared. The Exists getters in this file use bare
-            /// numbers rather than these members, so renumbering the enum does not update them.
+            /// above, in the order they are declared. The Exists getters read Pag_Advanced through
+            /// these members, so the enum must keep the order of the page's child array.
             /// </summary>
             public enum ParameterIndex : int {
                 Par_OperationMode = 0 ,
