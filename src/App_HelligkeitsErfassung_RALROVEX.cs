@@ -351,10 +351,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                 /// that rule does.
                 /// </summary>
                 private Var_Help() {
-                    PDB.Options helpOptions0 = new PDB.Options();
-                    helpOptions0["Text_false"] = 0;
-                    helpOptions0["Text_true"] = 1;
-                    this.Initialize(helpOptions0);
+                    PDB.Options options = new PDB.Options();
+                    options["Text_false"] = 0;
+                    options["Text_true"] = 1;
+                    this.Initialize(options);
                 }
                 public static Par_Help.Var_Help Create() {
                     return new Par_Help.Var_Help();
@@ -466,10 +466,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                     /// Obj_EingangNachtlicht.Exists tests for exactly 1.
                     /// </summary>
                     private Var_EnableProgLight() {
-                        PDB.Options helpOptions0 = new PDB.Options();
-                        helpOptions0["Text_nein"] = 0;
-                        helpOptions0["Text_ja"] = 1;
-                        this.Initialize(helpOptions0);
+                        PDB.Options options = new PDB.Options();
+                        options["Text_nein"] = 0;
+                        options["Text_ja"] = 1;
+                        this.Initialize(options);
                     }
                     public static Var_EnableProgLight Create() {
                         return new Var_EnableProgLight();
@@ -499,12 +499,12 @@ namespace MELMENEX.toolB.ProductDatabase {
                     /// exist, even if the labels stay the same.
                     /// </summary>
                     private Var_Korrekturverfahren() {
-                        PDB.Options helpOptions0 = new PDB.Options();
-                        helpOptions0["Text_nein"] = 0;
-                        helpOptions0["Text_mitTageslichtanpassung"] = 1;
-                        helpOptions0["Text_mitTages_undKunstlichtanpassung1Ausgang"] = 2;
-                        helpOptions0["Text_mitTages_undKunstlichtanpassung2Ausgaenge"] = 3;
-                        this.Initialize(helpOptions0);
+                        PDB.Options options = new PDB.Options();
+                        options["Text_nein"] = 0;
+                        options["Text_mitTageslichtanpassung"] = 1;
+                        options["Text_mitTages_undKunstlichtanpassung1Ausgang"] = 2;
+                        options["Text_mitTages_undKunstlichtanpassung2Ausgaenge"] = 3;
+                        this.Initialize(options);
                     }
                     public static Var_Korrekturverfahren Create() {
                         return new Var_Korrekturverfahren();
@@ -529,10 +529,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                     
                     private Var_ErweiterteParameter_Einstellungen() {
                         // Pag_Advanced.Visible compares against 1 (Text_ja), so 0 hides the page.
-                        PDB.Options helpOptions0 = new PDB.Options();
-                        helpOptions0["Text_nein"] = 0;
-                        helpOptions0["Text_ja"] = 1;
-                        this.Initialize(helpOptions0);
+                        PDB.Options options = new PDB.Options();
+                        options["Text_nein"] = 0;
+                        options["Text_ja"] = 1;
+                        this.Initialize(options);
                     }
                     public static Var_ErweiterteParameter_Einstellungen Create() {
                         return new Var_ErweiterteParameter_Einstellungen();
@@ -654,10 +654,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                     /// and no local weight, because both local-weight rules require 1.
                     /// </summary>
                     private Var_InterneMessung() {
-                        PDB.Options helpOptions0 = new PDB.Options();
-                        helpOptions0["Text_nein"] = 0;
-                        helpOptions0["Text_ja"] = 1;
-                        this.Initialize(helpOptions0);
+                        PDB.Options options = new PDB.Options();
+                        options["Text_nein"] = 0;
+                        options["Text_ja"] = 1;
+                        this.Initialize(options);
                     }
                     public static Var_InterneMessung Create() {
                         return new Var_InterneMessung();
@@ -700,11 +700,11 @@ namespace MELMENEX.toolB.ProductDatabase {
                     /// Par_GewichtungWertLokal1. Value 2 adds Obj_Eingang2 and its weight.
                     /// </summary>
                     private Var_AnzahlExternerObjekte1() {
-                        PDB.Options helpOptions0 = new PDB.Options();
-                        helpOptions0["Text_0"] = 0;
-                        helpOptions0["Text_1"] = 1;
-                        helpOptions0["Text_2"] = 2;
-                        this.Initialize(helpOptions0);
+                        PDB.Options options = new PDB.Options();
+                        options["Text_0"] = 0;
+                        options["Text_1"] = 1;
+                        options["Text_2"] = 2;
+                        this.Initialize(options);
                     }
                     public static Var_AnzahlExternerObjekte1 Create() {
                         return new Var_AnzahlExternerObjekte1();
@@ -744,10 +744,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                     /// choice always names at least one external object.
                     /// </summary>
                     private Var_AnzahlExternerObjekte2() {
-                        PDB.Options helpOptions0 = new PDB.Options();
-                        helpOptions0["Text_1"] = 1;
-                        helpOptions0["Text_2"] = 2;
-                        this.Initialize(helpOptions0);
+                        PDB.Options options = new PDB.Options();
+                        options["Text_1"] = 1;
+                        options["Text_2"] = 2;
+                        this.Initialize(options);
                     }
                     public static Var_AnzahlExternerObjekte2 Create() {
                         return new Var_AnzahlExternerObjekte2();
@@ -953,10 +953,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                     /// Par_HelligkeitsDifferenz. With 0, that difference parameter does not exist.
                     /// </summary>
                     private Var_WerteSenden() {
-                        PDB.Options helpOptions0 = new PDB.Options();
-                        helpOptions0["Text_zyklisch"] = 0;
-                        helpOptions0["Text_zyklischundbeiWertaenderung"] = 1;
-                        this.Initialize(helpOptions0);
+                        PDB.Options options = new PDB.Options();
+                        options["Text_zyklisch"] = 0;
+                        options["Text_zyklischundbeiWertaenderung"] = 1;
+                        this.Initialize(options);
                     }
                     public static Var_WerteSenden Create() {
                         return new Var_WerteSenden();
@@ -1062,11 +1062,11 @@ namespace MELMENEX.toolB.ProductDatabase {
                         // Text_sendetnurbeiAenderung. The alarm rules only test for nonzero, so
                         // both sending variants create the alarm object and the monitoring time.
                         // Moving the deactivated option off 0 would change that.
-                        PDB.Options helpOptions0 = new PDB.Options();
-                        helpOptions0["Text_istdeaktiviert"] = 0;
-                        helpOptions0["Text_sendetzyklisch"] = 1;
-                        helpOptions0["Text_sendetnurbeiAenderung"] = 2;
-                        this.Initialize(helpOptions0);
+                        PDB.Options options = new PDB.Options();
+                        options["Text_istdeaktiviert"] = 0;
+                        options["Text_sendetzyklisch"] = 1;
+                        options["Text_sendetnurbeiAenderung"] = 2;
+                        this.Initialize(options);
                     }
                     public static Var_AlarmSenden Create() {
                         return new Var_AlarmSenden();
@@ -1092,10 +1092,10 @@ namespace MELMENEX.toolB.ProductDatabase {
                     
                     private Var_OverwriteSettingsAfterDownload() {
                         // 0 = Text_nein, 1 = Text_ja.
-                        PDB.Options helpOptions0 = new PDB.Options();
-                        helpOptions0["Text_nein"] = 0;
-                        helpOptions0["Text_ja"] = 1;
-                        this.Initialize(helpOptions0);
+                        PDB.Options options = new PDB.Options();
+                        options["Text_nein"] = 0;
+                        options["Text_ja"] = 1;
+                        this.Initialize(options);
                     }
                     public static Var_OverwriteSettingsAfterDownload Create() {
                         return new Var_OverwriteSettingsAfterDownload();

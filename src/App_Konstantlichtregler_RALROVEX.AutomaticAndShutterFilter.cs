@@ -98,12 +98,12 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_OverwriteSettingsAfterDownload()
                     {
-                    Options optionen = new Options();
-                        optionen["Text_nein"]       = 0;
-                        optionen["Text_ja"]         = 1;
+                    Options options = new Options();
+                        options["Text_nein"]       = 0;
+                        options["Text_ja"]         = 1;
                         // Initialize runs only after both options are in the Options object, so
                         // the variable is registered with its full option set.
-                        Initialize(optionen);
+                        Initialize(options);
                     }
                     /// <summary>
                     /// The constructor is private, so this factory is the only way to get an
@@ -143,10 +143,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_ControlStateEnable()
                     {
-                    Options optionen = new Options();
-                        optionen["Text_nein"]       = 0;
-                        optionen["Text_ja"]         = 1;
-                        Initialize(optionen);
+                    Options options = new Options();
+                        options["Text_nein"]       = 0;
+                        options["Text_ja"]         = 1;
+                        Initialize(options);
                     }
                     public static Par_ControlStateEnable.Var_ControlStateEnable Create() { return new Par_ControlStateEnable.Var_ControlStateEnable(); }
                 }

@@ -71,13 +71,13 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_ExternalMovementInput_1()
                     {
-                        Options tmp = new Options();
+                        Options options = new Options();
                         // Stored codes run 1, 2, 3 with no entry for 0, unlike the yes/no and
                         // intern/extern enums lower on the page that start at 0.
-                        tmp["Text_nurintern"] = 1;
-                        tmp["Text_nurextern"] = 2;
-                        tmp["Text_internuextern"] = 3;
-                        Initialize(tmp);
+                        options["Text_nurintern"] = 1;
+                        options["Text_nurextern"] = 2;
+                        options["Text_internuextern"] = 3;
+                        Initialize(options);
                     }
                     public static Var_ExternalMovementInput_1 Create()
                     {
@@ -148,11 +148,11 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_ExternalMovementInput_2()
                     {
-                        Options tmp = new Options();
-                        tmp["Text_nurintern"] = 1;
-                        tmp["Text_nurextern"] = 2;
-                        tmp["Text_internuextern"] = 3;
-                        Initialize(tmp);
+                        Options options = new Options();
+                        options["Text_nurintern"] = 1;
+                        options["Text_nurextern"] = 2;
+                        options["Text_internuextern"] = 3;
+                        Initialize(options);
                     }
                     public static Var_ExternalMovementInput_2 Create()
                     {
@@ -207,13 +207,13 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_ExternalMovementInputMonitoring()
                     {
-                        Options tmp = new Options();
+                        Options options = new Options();
                         // Code 0 selects the on/off telegram text and code 1 the cyclic-on text;
                         // these stored codes are what any Exists condition comparing this setting
                         // would see.
-                        tmp["Text_Ein_Aus_Telegramm"] = 0;
-                        tmp["Text_zyklischEin_Telegramm"] = 1;
-                        Initialize(tmp);
+                        options["Text_Ein_Aus_Telegramm"] = 0;
+                        options["Text_zyklischEin_Telegramm"] = 1;
+                        Initialize(options);
                     }
                     public static Var_ExternalMovementInputMonitoring Create()
                     {
@@ -247,10 +247,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_ExternalBrightnessInput()
                     {
-                        Options tmp = new Options();
-                        tmp["Text_intern"] = 0;
-                        tmp["Text_extern"] = 1;
-                        Initialize(tmp);
+                        Options options = new Options();
+                        options["Text_intern"] = 0;
+                        options["Text_extern"] = 1;
+                        Initialize(options);
                     }
                     public static Var_ExternalBrightnessInput Create()
                     {
@@ -350,10 +350,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     private Var_SecondaryOutputEnable()
                     {
-                        Options tmp = new Options();
-                        tmp["Text_nein"] = 0;
-                        tmp["Text_ja"] = 1;
-                        Initialize(tmp);
+                        Options options = new Options();
+                        options["Text_nein"] = 0;
+                        options["Text_ja"] = 1;
+                        Initialize(options);
                     }
                     public static Var_SecondaryOutputEnable Create()
                     {

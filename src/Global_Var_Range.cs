@@ -10,36 +10,36 @@ namespace MELMENEX.toolB.ProductDatabase
     {
         private Global_Var_Range()
         {
-            Options temp = new Options();
-            temp["5 ms"] = 5;
-            temp["10 ms"] = 10;
-            temp["20 ms"] = 20;
-            temp["40 ms"] = 40;
-            temp["80 ms"] = 80;
-            temp["160 ms"] = 160;
-            temp["320 ms"] = 320;
-            temp["640 ms"] = 640;
-            temp["1.28 s"] = 1280;
-            temp["2.56 s"] = 2560;
-            temp["5.12 s"] = 5120;
-            temp["10.24 s"] = 10240;
-            temp["20.48 s"] = 20480;
-            temp["40.96 s"] = 40960;
+            Options options = new Options();
+            options["5 ms"] = 5;
+            options["10 ms"] = 10;
+            options["20 ms"] = 20;
+            options["40 ms"] = 40;
+            options["80 ms"] = 80;
+            options["160 ms"] = 160;
+            options["320 ms"] = 320;
+            options["640 ms"] = 640;
+            options["1.28 s"] = 1280;
+            options["2.56 s"] = 2560;
+            options["5.12 s"] = 5120;
+            options["10.24 s"] = 10240;
+            options["20.48 s"] = 20480;
+            options["40.96 s"] = 40960;
             // Labels truncate rather than round: 81920 ms is 81.92 s, shown as 1:21 min, and
             // 163840 ms is 163.84 s, shown as 2:43 min; 5242880 ms, about 87.4 min, becomes 1:27
             // h.
-            temp["1:21 min"] = 81920;
-            temp["2:43 min"] = 163840;
-            temp["5:27 min"] = 327680;
-            temp["10:55 min"] = 655360;
-            temp["21:50 min"] = 1310720;
-            temp["43:41 min"] = 2621440;
-            temp["1:27 h"] = 5242880;
-            temp["2:54 h"] = 10485760;
-            temp["5:49 h"] = 20971520;
-            temp["11:39 h"] = 41943040;
+            options["1:21 min"] = 81920;
+            options["2:43 min"] = 163840;
+            options["5:27 min"] = 327680;
+            options["10:55 min"] = 655360;
+            options["21:50 min"] = 1310720;
+            options["43:41 min"] = 2621440;
+            options["1:27 h"] = 5242880;
+            options["2:54 h"] = 10485760;
+            options["5:49 h"] = 20971520;
+            options["11:39 h"] = 41943040;
 
-            Initialize(temp);
+            Initialize(options);
         }
 
         #region Global_Var_Range Create

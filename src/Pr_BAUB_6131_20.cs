@@ -43,11 +43,11 @@ namespace MELMENEX.toolB.ProductDatabase
         ///</summary>
         public static Pr_BAUB_6131_20 Create(byte address, MELMENEX.toolB.PDBEnums.AreaType areaType, bool visible)
         {
-            Pr_BAUB_6131_20 temp = new Pr_BAUB_6131_20();
-            temp.Address = address;
-            temp.AreaType = areaType;
-            temp.Visible = visible;
-            return temp;
+            Pr_BAUB_6131_20 conf = new Pr_BAUB_6131_20();
+            conf.Address = address;
+            conf.AreaType = areaType;
+            conf.Visible = visible;
+            return conf;
         }
         #endregion
 
@@ -105,15 +105,15 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 get
                 {
-                    byte[] temp;
+                    byte[] conf;
 
                     // Parsing on every read yields a fresh 22-byte array, so the in-place changes
                     // made through ref never alter the template or earlier results.
-                    temp = ByteConverter.BinHexFromText("0017076C076C0064138801F4FFFFFFFFFFFFFFFFFFFF");
+                    conf = ByteConverter.BinHexFromText("0017076C076C0064138801F4FFFFFFFFFFFFFFFFFFFF");
 
-                    ApplyDeviceConfigurationParameters(ref temp);
+                    ApplyDeviceConfigurationParameters(ref conf);
 
-                    return temp;
+                    return conf;
                 }
             }
         }
@@ -154,15 +154,15 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 get
                 {
-                    byte[] temp;
+                    byte[] conf;
 
                     // Same template as the first detector; a new array is still parsed on each
                     // read before parameters are applied.
-                    temp = ByteConverter.BinHexFromText("0017076C076C0064138801F4FFFFFFFFFFFFFFFFFFFF");
+                    conf = ByteConverter.BinHexFromText("0017076C076C0064138801F4FFFFFFFFFFFFFFFFFFFF");
 
-                    ApplyDeviceConfigurationParameters(ref temp);
+                    ApplyDeviceConfigurationParameters(ref conf);
 
-                    return temp;
+                    return conf;
                 }
             }
         }
@@ -202,16 +202,16 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 get
                 {
-                    byte[] temp;
+                    byte[] conf;
 
                     // A different template of the same 22-byte length. It too is parsed fresh on
                     // each read, so ApplyDeviceConfigurationParameters always works on a new
                     // array.
-                    temp = ByteConverter.BinHexFromText("0017FFFFFFFF00641388FFFFFFFFFFFFFFFFFFFFFFFF");
+                    conf = ByteConverter.BinHexFromText("0017FFFFFFFF00641388FFFFFFFFFFFFFFFFFFFFFFFF");
 
-                    ApplyDeviceConfigurationParameters(ref temp);
+                    ApplyDeviceConfigurationParameters(ref conf);
 
-                    return temp;
+                    return conf;
                 }
             }
         }

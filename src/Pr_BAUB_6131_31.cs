@@ -180,14 +180,14 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // Presence1 to Presence4 all use this same hex text. A change meant for every
                     // presence channel has to be made in all four copies.
-                    byte[] temp = ByteConverter.BinHexFromText("0017076C076C0064138801F4FFFFFFFFFFFFFFFFFFFF");
+                    byte[] conf = ByteConverter.BinHexFromText("0017076C076C0064138801F4FFFFFFFFFFFFFFFFFFFF");
                     // The array is passed by ref, so the method may modify its bytes or replace it
-                    // with another array. The return statement therefore hands back whatever temp
+                    // with another array. The return statement therefore hands back whatever conf
                     // refers to after the call, not necessarily the array created on the line
                     // above.
-                    this.ApplyDeviceConfigurationParameters(ref temp);
+                    this.ApplyDeviceConfigurationParameters(ref conf);
 
-                    return temp;
+                    return conf;
                 }
             }
 
@@ -263,10 +263,10 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 get
                 {
-                    byte[] temp = ByteConverter.BinHexFromText("0017076C076C0064138801F4FFFFFFFFFFFFFFFFFFFF");
-                    this.ApplyDeviceConfigurationParameters(ref temp);
+                    byte[] conf = ByteConverter.BinHexFromText("0017076C076C0064138801F4FFFFFFFFFFFFFFFFFFFF");
+                    this.ApplyDeviceConfigurationParameters(ref conf);
 
-                    return temp;
+                    return conf;
                 }
             }
 
@@ -342,10 +342,10 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 get
                 {
-                    byte[] temp = ByteConverter.BinHexFromText("0017076C076C0064138801F4FFFFFFFFFFFFFFFFFFFF");
-                    this.ApplyDeviceConfigurationParameters(ref temp);
+                    byte[] conf = ByteConverter.BinHexFromText("0017076C076C0064138801F4FFFFFFFFFFFFFFFFFFFF");
+                    this.ApplyDeviceConfigurationParameters(ref conf);
 
-                    return temp;
+                    return conf;
                 }
             }
 
@@ -419,10 +419,10 @@ namespace MELMENEX.toolB.ProductDatabase
             {
                 get
                 {
-                    byte[] temp = ByteConverter.BinHexFromText("0017076C076C0064138801F4FFFFFFFFFFFFFFFFFFFF");
-                    this.ApplyDeviceConfigurationParameters(ref temp);
+                    byte[] conf = ByteConverter.BinHexFromText("0017076C076C0064138801F4FFFFFFFFFFFFFFFFFFFF");
+                    this.ApplyDeviceConfigurationParameters(ref conf);
 
-                    return temp;
+                    return conf;
                 }
             }
 
@@ -494,10 +494,10 @@ namespace MELMENEX.toolB.ProductDatabase
                     // This hex text differs from the presence text, so changes to the presence
                     // defaults do not reach this channel and must be made here separately if
                     // wanted.
-                    byte[] temp = ByteConverter.BinHexFromText("0017FFFFFFFF00641388FFFFFFFFFFFFFFFFFFFFFFFF");
-                    this.ApplyDeviceConfigurationParameters(ref temp);
+                    byte[] conf = ByteConverter.BinHexFromText("0017FFFFFFFF00641388FFFFFFFFFFFFFFFFFFFFFFFF");
+                    this.ApplyDeviceConfigurationParameters(ref conf);
 
-                    return temp;
+                    return conf;
                 }
             }
 
@@ -566,10 +566,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     // A default of its own, distinct from both the presence text and the
                     // brightness text. It is converted and adjusted on every read.
-                    byte[] temp = ByteConverter.BinHexFromText("0017FFFFFFFFFFFFFFFF03E81388FFFFFFFFFFFFFFFF");
-                    this.ApplyDeviceConfigurationParameters(ref temp);
+                    byte[] conf = ByteConverter.BinHexFromText("0017FFFFFFFFFFFFFFFF03E81388FFFFFFFFFFFFFFFF");
+                    this.ApplyDeviceConfigurationParameters(ref conf);
 
-                    return temp;
+                    return conf;
                 }
             }
 
@@ -784,10 +784,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("00020F1D3A1D39");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("00020F1D3A1D39");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -984,10 +984,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("00020F1D3E1D3D");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("00020F1D3E1D3D");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -1174,10 +1174,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("00020F1D3C1D3B");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("00020F1D3C1D3B");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -1361,10 +1361,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("00020F1D321D31");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("00020F1D321D31");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -1546,10 +1546,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("00020F1D361D35");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("00020F1D361D35");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -1702,10 +1702,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("0002071D330000");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("0002071D330000");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -1783,10 +1783,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("0002071D340000");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("0002071D340000");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -2022,10 +2022,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("00020F1E3A1E39");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("00020F1E3A1E39");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -2209,10 +2209,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("00020F1E3E1E3D");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("00020F1E3E1E3D");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -2391,10 +2391,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("00020F1E3C1E3B");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("00020F1E3C1E3B");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -2572,10 +2572,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("00020F1E321E31");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("00020F1E321E31");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -2755,10 +2755,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("00020F1E361E35");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("00020F1E361E35");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -2908,10 +2908,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("0002071E330000");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("0002071E330000");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -2987,10 +2987,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("0002071E340000");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("0002071E340000");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -3180,10 +3180,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -3256,10 +3256,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -3331,10 +3331,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -3406,10 +3406,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>
@@ -3481,10 +3481,10 @@ namespace MELMENEX.toolB.ProductDatabase
                 {
                     get
                     {
-                        byte[] temp = ByteConverter.BinHexFromText("");
-                        this.ApplyDeviceConfigurationParameters(ref temp);
+                        byte[] conf = ByteConverter.BinHexFromText("");
+                        this.ApplyDeviceConfigurationParameters(ref conf);
 
-                        return temp;
+                        return conf;
                     }
                 }
                 /// <summary>

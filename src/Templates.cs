@@ -490,11 +490,11 @@ namespace MELMENEX.toolB.ProductDatabase
 					#region Options
 					// Each text key maps to the value that is stored; Par_ZeitLangBed.Exists
 					// compares against the 1 stored for Text_aktiviert.
-					Options opts = new Options();
+					Options options = new Options();
 										
-					opts.Add("Text_deaktiviert", 0);										
-					opts.Add("Text_aktiviert", 1);					
-					Initialize(opts);
+					options.Add("Text_deaktiviert", 0);										
+					options.Add("Text_aktiviert", 1);					
+					Initialize(options);
 					#endregion Options
 				}
 				
@@ -531,73 +531,73 @@ namespace MELMENEX.toolB.ProductDatabase
 					#region Options
 					// The stored value is one less than the displayed number: Text_1 stores 0 and
 					// Text_64 stores 63, so the 64 options cover 0 to 63.
-					Options opts = new Options();
+					Options options = new Options();
 										
-					opts.Add("Text_1", 0);					
-					opts.Add("Text_2", 1);					
-					opts.Add("Text_3", 2);					
-					opts.Add("Text_4", 3);					
-					opts.Add("Text_5", 4);					
-					opts.Add("Text_6", 5);					
-					opts.Add("Text_7", 6);					
-					opts.Add("Text_8", 7);					
-					opts.Add("Text_9", 8);					
-					opts.Add("Text_10", 9);					
-					opts.Add("Text_11", 10);					
-					opts.Add("Text_12", 11);					
-					opts.Add("Text_13", 12);					
-					opts.Add("Text_14", 13);					
-					opts.Add("Text_15", 14);					
-					opts.Add("Text_16", 15);					
-					opts.Add("Text_17", 16);					
-					opts.Add("Text_18", 17);					
-					opts.Add("Text_19", 18);					
-					opts.Add("Text_20", 19);					
-					opts.Add("Text_21", 20);					
-					opts.Add("Text_22", 21);					
-					opts.Add("Text_23", 22);					
-					opts.Add("Text_24", 23);					
-					opts.Add("Text_25", 24);					
-					opts.Add("Text_26", 25);					
-					opts.Add("Text_27", 26);					
-					opts.Add("Text_28", 27);					
-					opts.Add("Text_29", 28);					
-					opts.Add("Text_30", 29);					
-					opts.Add("Text_31", 30);					
-					opts.Add("Text_32", 31);					
-					opts.Add("Text_33", 32);					
-					opts.Add("Text_34", 33);					
-					opts.Add("Text_35", 34);					
-					opts.Add("Text_36", 35);					
-					opts.Add("Text_37", 36);					
-					opts.Add("Text_38", 37);					
-					opts.Add("Text_39", 38);					
-					opts.Add("Text_40", 39);					
-					opts.Add("Text_41", 40);					
-					opts.Add("Text_42", 41);					
-					opts.Add("Text_43", 42);					
-					opts.Add("Text_44", 43);					
-					opts.Add("Text_45", 44);					
-					opts.Add("Text_46", 45);					
-					opts.Add("Text_47", 46);					
-					opts.Add("Text_48", 47);					
-					opts.Add("Text_49", 48);					
-					opts.Add("Text_50", 49);					
-					opts.Add("Text_51", 50);					
-					opts.Add("Text_52", 51);					
-					opts.Add("Text_53", 52);					
-					opts.Add("Text_54", 53);					
-					opts.Add("Text_55", 54);					
-					opts.Add("Text_56", 55);					
-					opts.Add("Text_57", 56);					
-					opts.Add("Text_58", 57);					
-					opts.Add("Text_59", 58);					
-					opts.Add("Text_60", 59);					
-					opts.Add("Text_61", 60);					
-					opts.Add("Text_62", 61);					
-					opts.Add("Text_63", 62);					
-					opts.Add("Text_64", 63);					
-					Initialize(opts);
+					options.Add("Text_1", 0);					
+					options.Add("Text_2", 1);					
+					options.Add("Text_3", 2);					
+					options.Add("Text_4", 3);					
+					options.Add("Text_5", 4);					
+					options.Add("Text_6", 5);					
+					options.Add("Text_7", 6);					
+					options.Add("Text_8", 7);					
+					options.Add("Text_9", 8);					
+					options.Add("Text_10", 9);					
+					options.Add("Text_11", 10);					
+					options.Add("Text_12", 11);					
+					options.Add("Text_13", 12);					
+					options.Add("Text_14", 13);					
+					options.Add("Text_15", 14);					
+					options.Add("Text_16", 15);					
+					options.Add("Text_17", 16);					
+					options.Add("Text_18", 17);					
+					options.Add("Text_19", 18);					
+					options.Add("Text_20", 19);					
+					options.Add("Text_21", 20);					
+					options.Add("Text_22", 21);					
+					options.Add("Text_23", 22);					
+					options.Add("Text_24", 23);					
+					options.Add("Text_25", 24);					
+					options.Add("Text_26", 25);					
+					options.Add("Text_27", 26);					
+					options.Add("Text_28", 27);					
+					options.Add("Text_29", 28);					
+					options.Add("Text_30", 29);					
+					options.Add("Text_31", 30);					
+					options.Add("Text_32", 31);					
+					options.Add("Text_33", 32);					
+					options.Add("Text_34", 33);					
+					options.Add("Text_35", 34);					
+					options.Add("Text_36", 35);					
+					options.Add("Text_37", 36);					
+					options.Add("Text_38", 37);					
+					options.Add("Text_39", 38);					
+					options.Add("Text_40", 39);					
+					options.Add("Text_41", 40);					
+					options.Add("Text_42", 41);					
+					options.Add("Text_43", 42);					
+					options.Add("Text_44", 43);					
+					options.Add("Text_45", 44);					
+					options.Add("Text_46", 45);					
+					options.Add("Text_47", 46);					
+					options.Add("Text_48", 47);					
+					options.Add("Text_49", 48);					
+					options.Add("Text_50", 49);					
+					options.Add("Text_51", 50);					
+					options.Add("Text_52", 51);					
+					options.Add("Text_53", 52);					
+					options.Add("Text_54", 53);					
+					options.Add("Text_55", 54);					
+					options.Add("Text_56", 55);					
+					options.Add("Text_57", 56);					
+					options.Add("Text_58", 57);					
+					options.Add("Text_59", 58);					
+					options.Add("Text_60", 59);					
+					options.Add("Text_61", 60);					
+					options.Add("Text_62", 61);					
+					options.Add("Text_63", 62);					
+					options.Add("Text_64", 63);					
+					Initialize(options);
 					#endregion Options
 				}
 				
